@@ -173,7 +173,6 @@ namespace Microsoft.Office.Core.Fakes
         /// IEnumerable does not use the GetEnumerator field.
         /// </summary>
         [DebuggerNonUserCode()]
-        [DebuggerDisplay("Stub for Microsoft.Office.Core.MsoDebugOptions_UTs.GetEnumerator()")]
         global::System.Collections.IEnumerator global::Microsoft.Office.Core.MsoDebugOptions_UTs.GetEnumerator()
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
@@ -200,7 +199,6 @@ namespace Microsoft.Office.Core.Fakes
         /// values included. Any matching rules belong to the delegate.
         /// </summary>
         [DebuggerNonUserCode()]
-        [DebuggerDisplay("Stub for Microsoft.Office.Core.MsoDebugOptions_UTs.GetMatchingUnitTestsInCollection(string bstrCollectionName, string bstrUnitTestNameFilter)")]
         global::Microsoft.Office.Core.MsoDebugOptions_UTs global::Microsoft.Office.Core.MsoDebugOptions_UTs.GetMatchingUnitTestsInCollection(string bstrCollectionName, string bstrUnitTestNameFilter)
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
@@ -224,7 +222,6 @@ namespace Microsoft.Office.Core.Fakes
         /// validates the names nor checks that they exist.
         /// </summary>
         [DebuggerNonUserCode()]
-        [DebuggerDisplay("Stub for Microsoft.Office.Core.MsoDebugOptions_UTs.GetUnitTest(string bstrCollectionName, string bstrUnitTestName)")]
         global::Microsoft.Office.Core.MsoDebugOptions_UT global::Microsoft.Office.Core.MsoDebugOptions_UTs.GetUnitTest(string bstrCollectionName, string bstrUnitTestName)
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
@@ -246,7 +243,6 @@ namespace Microsoft.Office.Core.Fakes
         /// behaviour yields and can be a different object from this stub.
         /// </summary>
         [DebuggerNonUserCode()]
-        [DebuggerDisplay("Stub for Microsoft.Office.Core.MsoDebugOptions_UTs.GetUnitTestsInCollection(string bstrCollectionName)")]
         global::Microsoft.Office.Core.MsoDebugOptions_UTs global::Microsoft.Office.Core.MsoDebugOptions_UTs.GetUnitTestsInCollection(string bstrCollectionName)
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
@@ -268,7 +264,6 @@ namespace Microsoft.Office.Core.Fakes
         /// GetEnumerator01.
         /// </summary>
         [DebuggerNonUserCode()]
-        [DebuggerDisplay("Stub for System.Collections.IEnumerable.GetEnumerator()")]
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
         {
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;

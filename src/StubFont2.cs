@@ -1,6 +1,6 @@
 namespace Microsoft.Office.Core.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;

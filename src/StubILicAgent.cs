@@ -2,7 +2,6 @@ namespace Microsoft.Office.Core.Fakes {
     using Fakes = Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Diagnostics;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices.Expando;
 using stdole;
 using Microsoft.Office.Core;
 using Microsoft.QualityTools.Testing.Fakes;

@@ -1,7 +1,7 @@
 namespace Microsoft.Office.Core.Fakes
 {
     using Microsoft.Office;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     using System.Diagnostics;

@@ -36,10 +36,8 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Application getter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet;
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Application getter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet01;
         object global::Microsoft.Office.Core.SoftEdgeFormat.Application
         {
@@ -115,7 +113,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Creator getter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet;
         /// <summary>
         /// This is the _IMsoDispObj view of Creator, which uses CreatorGet01. The SoftEdgeFormat
@@ -139,7 +136,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Creator getter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet01;
         float global::Microsoft.Office.Core.SoftEdgeFormat.Radius
         {
@@ -193,10 +189,8 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Radius getter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> RadiusGet;
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Radius setter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> RadiusSetSingle;
         global::Microsoft.Office.Core.MsoSoftEdgeType global::Microsoft.Office.Core.SoftEdgeFormat.Type
         {
@@ -243,10 +237,8 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Type getter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSoftEdgeType> TypeGet;
         /// <summary>Gets or sets a delegate to be invoked when the StubSoftEdgeFormat.Type setter is called.</summary>
-        [global::System.Diagnostics.DebuggerNonUserCode]
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSoftEdgeType> TypeSetMsoSoftEdgeType;
     }
 }

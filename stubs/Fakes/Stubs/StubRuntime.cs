@@ -9,9 +9,9 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     public static class StubRuntime
     {
         /// <summary>A delegate of exactly delegateType that calls the getter or setter of declaringType's property on target.</summary>
-        public static Delegate BindProperty(Type delegateType, object target, Type declaringType, string propertyName, bool getter, Type propertyType)
+        public static Delegate BindProperty(Type delegateType, object target, Type declaringType, string propertyName, bool getter, Type valueType)
         {
-            return Bind(delegateType, target, declaringType, propertyName, getter, propertyType, Type.EmptyTypes);
+            return Bind(delegateType, target, declaringType, propertyName, getter, valueType, Type.EmptyTypes);
         }
 
         /// <summary>As BindProperty, for a property with indices (the C# indexer or a get_X/set_X method pair).</summary>
