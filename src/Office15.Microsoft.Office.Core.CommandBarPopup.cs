@@ -1,9 +1,6 @@
 namespace Microsoft.Office.Core.Fakes
 {
     /// <summary>Stub type of Microsoft.Office.Core.CommandBarPopup</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of CommandBarPopup")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Microsoft.Office.Core.CommandBarPopup))]
     public partial class StubCommandBarPopup : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::Microsoft.Office.Core.CommandBarPopup>, global::Microsoft.Office.Core.CommandBarPopup
     {
         /// <summary>

@@ -1,16 +1,13 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
-using Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates;
 
 namespace Microsoft.Office.Core.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 
     /// <summary>Stub type of Microsoft.Office.Core.CommandBarButton </summary>
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [StubClass(typeof(CommandBarButton))]
-    [global::System.Diagnostics.DebuggerDisplay("Stub of CommandBarButton")]
     public partial class StubCommandBarButton : StubBase<CommandBarButton>, CommandBarButton, _CommandBarButton, CommandBarControl, _IMsoOleAccDispObj, IAccessible, _CommandBarButtonEvents_Event
     {
         #region CommandBarControl

@@ -7,9 +7,6 @@ namespace Microsoft.Office.Core.Fakes
 
 
     /// <summary>Stub type of Microsoft.Office.Core.CommandBarButton </summary>
-    [DebuggerNonUserCode]
-    [DebuggerDisplay("Stub of CommandBarButton")]
-    [StubClass(typeof(CommandBarButton))]
     public partial class StubCommandBarButton : StubBase<CommandBarButton> , CommandBarButton, _CommandBarButton, CommandBarControl, _IMsoOleAccDispObj, IAccessible, _CommandBarButtonEvents_Event
     {
 		/// <summary>

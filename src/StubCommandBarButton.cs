@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics;
-using Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Microsoft.Office.Core;
 namespace Microsoft.Office.Core.Fakes
@@ -202,12 +202,6 @@ namespace Microsoft.Office.Core.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> ParentGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> ParentGet01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action PasteFace;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<stdole.IPictureDisp> PictureGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<stdole.IPictureDisp> PictureSetIPictureDisp;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> PriorityGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> PriorityGet01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> PrioritySetInt32;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> PrioritySetInt3201;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reserved1;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reserved101;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reserved2;
@@ -226,21 +220,6 @@ namespace Microsoft.Office.Core.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Reset01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action SetFocus;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action SetFocus01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ShortcutTextGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> ShortcutTextSetString;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoButtonState> StateGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoButtonState> StateSetMsoButtonState;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoButtonStyle> StyleGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoButtonStyle> StyleSetMsoButtonStyle;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TagGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TagGet01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TagSetString;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TagSetString01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TooltipTextGet;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TooltipTextGet01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TooltipTextSetString;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TooltipTextSetString01;
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> TopGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> TopGet01;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType> TypeGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType> TypeGet01;

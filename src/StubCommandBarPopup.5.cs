@@ -18,7 +18,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The delegate is copied to a local once, so the null check and the call use the same
             // reference.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccStateGetObject;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccStateGetObject;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -32,7 +32,7 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.CommandBarPopup)(this)).get_accValue, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccValueGetObject;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccValueGetObject;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -48,7 +48,7 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.CommandBarPopup)(this)).set_accName, varChild, pszName);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccNameSetObjectString;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccNameSetObjectString;
             // Once a delegate has run, the method returns right away, so the behaviour never also
             // sees the call.
             if ((object)value != null) {
@@ -63,7 +63,7 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.CommandBarPopup)(this)).set_accValue, varChild, pszValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccValueSetObjectString;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccValueSetObjectString;
             if ((object)value != null) {
                 value(varChild, pszValue);
                 return;
@@ -83,7 +83,7 @@ namespace Microsoft.Office.Core.Fakes
                 // interface the caller used.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)((global::Microsoft.Office.Core.IAccessible)(this)).accDoDefaultAction, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccDoDefaultActionObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> value = this.AccDoDefaultActionObject03;
             if ((object)value != null) {
                 value(varChild);
                 return;
@@ -100,7 +100,7 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>)((global::Microsoft.Office.Core.IAccessible)(this)).accHitTest, xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccHitTestInt32Int3203;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> value = this.AccHitTestInt32Int3203;
             if ((object)value != null) {
                 return value(xLeft, yTop);
             }
@@ -118,7 +118,7 @@ null,
 null,
 varChild});
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> value = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
             if ((object)value != null) {
                 // The supplied delegate takes over all four out parameters and the behaviour is
                 // skipped, so defaults for this member are never read when a delegate is set.
@@ -148,7 +148,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).accNavigate, navDir, varStart);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccNavigateInt32Object03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> value = this.AccNavigateInt32Object03;
             if ((object)value != null) {
                 return value(navDir, varStart);
             }
@@ -163,7 +163,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>)((global::Microsoft.Office.Core.IAccessible)(this)).accSelect, flagsSelect, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccSelectInt32Object03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> value = this.AccSelectInt32Object03;
             if ((object)value != null) {
                 value(flagsSelect, varChild);
                 return;
@@ -179,7 +179,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accChild, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccChildGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccChildGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -191,7 +191,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accDefaultAction, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccDefaultActionGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccDefaultActionGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -203,7 +203,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accDescription, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccDescriptionGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccDescriptionGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -215,7 +215,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accHelp, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccHelpGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccHelpGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -229,7 +229,7 @@ varChild});
                 // written after entry.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accHelpTopic, null, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccHelpTopicGetStringOutObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> value = this.AccHelpTopicGetStringOutObject03;
             if ((object)value != null) {
                 // A supplied delegate must assign pszHelpFile itself; the behaviour is not
                 // consulted then.
@@ -247,7 +247,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accKeyboardShortcut, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccKeyboardShortcutGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccKeyboardShortcutGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -259,7 +259,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accName, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccNameGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccNameGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -271,7 +271,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accRole, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccRoleGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccRoleGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -285,7 +285,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accState, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccStateGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccStateGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -297,7 +297,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accValue, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccValueGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccValueGetObject03;
             if ((object)value != null) {
                 return value(varChild);
             }
@@ -315,7 +315,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).set_accName, varChild, pszName);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccNameSetObjectString03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccNameSetObjectString03;
             if ((object)value != null) {
                 value(varChild, pszName);
                 return;
@@ -328,7 +328,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).set_accValue, varChild, pszValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccValueSetObjectString03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccValueSetObjectString03;
             if ((object)value != null) {
                 value(varChild, pszValue);
                 return;
@@ -345,7 +345,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).accDoDefaultAction, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccDoDefaultActionObject02;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> value = this.AccDoDefaultActionObject02;
             if ((object)value != null) {
                 value(varChild);
                 return;
@@ -358,7 +358,7 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>)((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).accHitTest, xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccHitTestInt32Int3202;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> value = this.AccHitTestInt32Int3202;
             if ((object)value != null) {
                 return value(xLeft, yTop);
             }
@@ -376,7 +376,7 @@ null,
 null,
 varChild});
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> value = global::Microsoft.Office.Core.Fakes.StubCommandBarPopup.AccLocationInt32OutInt32OutInt32OutInt32OutObject02;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> value = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject02;
             if ((object)value != null) {
                 // Same rule as the IAccessible variant: when the delegate runs it alone assigns
                 // the out values.
