@@ -1,7 +1,6 @@
 namespace Microsoft.Office.Core.Fakes
 {
     using System;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     
     
     /// <summary>Stub type of Microsoft.Office.Core._CommandBarComboBox </summary>

@@ -1,7 +1,6 @@
 namespace Microsoft.Office.Core.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     

@@ -6,9 +6,6 @@ namespace Microsoft.Office.Core.Fakes {
     
     
     /// <summary>Stub type of Microsoft.Office.Core.CommandBarComboBox </summary>
-    [DebuggerNonUserCode()]
-    [DebuggerDisplay("Stub of CommandBarComboBox")]
-    [StubClass(typeof(CommandBarComboBox))]
     public partial class StubCommandBarComboBox : StubBase<CommandBarComboBox>, CommandBarComboBox, CommandBarControl, _IMsoOleAccDispObj, IAccessible, _CommandBarComboBox, _CommandBarComboBoxEvents_Event {
         
         /// <summary>

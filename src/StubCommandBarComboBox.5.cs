@@ -378,7 +378,7 @@ namespace Microsoft.Office.Core.Fakes
             var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (inst != null)
             {
-                // get_accName, get_accRole, get_accState and get_accValue are stubbed here only in
+                // get_accName, get_accRole, get_accState and get_accValue are stubbed here in
                 // their CommandBarControl form, so they use the fields ending in 01.
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accName);
                 inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);

@@ -451,5 +451,121 @@ namespace Microsoft.Office.Core.Fakes
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             return behavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accHelp");
         }
+        
+        int _IMsoOleAccDispObj.get_accHelpTopic(out string pszHelpFile, object varChild) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                OfficeDelegates.Out0Func3<string, object, int> accHelpTopicObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int>(((_IMsoOleAccDispObj)(this)).get_accHelpTopic);
+                string pszHelpFile__Temp = default(string);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accHelpTopicObserverDelegate, pszHelpFile__Temp, varChild);
+            }
+            OfficeDelegates.Out0Func3<string, object, int> accHelpTopicDelegate = this.AccHelpTopicGetStringOutObject02;
+            if ((accHelpTopicDelegate != null)) {
+                return accHelpTopicDelegate(out pszHelpFile, varChild);
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.ValueAtReturn<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accHelpTopic.pszHelpFile", out pszHelpFile);
+            return behavior.Result<StubCommandBarComboBox, int>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accHelpTopic");
+        }
+        
+        string _IMsoOleAccDispObj.get_accKeyboardShortcut(object varChild) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> accKeyboardShortcutObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((_IMsoOleAccDispObj)(this)).get_accKeyboardShortcut);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accKeyboardShortcutObserverDelegate, varChild);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> accKeyboardShortcutDelegate = this.AccKeyboardShortcutGetObject02;
+            if ((accKeyboardShortcutDelegate != null)) {
+                return accKeyboardShortcutDelegate(varChild);
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accKeyboardShortcut");
+        }
+        
+        string _IMsoOleAccDispObj.get_accName(object varChild) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> accNameObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((_IMsoOleAccDispObj)(this)).get_accName);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accNameObserverDelegate, varChild);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> accNameDelegate = this.AccNameGetObject02;
+            if ((accNameDelegate != null)) {
+                return accNameDelegate(varChild);
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accName");
+        }
+        
+        object _IMsoOleAccDispObj.get_accRole(object varChild) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> accRoleObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((_IMsoOleAccDispObj)(this)).get_accRole);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accRoleObserverDelegate, varChild);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> accRoleDelegate = this.AccRoleGetObject02;
+            if ((accRoleDelegate != null)) {
+                return accRoleDelegate(varChild);
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubCommandBarComboBox, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accRole");
+        }
+        
+        object _IMsoOleAccDispObj.get_accState(object varChild) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> accStateObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((_IMsoOleAccDispObj)(this)).get_accState);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accStateObserverDelegate, varChild);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> accStateDelegate = this.AccStateGetObject02;
+            if ((accStateDelegate != null)) {
+                return accStateDelegate(varChild);
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubCommandBarComboBox, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accState");
+        }
+        
+        string _IMsoOleAccDispObj.get_accValue(object varChild) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> accValueObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((_IMsoOleAccDispObj)(this)).get_accValue);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accValueObserverDelegate, varChild);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> accValueDelegate = this.AccValueGetObject02;
+            if ((accValueDelegate != null)) {
+                return accValueDelegate(varChild);
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accValue");
+        }
+        
+        void _IMsoOleAccDispObj.set_accName(object varChild, string pszName) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> accNameObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((_IMsoOleAccDispObj)(this)).set_accName);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accNameObserverDelegate, varChild, pszName);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> accNameDelegate = this.AccNameSetObjectString02;
+            if ((accNameDelegate != null)) {
+                accNameDelegate(varChild, pszName);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.set_accName");
+        }
+        
+        void _IMsoOleAccDispObj.set_accValue(object varChild, string pszValue) {
+            IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> accValueObserverDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((_IMsoOleAccDispObj)(this)).set_accValue);
+                observer.Enter(typeof(_IMsoOleAccDispObj), accValueObserverDelegate, varChild, pszValue);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> accValueDelegate = this.AccValueSetObjectString02;
+            if ((accValueDelegate != null)) {
+                accValueDelegate(varChild, pszValue);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.set_accValue");
+        }
     }
 }

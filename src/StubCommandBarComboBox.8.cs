@@ -7,6 +7,288 @@ namespace Microsoft.Office.Core.Fakes
     public partial class StubCommandBarComboBox : StubBase<CommandBarComboBox>, CommandBarComboBox, _CommandBarComboBox, CommandBarControl, _IMsoOleAccDispObj, IAccessible, _CommandBarComboBoxEvents_Event
     {
         /// <summary>
+        /// The CommandBarControl view of OLEUsage reads OLEUsageGet01 and OLEUsageSetMsoControlOLEUsage01.
+        /// </summary>
+        MsoControlOLEUsage Microsoft.Office.Core.CommandBarControl.OLEUsage
+        {
+            get
+            {
+                AttachBackingFieldToOLEUsage01();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage> func;
+                    instanceObserver.Enter(typeof(CommandBarControl), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage>), this, typeof(CommandBarControl), "OLEUsage", true, typeof(MsoControlOLEUsage)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage> funcOLEUsageGet = OLEUsageGet01;
+                if (funcOLEUsageGet != null)
+                    return funcOLEUsageGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, MsoControlOLEUsage>(this, "Microsoft.Office.Core.CommandBarControl.get_OLEUsage");
+            }
+            set
+            {
+                AttachBackingFieldToOLEUsage01();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage> action;
+                    instanceObserver.Enter(typeof(CommandBarControl), action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage>), this, typeof(CommandBarControl), "OLEUsage", false, typeof(MsoControlOLEUsage)), (object)value);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage> actionMsoControlOLEUsage = OLEUsageSetMsoControlOLEUsage01;
+                if (actionMsoControlOLEUsage != null)
+                {
+                    actionMsoControlOLEUsage(value);
+                    return;
+                }
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core.CommandBarControl.set_OLEUsage");
+            }
+        }
+
+        /// <summary>
+        /// The _CommandBarComboBox view of OLEUsage reads OLEUsageGet and OLEUsageSetMsoControlOLEUsage.
+        /// </summary>
+        MsoControlOLEUsage _CommandBarComboBox.OLEUsage
+        {
+            get
+            {
+                AttachBackingFieldToOLEUsage();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage> func;
+                    instanceObserver.Enter(typeof(_CommandBarComboBox), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage>), this, typeof(_CommandBarComboBox), "OLEUsage", true, typeof(MsoControlOLEUsage)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoControlOLEUsage> funcOLEUsageGet = OLEUsageGet;
+                if (funcOLEUsageGet != null)
+                    return funcOLEUsageGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, MsoControlOLEUsage>(this, "Microsoft.Office.Core._CommandBarComboBox.get_OLEUsage");
+            }
+            set
+            {
+                AttachBackingFieldToOLEUsage();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage> action;
+                    instanceObserver.Enter(typeof(_CommandBarComboBox), action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage>), this, typeof(_CommandBarComboBox), "OLEUsage", false, typeof(MsoControlOLEUsage)), (object)value);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoControlOLEUsage> actionMsoControlOLEUsage = OLEUsageSetMsoControlOLEUsage;
+                if (actionMsoControlOLEUsage != null)
+                {
+                    actionMsoControlOLEUsage(value);
+                    return;
+                }
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core._CommandBarComboBox.set_OLEUsage");
+            }
+        }
+
+        /// <summary>
+        /// The CommandBarControl view of OnAction reads OnActionGet01 and OnActionSetString01.
+        /// </summary>
+        string Microsoft.Office.Core.CommandBarControl.OnAction
+        {
+            get
+            {
+                AttachBackingFieldToOnAction01();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func;
+                    instanceObserver.Enter(typeof(CommandBarControl), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(CommandBarControl), "OnAction", true, typeof(string)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> funcOnActionGet = OnActionGet01;
+                if (funcOnActionGet != null)
+                    return funcOnActionGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core.CommandBarControl.get_OnAction");
+            }
+            set
+            {
+                AttachBackingFieldToOnAction01();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action;
+                    instanceObserver.Enter(typeof(CommandBarControl), action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(CommandBarControl), "OnAction", false, typeof(string)), (object)value);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> actionString = OnActionSetString01;
+                if (actionString != null)
+                {
+                    actionString(value);
+                    return;
+                }
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core.CommandBarControl.set_OnAction");
+            }
+        }
+
+        /// <summary>
+        /// The _CommandBarComboBox view of OnAction reads OnActionGet and OnActionSetString.
+        /// </summary>
+        string _CommandBarComboBox.OnAction
+        {
+            get
+            {
+                AttachBackingFieldToOnAction();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func;
+                    instanceObserver.Enter(typeof(_CommandBarComboBox), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(_CommandBarComboBox), "OnAction", true, typeof(string)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> funcOnActionGet = OnActionGet;
+                if (funcOnActionGet != null)
+                    return funcOnActionGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core._CommandBarComboBox.get_OnAction");
+            }
+            set
+            {
+                AttachBackingFieldToOnAction();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action;
+                    instanceObserver.Enter(typeof(_CommandBarComboBox), action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(_CommandBarComboBox), "OnAction", false, typeof(string)), (object)value);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> actionString = OnActionSetString;
+                if (actionString != null)
+                {
+                    actionString(value);
+                    return;
+                }
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core._CommandBarComboBox.set_OnAction");
+            }
+        }
+
+        /// <summary>
+        /// The CommandBarControl view of Parameter reads ParameterGet01 and ParameterSetString01.
+        /// </summary>
+        string Microsoft.Office.Core.CommandBarControl.Parameter
+        {
+            get
+            {
+                AttachBackingFieldToParameter01();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func;
+                    instanceObserver.Enter(typeof(CommandBarControl), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(CommandBarControl), "Parameter", true, typeof(string)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> funcParameterGet = ParameterGet01;
+                if (funcParameterGet != null)
+                    return funcParameterGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Parameter");
+            }
+            set
+            {
+                AttachBackingFieldToParameter01();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action;
+                    instanceObserver.Enter(typeof(CommandBarControl), action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(CommandBarControl), "Parameter", false, typeof(string)), (object)value);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> actionString = ParameterSetString01;
+                if (actionString != null)
+                {
+                    actionString(value);
+                    return;
+                }
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core.CommandBarControl.set_Parameter");
+            }
+        }
+
+        /// <summary>
+        /// The _CommandBarComboBox view of Parameter reads ParameterGet and ParameterSetString.
+        /// </summary>
+        string _CommandBarComboBox.Parameter
+        {
+            get
+            {
+                AttachBackingFieldToParameter();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func;
+                    instanceObserver.Enter(typeof(_CommandBarComboBox), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(_CommandBarComboBox), "Parameter", true, typeof(string)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> funcParameterGet = ParameterGet;
+                if (funcParameterGet != null)
+                    return funcParameterGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, string>(this, "Microsoft.Office.Core._CommandBarComboBox.get_Parameter");
+            }
+            set
+            {
+                AttachBackingFieldToParameter();
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action;
+                    instanceObserver.Enter(typeof(_CommandBarComboBox), action = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(_CommandBarComboBox), "Parameter", false, typeof(string)), (object)value);
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> actionString = ParameterSetString;
+                if (actionString != null)
+                {
+                    actionString(value);
+                    return;
+                }
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubCommandBarComboBox>(this, "Microsoft.Office.Core._CommandBarComboBox.set_Parameter");
+            }
+        }
+
+        /// <summary>
+        /// The CommandBarControl view of Parent reads ParentGet01.
+        /// </summary>
+        CommandBar Microsoft.Office.Core.CommandBarControl.Parent
+        {
+            get
+            {
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar> func;
+                    instanceObserver.Enter(typeof(CommandBarControl), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar>), this, typeof(CommandBarControl), "Parent", true, typeof(CommandBar)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar> funcParentGet = ParentGet01;
+                if (funcParentGet != null)
+                    return funcParentGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, CommandBar>(this, "Microsoft.Office.Core.CommandBarControl.get_Parent");
+            }
+        }
+
+        /// <summary>
+        /// The _CommandBarComboBox view of Parent reads ParentGet.
+        /// </summary>
+        CommandBar _CommandBarComboBox.Parent
+        {
+            get
+            {
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
+                {
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar> func;
+                    instanceObserver.Enter(typeof(_CommandBarComboBox), func = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar>), this, typeof(_CommandBarComboBox), "Parent", true, typeof(CommandBar)));
+                }
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CommandBar> funcParentGet = ParentGet;
+                if (funcParentGet != null)
+                    return funcParentGet();
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubCommandBarComboBox, CommandBar>(this, "Microsoft.Office.Core._CommandBarComboBox.get_Parent");
+            }
+        }
+
+        /// <summary>
         /// CommandBarControl.Priority and _CommandBarComboBox.Priority are separate explicit
         /// implementations with separate delegates (PriorityGet01/PrioritySetInt3201 here,
         /// PriorityGet/PrioritySetInt32 below), so a test that sets only one pair sees the default

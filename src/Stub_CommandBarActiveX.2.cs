@@ -8,12 +8,6 @@ namespace Microsoft.Office.Core.Fakes
     /// <summary>Stub type of Microsoft.Office.Core._CommandBarActiveX </summary>
     public partial class Stub_CommandBarActiveX : StubBase<global::Microsoft.Office.Core._CommandBarActiveX>, global::Microsoft.Office.Core._CommandBarActiveX, CommandBarControl, global::Microsoft.Office.Core._IMsoOleAccDispObj, global::Microsoft.Office.Core.IAccessible
     {
-        /// <summary>Sets the stub of CommandBarControl.get_Caption()</summary>
-        public FakesDelegates.Func<string> CaptionGet01;
-        
-        /// <summary>Sets the stub of CommandBarControl.set_Caption(String caption)</summary>
-        public FakesDelegates.Action<string> CaptionSetString01;
-        
         /// <summary>
         /// Caption is implemented only for CommandBarControl, so this stub has one Caption entry
         /// with the 01-suffixed delegates. Each accessor follows the same order: attach the backing
@@ -85,9 +79,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         
-        /// <summary>Sets the stub of _CommandBarActiveX.get_Control()</summary>
-        public FakesDelegates.Func<object> ControlGet;
-        
         /// <summary>
         /// Control is declared by both _CommandBarActiveX and CommandBarControl, and explicit
         /// implementation gives each its own body; ControlGet covers only calls through
@@ -116,9 +107,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         
-        /// <summary>Sets the stub of CommandBarControl.get_Control()</summary>
-        public FakesDelegates.Func<object> ControlGet01;
-        
         /// <summary>
         /// This is the CommandBarControl counterpart; setting only ControlGet leaves calls through
         /// CommandBarControl on the default behaviour, so tests that reach the control both ways
@@ -143,12 +131,6 @@ namespace Microsoft.Office.Core.Fakes
                 return ((object)(this.InstanceBehavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Control")));
             }
         }
-        
-        /// <summary>Sets the stub of _CommandBarActiveX.get_ControlCLSID()</summary>
-        public FakesDelegates.Func<string> ControlCLSIDGet;
-        
-        /// <summary>Sets the stub of _CommandBarActiveX.set_ControlCLSID(String ControlCLSID)</summary>
-        public FakesDelegates.Action<string> ControlCLSIDSetString;
         
         /// <summary>
         /// ControlCLSID is implemented only for _CommandBarActiveX, so its delegates have no
@@ -197,9 +179,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         
-        /// <summary>Sets the stub of _CommandBarActiveX.get_Creator()</summary>
-        public FakesDelegates.Func<int> CreatorGet;
-        
         /// <summary>
         /// Creator has three separate implementations, one each for _CommandBarActiveX,
         /// _IMsoOleAccDispObj and CommandBarControl, set through CreatorGet, CreatorGet02 and
@@ -227,9 +206,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         
-        /// <summary>Sets the stub of _IMsoOleAccDispObj.get_Creator()</summary>
-        public FakesDelegates.Func<int> CreatorGet02;
-        
         /// <summary>
         /// This implementation is reached when the stub is used as _IMsoOleAccDispObj; the 02
         /// suffix matches this interface, not the order of declaration.
@@ -254,9 +230,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         
-        /// <summary>Sets the stub of CommandBarControl.get_Creator()</summary>
-        public FakesDelegates.Func<int> CreatorGet01;
-        
         /// <summary>
         /// The CommandBarControl copy of Creator, matching CreatorGet01.
         /// </summary>
@@ -279,12 +252,6 @@ namespace Microsoft.Office.Core.Fakes
                 return ((int)(this.InstanceBehavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Creator")));
             }
         }
-        
-        /// <summary>Sets the stub of _CommandBarActiveX.get_DescriptionText()</summary>
-        public FakesDelegates.Func<string> DescriptionTextGet;
-        
-        /// <summary>Sets the stub of _CommandBarActiveX.set_DescriptionText(String DescriptionText)</summary>
-        public FakesDelegates.Action<string> DescriptionTextSetString;
         
         /// <summary>
         /// DescriptionText exists on both _CommandBarActiveX and CommandBarControl. Each has its
@@ -332,12 +299,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         
-        /// <summary>Sets the stub of CommandBarControl.get_DescriptionText()</summary>
-        public FakesDelegates.Func<string> DescriptionTextGet01;
-        
-        /// <summary>Sets the stub of CommandBarControl.set_DescriptionText(String description)</summary>
-        public FakesDelegates.Action<string> DescriptionTextSetString01;
-        
         /// <summary>
         /// The CommandBarControl version uses the 01 delegates and
         /// AttachBackingFieldToDescriptionText01.
@@ -380,12 +341,6 @@ namespace Microsoft.Office.Core.Fakes
                 this.InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_DescriptionText");
             }
         }
-        
-        /// <summary>Sets the stub of CommandBarControl.get_Enabled()</summary>
-        public FakesDelegates.Func<bool> EnabledGet01;
-        
-        /// <summary>Sets the stub of CommandBarControl.set_Enabled(Boolean Enabled)</summary>
-        public FakesDelegates.Action<bool> EnabledSetBoolean01;
         
         /// <summary>
         /// Enabled is implemented twice. In this CommandBarControl version, EnabledGet01 and
@@ -433,12 +388,6 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
         
-        /// <summary>Sets the stub of _CommandBarActiveX.get_Enabled()</summary>
-        public FakesDelegates.Func<bool> EnabledGet;
-        
-        /// <summary>Sets the stub of _CommandBarActiveX.set_Enabled(Boolean Enabled)</summary>
-        public FakesDelegates.Action<bool> EnabledSetBoolean;
-        
         /// <summary>
         /// The _CommandBarActiveX copy of Enabled has its own backing field from
         /// AttachBackingFieldToEnabled, separate from the CommandBarControl one.
@@ -481,12 +430,6 @@ namespace Microsoft.Office.Core.Fakes
                 this.InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.set_Enabled");
             }
         }
-        
-        /// <summary>Sets the stub of _CommandBarActiveX.get_Height()</summary>
-        public FakesDelegates.Func<int> HeightGet;
-        
-        /// <summary>Sets the stub of _CommandBarActiveX.set_Height(Int32 Height)</summary>
-        public FakesDelegates.Action<int> HeightSetInt32;
         
         /// <summary>
         /// Height is implemented for both _CommandBarActiveX (HeightGet, HeightSetInt32) and
@@ -533,12 +476,6 @@ namespace Microsoft.Office.Core.Fakes
                 this.InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.set_Height");
             }
         }
-        
-        /// <summary>Sets the stub of CommandBarControl.get_Height()</summary>
-        public FakesDelegates.Func<int> HeightGet01;
-        
-        /// <summary>Sets the stub of CommandBarControl.set_Height(Int32 Height)</summary>
-        public FakesDelegates.Action<int> HeightSetInt3201;
         
         /// <summary>
         /// The CommandBarControl version of Height, which has its own backing field from

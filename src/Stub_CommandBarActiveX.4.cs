@@ -25,7 +25,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The handler field is read into a local once. Null is checked on that same copy, so a
             // handler cleared between the check and the call cannot cause a null call.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = Stub_CommandBarActiveX.AccNameSetObjectString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccNameSetObjectString01;
             if ((@__fd != null)) {
                 @__fd(varChild, pszName);
             }
@@ -50,7 +50,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // This field is distinct from AccValueSetObjectString03, which the IAccessible version
             // uses. Setting one does not affect the other.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = Stub_CommandBarActiveX.AccValueSetObjectString01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccValueSetObjectString01;
             if ((@__fd != null)) {
                 @__fd(varChild, pszValue);
             }
@@ -72,7 +72,7 @@ namespace Microsoft.Office.Core.Fakes
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
             // When a handler is set, it runs alone and the behavior is not consulted.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__fd = Stub_CommandBarActiveX.AccDoDefaultActionObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__fd = this.AccDoDefaultActionObject03;
             if ((@__fd != null)) {
                 @__fd(varChild);
             }
@@ -90,7 +90,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>(((IAccessible)(this)).accHitTest);
                 @__observer.Enter(typeof(IAccessible), @__dt, xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> @__fd = Stub_CommandBarActiveX.AccHitTestInt32Int3203;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> @__fd = this.AccHitTestInt32Int3203;
             if ((@__fd != null)) {
                 // A handler's return value is passed back unchanged, and null is allowed.
                 return @__fd(xLeft, yTop);
@@ -120,7 +120,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The handler must assign all four out parameters itself. Its delegate type declares
             // them as out, so the compiler enforces this.
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> @__fd = Stub_CommandBarActiveX.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> @__fd = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
             if ((@__fd != null)) {
                 // With a handler set, the behavior is never asked for out values, so nothing from
                 // it overwrites what the handler assigned.
@@ -152,7 +152,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // navDir and varStart are passed to the handler unchanged. The stub does no range or
             // null checking.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> @__fd = Stub_CommandBarActiveX.AccNavigateInt32Object03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> @__fd = this.AccNavigateInt32Object03;
             if ((@__fd != null)) {
                 return @__fd(navDir, varStart);
             }
@@ -170,7 +170,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>(((IAccessible)(this)).accSelect);
                 @__observer.Enter(typeof(IAccessible), @__dt, flagsSelect, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> @__fd = Stub_CommandBarActiveX.AccSelectInt32Object03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> @__fd = this.AccSelectInt32Object03;
             if ((@__fd != null)) {
                 @__fd(flagsSelect, varChild);
             }
@@ -190,7 +190,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // varChild may be any object, including null. The stub passes it through without
             // looking at it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = Stub_CommandBarActiveX.AccChildGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = this.AccChildGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -211,7 +211,7 @@ namespace Microsoft.Office.Core.Fakes
             // Each string-returning accessor has its own handler field. Setting one, for example
             // the name getter, leaves the description, help and value getters on the default
             // behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = Stub_CommandBarActiveX.AccDefaultActionGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccDefaultActionGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -229,7 +229,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accDescription);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = Stub_CommandBarActiveX.AccDescriptionGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccDescriptionGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -247,7 +247,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accHelp);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = Stub_CommandBarActiveX.AccHelpGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccHelpGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -267,7 +267,7 @@ namespace Microsoft.Office.Core.Fakes
                 // no value on entry.
                 @__observer.Enter(typeof(IAccessible), @__dt, null, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> @__fd = Stub_CommandBarActiveX.AccHelpTopicGetStringOutObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> @__fd = this.AccHelpTopicGetStringOutObject03;
             if ((@__fd != null)) {
                 // The handler's int return and its assigned out string both go straight back to
                 // the caller.
@@ -294,7 +294,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accKeyboardShortcut);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = Stub_CommandBarActiveX.AccKeyboardShortcutGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccKeyboardShortcutGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -312,7 +312,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accName);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = Stub_CommandBarActiveX.AccNameGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccNameGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -330,7 +330,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accRole);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = Stub_CommandBarActiveX.AccRoleGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = this.AccRoleGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -348,7 +348,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accState);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = Stub_CommandBarActiveX.AccStateGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = this.AccStateGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -366,7 +366,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accValue);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = Stub_CommandBarActiveX.AccValueGetObject03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccValueGetObject03;
             if ((@__fd != null)) {
                 return @__fd(varChild);
             }
@@ -386,7 +386,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // This IAccessible setter reads the field ending in 03, not the one ending in 01 that
             // the CommandBarControl setter reads.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = Stub_CommandBarActiveX.AccNameSetObjectString03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccNameSetObjectString03;
             if ((@__fd != null)) {
                 @__fd(varChild, pszName);
             }
@@ -404,7 +404,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((IAccessible)(this)).set_accValue);
                 @__observer.Enter(typeof(IAccessible), @__dt, varChild, pszValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = Stub_CommandBarActiveX.AccValueSetObjectString03;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccValueSetObjectString03;
             if ((@__fd != null)) {
                 @__fd(varChild, pszValue);
             }
@@ -425,7 +425,7 @@ namespace Microsoft.Office.Core.Fakes
                 @__observer.Enter(typeof(_CommandBarActiveX), @__dt, Bar, Before);
             }
             // Copy and Move each have their own handler field, even though their signatures match.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__fd = Stub_CommandBarActiveX.CopyObjectObject;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__fd = this.CopyObjectObject;
             if ((@__fd != null)) {
                 return @__fd(Bar, Before);
             }
@@ -446,7 +446,7 @@ namespace Microsoft.Office.Core.Fakes
                 @__observer.Enter(typeof(_CommandBarActiveX), @__dt, Temporary);
             }
             // Temporary is passed through as an object, and the stub does not read or convert it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__fd = Stub_CommandBarActiveX.DeleteObject;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__fd = this.DeleteObject;
             if ((@__fd != null)) {
                 @__fd(Temporary);
             }
@@ -465,8 +465,8 @@ namespace Microsoft.Office.Core.Fakes
                 @__observer.Enter(typeof(_CommandBarActiveX), @__dt);
             }
             // A parameterless handler field has the same name as the interface method. Inside this
-            // class, Stub_CommandBarActiveX.EnsureControl refers to the field, not to the method.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = Stub_CommandBarActiveX.EnsureControl;
+            // class, this.EnsureControl refers to the field, not to the method.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.EnsureControl;
             if ((@__fd != null)) {
                 @__fd();
             }
@@ -486,7 +486,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Execute follows the same pattern. The bare name here reads the handler field, not
             // the explicit interface method.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = Stub_CommandBarActiveX.Execute;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.Execute;
             if ((@__fd != null)) {
                 @__fd();
             }
@@ -504,7 +504,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl>(((_CommandBarActiveX)(this)).Move);
                 @__observer.Enter(typeof(_CommandBarActiveX), @__dt, Bar, Before);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__fd = Stub_CommandBarActiveX.MoveObjectObject;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__fd = this.MoveObjectObject;
             if ((@__fd != null)) {
                 return @__fd(Bar, Before);
             }
@@ -524,7 +524,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Reserved1 and Reserved2 are stubbed like any other member. Calls to them are
             // reported to the observer and are subject to the behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = Stub_CommandBarActiveX.Reserved1;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.Reserved1;
             if ((@__fd != null)) {
                 @__fd();
             }
@@ -542,7 +542,7 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).Reserved2);
                 @__observer.Enter(typeof(_CommandBarActiveX), @__dt);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = Stub_CommandBarActiveX.Reserved2;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.Reserved2;
             if ((@__fd != null)) {
                 @__fd();
             }

@@ -7,9 +7,6 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
 namespace Microsoft.Office.Core.Fakes
 {
     /// <summary>Stub type of Microsoft.Office.Core._CommandBarComboBox </summary>
-    [DebuggerNonUserCode]
-    [StubClass(typeof(global::Microsoft.Office.Core._CommandBarComboBox))]
-    [DebuggerDisplay("Stub of _CommandBarComboBox")]
     public partial class Stub_CommandBarComboBox : StubBase<global::Microsoft.Office.Core._CommandBarComboBox>, global::Microsoft.Office.Core._CommandBarComboBox, global::Microsoft.Office.Core.CommandBarControl, global::Microsoft.Office.Core._IMsoOleAccDispObj, global::Microsoft.Office.Core.IAccessible
     {
         /// <summary>
