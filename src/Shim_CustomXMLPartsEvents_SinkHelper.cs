@@ -106,7 +106,7 @@ namespace Microsoft.Office.Core.Fakes
                 // Uncurrify turns the one-argument delegate into the two-argument form the runtime
                 // expects, with the sink helper first; the declared return and parameter types
                 // must match the real method or no method is found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((FakesDelegates.Action<global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper, CustomXMLPart>)(value.Uncurrify())), typeof(global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper), this.Instance, "PartAfterAdd", typeof(void), typeof(global::
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((FakesDelegates.Action<global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper, CustomXMLPart>)(value.Uncurrify<_CustomXMLPartsEvents_SinkHelper, CustomXMLPart>())), typeof(global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper), this.Instance, "PartAfterAdd", typeof(void), typeof(global::
                 Microsoft.Office.Core.CustomXMLPart));
             }
         }
@@ -118,7 +118,7 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Same per-instance rule as PartAfterAdd; only the method name selects which event
                 // handler is replaced.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((FakesDelegates.Action<global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper, CustomXMLPart>)(value.Uncurrify())), typeof(global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper), this.Instance, "PartAfterLoad", typeof(void), typeof(global::
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((FakesDelegates.Action<global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper, CustomXMLPart>)(value.Uncurrify<_CustomXMLPartsEvents_SinkHelper, CustomXMLPart>())), typeof(global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper), this.Instance, "PartAfterLoad", typeof(void), typeof(global::
                 Microsoft.Office.Core.CustomXMLPart));
             }
         }
@@ -130,7 +130,7 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Same per-instance rule; this handler runs before the delete rather than after
                 // it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((FakesDelegates.Action<global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper, CustomXMLPart>)(value.Uncurrify())), typeof(global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper), this.Instance, "PartBeforeDelete", typeof(void), typeof(global::
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((FakesDelegates.Action<global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper, CustomXMLPart>)(value.Uncurrify<_CustomXMLPartsEvents_SinkHelper, CustomXMLPart>())), typeof(global::Microsoft.Office.Core._CustomXMLPartsEvents_SinkHelper), this.Instance, "PartBeforeDelete", typeof(void), typeof(global::
                 Microsoft.Office.Core.CustomXMLPart));
             }
         }
