@@ -24,7 +24,7 @@ namespace Microsoft.Office.Core.Fakes {
                     FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
                     observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
                 }
-                return ApplicationGet01 != null ? ApplicationGet01() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return ApplicationGet != null ? ApplicationGet() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         /// <summary>Sets the stub of PickerProperties.Application()</summary>
@@ -39,7 +39,7 @@ namespace Microsoft.Office.Core.Fakes {
                     FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.PickerProperties), "Application", true, typeof(object));
                     observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
                 }
-                return ApplicationGet != null ? ApplicationGet() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core.PickerProperties.get_Application");
+                return ApplicationGet01 != null ? ApplicationGet01() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core.PickerProperties.get_Application");
             }
         }
         /// <summary>Sets the stub of PickerProperties.Count()</summary>

@@ -52,6 +52,13 @@ namespace Office.Fakes.Tests
             Adjustments view = adjustments;
             view[4] = 1.5f;
             Assert.Equal(3f, view[4]);
+
+            // Each field answers the interface its summary names.
+            var picker = new StubPickerProperties();
+            picker.ApplicationGet = () => "dispatch";
+            picker.ApplicationGet01 = () => "picker";
+            Assert.Equal("dispatch", ((_IMsoDispObj)picker).Application);
+            Assert.Equal("picker", ((PickerProperties)picker).Application);
         }
 
         // Job 2: the delegate assigns out and ref parameters, and the caller sees them.
