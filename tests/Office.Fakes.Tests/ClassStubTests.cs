@@ -1,4 +1,4 @@
-// The class stub (DESIGN.md job 7): overrides answered by delegates; CallBase runs the base class member.
+// The class stub: overrides answered by delegates; CallBase runs the base class member.
 using Microsoft.Office.Core.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Xunit;

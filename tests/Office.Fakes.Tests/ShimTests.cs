@@ -1,4 +1,4 @@
-// The shims (DESIGN.md jobs 8 to 12): real detours of the stand-in classes. Dispose undoes the type-wide detours and
+// The shims: real detours of the stand-in classes. Dispose undoes the type-wide detours and
 // behaviours the tests set; per-instance detours and bindings go with their shim's own new instance.
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ namespace Office.Fakes.Tests
             ShimCustomTaskPaneClass.BehaveAsCurrent();
         }
 
-        // Job 8: the detour answers Click(CommandBarButton, ref bool) on the shim's instance only, ref included.
+        // The detour answers Click(CommandBarButton, ref bool) on the shim's instance only, ref included.
         [Fact]
         public void PerInstanceDetour_SetsRefParameter_AndLeavesOtherInstancesAlone()
         {
@@ -36,7 +36,6 @@ namespace Office.Fakes.Tests
             Assert.False(otherCancelled);
         }
 
-        // Job 9
         [Fact]
         public void AllInstancesDetour_AnswersEveryInstance_WithTheReceiverFirst()
         {
@@ -51,7 +50,6 @@ namespace Office.Fakes.Tests
             Assert.Equal(new[] { first, second }, receivers);
         }
 
-        // Job 10
         [Fact]
         public void ConstructorDetour_RunsForTheNonPublicConstructor()
         {
@@ -63,7 +61,7 @@ namespace Office.Fakes.Tests
             Assert.Same(helper, built);
         }
 
-        // Job 11: calls through the interface on the shimmed instance run the stub's members; other instances keep theirs.
+        // Calls through the interface on the shimmed instance run the stub's members; other instances keep theirs.
         [Fact]
         public void Bind_RunsTheTargetsMembersOnTheShimmedInstance()
         {
@@ -80,7 +78,6 @@ namespace Office.Fakes.Tests
             Assert.Throws<ArgumentNullException>(() => new ShimCommandBarsClass().Bind((CommandBars)null));
         }
 
-        // Job 12
         [Fact]
         public void Behavior_NotImplementedThrows_CurrentRunsTheMembersOwnCode()
         {

@@ -1,4 +1,4 @@
-// StubCommandBarComboBox: the members added for slip S9 answer through the field of the interface they were called on.
+// StubCommandBarComboBox: the members added to complete the class answer through the field of the interface they were called on.
 using Microsoft.Office.Core;
 using Microsoft.Office.Core.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;

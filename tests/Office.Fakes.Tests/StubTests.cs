@@ -1,4 +1,4 @@
-// The stub protocol (DESIGN.md jobs 1 to 6): observer, then the test's delegate, then the behaviour.
+// The stub protocol: observer, then the test's delegate, then the behaviour.
 // Each test sets InstanceBehavior / InstanceObserver on its own stubs and leaves the process-wide defaults alone.
 using System;
 using System.Collections;
@@ -18,7 +18,7 @@ namespace Office.Fakes.Tests
         // The declarations' enums carry no members: any value stands for one.
         private const MsoMenuAnimation Slide = (MsoMenuAnimation)2;
 
-        // Job 1: get, set, method with arguments, get_Item method and C# indexer; 01/02 fields answer the other interfaces.
+        // Get, set, method with arguments, get_Item method and C# indexer; 01/02 fields answer the other interfaces.
         [Fact]
         public void Delegates_AnswerMembersThroughEachInterface()
         {
@@ -61,7 +61,7 @@ namespace Office.Fakes.Tests
             Assert.Equal("picker", ((PickerProperties)picker).Application);
         }
 
-        // Job 2: the delegate assigns out and ref parameters, and the caller sees them.
+        // The delegate assigns out and ref parameters, and the caller sees them.
         [Fact]
         public void OutAndRefParameters_AreSetByTheDelegate()
         {
@@ -82,7 +82,7 @@ namespace Office.Fakes.Tests
             Assert.True(cancelDefault);
         }
 
-        // Rule of job 2: with no delegate, each out parameter is asked of ValueAtReturn (method key + "." + name) before the
+        // With no delegate, each out parameter is asked of ValueAtReturn (method key + "." + name) before the
         // result; a ref parameter is not asked for and keeps the caller's value.
         [Fact]
         public void OutValuesWithoutDelegate_ComeFromValueAtReturn()
@@ -118,7 +118,7 @@ namespace Office.Fakes.Tests
             }, behavior.Asked);
         }
 
-        // Job 3: with no delegate the behaviour answers; a read-write property then keeps what was set, starting from
+        // With no delegate the behaviour answers; a read-write property then keeps what was set, starting from
         // the behaviour's TryGetValue.
         [Fact]
         public void WithoutDelegate_TheBehaviorAnswers_AndReadWritePropertiesKeepWhatWasSet()
@@ -141,7 +141,7 @@ namespace Office.Fakes.Tests
             Assert.False(seeded.DisplayFonts);
         }
 
-        // Rule of job 3: the default behaviour refuses every member with no delegate, naming the member's key, and starts no
+        // The default behaviour refuses every member with no delegate, naming the member's key, and starts no
         // backing field, so read-write properties refuse too.
         [Fact]
         public void DefaultBehavior_Refuses_NamingTheMember()
@@ -166,7 +166,7 @@ namespace Office.Fakes.Tests
             }
         }
 
-        // Job 4: the observer is told of each call, before the delegate runs, with the interface, a delegate bound to the
+        // The observer is told of each call, before the delegate runs, with the interface, a delegate bound to the
         // member and the arguments (null where an out parameter stands).
         [Fact]
         public void Observer_GetsEachCallWithBoundDelegateAndArguments()
@@ -199,7 +199,7 @@ namespace Office.Fakes.Tests
                 calls.Select(c => c.Arguments));
         }
 
-        // Rule of job 4: invoking the observed delegate calls the member again on the stub, through the same interface:
+        // Invoking the observed delegate calls the member again on the stub, through the same interface:
         // property get and set, a get_Item method, a C# indexer, a method, a method with an out parameter.
         [Fact]
         public void ObservedDelegate_CallsTheMemberAgain()
@@ -240,7 +240,7 @@ namespace Office.Fakes.Tests
             Assert.Equal(recorded.Select(c => c.StubbedType), observer.GetCalls().Skip(recorded.Length).Select(c => c.StubbedType));
         }
 
-        // Job 5: handlers added through the interface event land on the public ...Event field, which the test raises.
+        // Handlers added through the interface event land on the public ...Event field, which the test raises.
         [Fact]
         public void EventHandlers_LandOnTheEventField()
         {
@@ -262,7 +262,7 @@ namespace Office.Fakes.Tests
             Assert.Null(stub.NodeAfterInsertEvent);
         }
 
-        // Job 6: foreach over a collection stub is answered by its GetEnumerator delegate: the collection interface's
+        // Foreach over a collection stub is answered by its GetEnumerator delegate: the collection interface's
         // GetEnumerator reads GetEnumerator, IEnumerable's reads GetEnumerator01.
         [Fact]
         public void Foreach_IsAnsweredByTheGetEnumeratorDelegate()
