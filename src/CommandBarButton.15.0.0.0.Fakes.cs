@@ -24,22 +24,22 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The observer gets a delegate bound to the interface method itself, so a recorded
                 // call can be identified and replayed.
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<Microsoft.Office.Core.CommandBarButton, bool> __r1 = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<Microsoft.Office.Core.CommandBarButton, bool>(((global::Microsoft.Office.Core._CommandBarButtonEvents)(this)).Click);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<Microsoft.Office.Core.CommandBarButton, bool> del = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<Microsoft.Office.Core.CommandBarButton, bool>(((global::Microsoft.Office.Core._CommandBarButtonEvents)(this)).Click);
                 // CancelDefault is passed by value here, so the observer sees its value on entry
                 // and never any change a handler makes.
-                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButtonEvents), __r1, Ctrl, CancelDefault);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButtonEvents), del, Ctrl, CancelDefault);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<Microsoft.Office.Core.CommandBarButton, bool> __r0 = this.ClickCommandBarButtonBooleanRef;
-            if ((__r0 != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<Microsoft.Office.Core.CommandBarButton, bool> action = this.ClickCommandBarButtonBooleanRef;
+            if ((action != null)) {
                 // The handler takes CancelDefault by ref, so a value it sets flows back to the
                 // caller.
-                __r0(Ctrl, ref CancelDefault);
+                action(Ctrl, ref CancelDefault);
                 // A set handler replaces the default behaviour entirely.
                 return;
             }
             // Reached only when no handler is set; the instance behaviour decides the outcome.
-            IStubBehavior instance = ((IStub)(this)).InstanceBehavior;
-            instance.VoidResult<Stub_CommandBarButtonEvents>(this, "Microsoft.Office.Core._CommandBarButtonEvents.Click");
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<Stub_CommandBarButtonEvents>(this, "Microsoft.Office.Core._CommandBarButtonEvents.Click");
         }
     }
 }
