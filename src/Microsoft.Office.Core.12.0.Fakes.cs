@@ -25,16 +25,16 @@ namespace Microsoft.Office.Core.Fakes
             // with its arguments. Then the test's delegate, if set, handles the call. Otherwise
             // the call falls through to the instance behavior. Because of this order, a call is
             // reported even when the behavior then throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // With neither a delegate nor an observer present, this block is skipped entirely and
             // the behavior decides the outcome.
-            if ((object)AddNodeCustomXMLNodeStringStringCustomXMLNodeMsoCustomXMLNodeTypeString != null || stub != null)
+            if ((object)AddNodeCustomXMLNodeStringStringCustomXMLNodeMsoCustomXMLNodeTypeString != null || observer != null)
             {
                 // The observer receives a delegate bound to this explicit interface member, not to
                 // the public field, so what is reported is the interface call itself together with
                 // its six arguments in declaration order.
-                if (stub != null)
-                    stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.CustomXMLNode, string, string, global::Microsoft.Office.Core.CustomXMLNode, global::Microsoft.Office.Core.MsoCustomXMLNodeType, string>(((global::Microsoft.Office.Core._CustomXMLPart)this).AddNode)), new object[] {
+                if (observer != null)
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.CustomXMLNode, string, string, global::Microsoft.Office.Core.CustomXMLNode, global::Microsoft.Office.Core.MsoCustomXMLNodeType, string>(((global::Microsoft.Office.Core._CustomXMLPart)this).AddNode)), new object[] {
                             Parent,
                             Name,
                             NamespaceURI,
@@ -49,11 +49,11 @@ namespace Microsoft.Office.Core.Fakes
                     return;
                 }
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The name string identifies the member to the behavior. It is written with the
             // declaring interface, so the two Application members and the two Creator members each
             // reach the behavior under distinct names.
-            stub2.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.AddNode");
+            behavior.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.AddNode");
         }
         
         /// <summary>Sets the stub of _CustomXMLPart.get_Application()</summary>
@@ -64,19 +64,19 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.ApplicationGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.ApplicationGet != null) || (observer != null))
                 {
                     // Properties are reported through StubRuntime.BindProperty instead of a
                     // method-group delegate. The boolean argument is true for a getter and false
                     // for a setter.
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Application", true, typeof(object)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Application", true, typeof(object)));
                     if (this.ApplicationGet != null)
                         return (object)ApplicationGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (object)stub2.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._CustomXMLPart.get_Application");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (object)behavior.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._CustomXMLPart.get_Application");
             }
         }
         
@@ -88,29 +88,29 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.ApplicationGet01 != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.ApplicationGet01 != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this,typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this,typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
                     if (this.ApplicationGet01 != null)
                         return (object)ApplicationGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (object)stub2.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (object)behavior.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         
         /// <summary>Attaches delegates to emulate _CustomXMLPart.SchemaCollection as a property with a backing field.</summary>
         public void AttachBackingFieldToSchemaCollection()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Backing-field emulation is attached only when neither the getter nor the setter
             // delegate is set, so a delegate a test has assigned to either side is never
             // overwritten. It also needs the instance behavior to supply an initial value through
             // TryGetValue; if TryGetValue returns false, nothing is attached and both accessors
             // keep falling through to the behavior on every call.
-            if (((object)this.SchemaCollectionSetCustomXMLSchemaCollection == null) && ((object)this.SchemaCollectionGet == null) && (stub.TryGetValue(this, out global::Microsoft.Office.Core.CustomXMLSchemaCollection originalValue)))
+            if (((object)this.SchemaCollectionSetCustomXMLSchemaCollection == null) && ((object)this.SchemaCollectionGet == null) && (behavior.TryGetValue(this, out global::Microsoft.Office.Core.CustomXMLSchemaCollection originalValue)))
             {
                 // The holder starts with the value the behavior supplied, and the getter and
                 // setter below share it, so a value written through the setter is what the next
@@ -130,16 +130,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.BuiltInGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.BuiltInGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "BuiltIn", true, typeof(bool)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "BuiltIn", true, typeof(bool)));
                     if (this.BuiltInGet != null)
                         return (bool)BuiltInGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (bool)stub2.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.get_BuiltIn");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (bool)behavior.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.get_BuiltIn");
             }
         }
         
@@ -149,11 +149,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.Delete()</summary>
         void _CustomXMLPart.Delete()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((this.Delete != null) || (stub != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((this.Delete != null) || (observer != null))
             {
-                if (stub != null)
-                    stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core._CustomXMLPart)this).Delete)));
+                if (observer != null)
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core._CustomXMLPart)this).Delete)));
                 // The field and the interface method share the name Delete. Inside this method the
                 // unqualified name resolves to the public field, so the call below invokes the
                 // test's delegate and not this method recursively.
@@ -163,8 +163,8 @@ namespace Microsoft.Office.Core.Fakes
                     return;
                 }
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stub2.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.Delete");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.Delete");
         }
         
         /// <summary>Sets the stub of _CustomXMLPart.get_Creator()</summary>
@@ -175,16 +175,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.CreatorGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.CreatorGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Creator", true, typeof(int)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Creator", true, typeof(int)));
                     if (this.CreatorGet != null)
                         return (int)CreatorGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (int)stub2.Result<StubCustomXMLPart, int>(this, "Microsoft.Office.Core._CustomXMLPart.get_Creator");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (int)behavior.Result<StubCustomXMLPart, int>(this, "Microsoft.Office.Core._CustomXMLPart.get_Creator");
             }
         }
         
@@ -196,16 +196,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.CreatorGet01 != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.CreatorGet01 != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this,typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this,typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
                     if (this.CreatorGet01 != null)
                         return (int)CreatorGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (int)stub2.Result<StubCustomXMLPart, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (int)behavior.Result<StubCustomXMLPart, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         
@@ -217,16 +217,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.DocumentElementGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.DocumentElementGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLNode>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "DocumentElement", true, typeof(global::Microsoft.Office.Core.CustomXMLNode)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLNode>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "DocumentElement", true, typeof(global::Microsoft.Office.Core.CustomXMLNode)));
                     if (this.DocumentElementGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLNode)DocumentElementGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.CustomXMLNode)stub2.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNode>(this, "Microsoft.Office.Core._CustomXMLPart.get_DocumentElement");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.CustomXMLNode)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNode>(this, "Microsoft.Office.Core._CustomXMLPart.get_DocumentElement");
             }
         }
         
@@ -238,16 +238,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.ErrorsGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.ErrorsGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLValidationErrors>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Errors", true, typeof(global::Microsoft.Office.Core.CustomXMLValidationErrors)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLValidationErrors>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Errors", true, typeof(global::Microsoft.Office.Core.CustomXMLValidationErrors)));
                     if (this.ErrorsGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLValidationErrors)ErrorsGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.CustomXMLValidationErrors)stub2.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLValidationErrors>(this, "Microsoft.Office.Core._CustomXMLPart.get_Errors");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.CustomXMLValidationErrors)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLValidationErrors>(this, "Microsoft.Office.Core._CustomXMLPart.get_Errors");
             }
         }
         
@@ -259,16 +259,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.IdGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.IdGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Id", true, typeof(string)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Id", true, typeof(string)));
                     if (this.IdGet != null)
                         return (string)IdGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (string)stub2.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_Id");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (string)behavior.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_Id");
             }
         }
         
@@ -278,18 +278,18 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.Load(String FilePath)</summary>
         bool _CustomXMLPart.Load(string FilePath)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((this.LoadString != null) || (stub != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((this.LoadString != null) || (observer != null))
             {
                 // The path argument is passed to the observer as given, so a null path is reported
                 // exactly as it was received.
-                if (stub != null)
-                    stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Microsoft.Office.Core._CustomXMLPart)this).Load)), FilePath);
+                if (observer != null)
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Microsoft.Office.Core._CustomXMLPart)this).Load)), FilePath);
                 if (this.LoadString != null)
                     return (bool)LoadString(FilePath);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (bool)stub2.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.Load");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (bool)behavior.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.Load");
         }
         
         /// <summary>Sets the stub of _CustomXMLPart.LoadXML(String XML)</summary>
@@ -298,16 +298,16 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.LoadXML(String XML)</summary>
         bool _CustomXMLPart.LoadXML(string XML)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((this.LoadXMLString != null) || (stub != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((this.LoadXMLString != null) || (observer != null))
             {
-                if (stub != null)
-                    stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Microsoft.Office.Core._CustomXMLPart)this).LoadXML)), XML);
+                if (observer != null)
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Microsoft.Office.Core._CustomXMLPart)this).LoadXML)), XML);
                 if (this.LoadXMLString != null)
                     return (bool)LoadXMLString(XML);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (bool)stub2.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.LoadXML");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (bool)behavior.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.LoadXML");
         }
         
         /// <summary>Sets the stub of _CustomXMLPart.get_NamespaceManager()</summary>
@@ -318,16 +318,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.NamespaceManagerGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.NamespaceManagerGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLPrefixMappings>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "NamespaceManager", true, typeof(global::Microsoft.Office.Core.CustomXMLPrefixMappings)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLPrefixMappings>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "NamespaceManager", true, typeof(global::Microsoft.Office.Core.CustomXMLPrefixMappings)));
                     if (this.NamespaceManagerGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLPrefixMappings)NamespaceManagerGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.CustomXMLPrefixMappings)stub2.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLPrefixMappings>(this, "Microsoft.Office.Core._CustomXMLPart.get_NamespaceManager");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.CustomXMLPrefixMappings)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLPrefixMappings>(this, "Microsoft.Office.Core._CustomXMLPart.get_NamespaceManager");
             }
         }
         
@@ -339,16 +339,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.NamespaceURIGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.NamespaceURIGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "NamespaceURI", true, typeof(string)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "NamespaceURI", true, typeof(string)));
                     if (this.NamespaceURIGet != null)
                         return (string)NamespaceURIGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (string)stub2.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_NamespaceURI");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (string)behavior.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_NamespaceURI");
             }
         }
         /// <summary>Sets the stub of _CustomXMLPartEvents.NodeAfterDelete(CustomXMLNode OldNode, CustomXMLNode OldParent, CustomXMLNode OldNextSibling, CustomXMLNode OldPreviousSibling)</summary>
@@ -413,16 +413,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.ParentGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.ParentGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Parent", true, typeof(object)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "Parent", true, typeof(object)));
                     if (this.ParentGet != null)
                         return (object)ParentGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (object)stub2.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._CustomXMLPart.get_Parent");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (object)behavior.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._CustomXMLPart.get_Parent");
             }
         }
         
@@ -441,19 +441,19 @@ namespace Microsoft.Office.Core.Fakes
                 // delegate may turn non-null and serve the call. Moving this call after the check
                 // would send that first read to the behavior instead of the backing value.
                 this.AttachBackingFieldToSchemaCollection();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The observer is consulted even when no delegate is set, so calls are reported
                 // whether or not they are stubbed. Only a non-null delegate ends the call early;
                 // otherwise the call goes on to the behavior below.
-                if ((this.SchemaCollectionGet != null) || (stub != null))
+                if ((this.SchemaCollectionGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLSchemaCollection>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "SchemaCollection", true, typeof(global::Microsoft.Office.Core.CustomXMLSchemaCollection)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CustomXMLSchemaCollection>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "SchemaCollection", true, typeof(global::Microsoft.Office.Core.CustomXMLSchemaCollection)));
                     if (this.SchemaCollectionGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLSchemaCollection)SchemaCollectionGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.CustomXMLSchemaCollection)stub2.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLSchemaCollection>(this, "Microsoft.Office.Core._CustomXMLPart.get_SchemaCollection");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.CustomXMLSchemaCollection)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLSchemaCollection>(this, "Microsoft.Office.Core._CustomXMLPart.get_SchemaCollection");
             }
             set
             {
@@ -461,13 +461,13 @@ namespace Microsoft.Office.Core.Fakes
                 // shared holder and a later read returns it. Once both delegates are set, later
                 // calls attach nothing more.
                 this.AttachBackingFieldToSchemaCollection();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.SchemaCollectionSetCustomXMLSchemaCollection != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.SchemaCollectionSetCustomXMLSchemaCollection != null) || (observer != null))
                 {
                     // The value being assigned is reported to the observer before the setter
                     // delegate runs.
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.CustomXMLSchemaCollection>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "SchemaCollection", false, typeof(global::Microsoft.Office.Core.CustomXMLSchemaCollection)), (object)value);
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.CustomXMLSchemaCollection>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "SchemaCollection", false, typeof(global::Microsoft.Office.Core.CustomXMLSchemaCollection)), (object)value);
                     if (this.SchemaCollectionSetCustomXMLSchemaCollection != null)
                     {
                         SchemaCollectionSetCustomXMLSchemaCollection(value);
@@ -478,8 +478,8 @@ namespace Microsoft.Office.Core.Fakes
                 // where backing-field emulation was skipped because TryGetValue returned false.
                 // What happens then, whether nothing or an exception, is decided by the instance
                 // behavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                stub2.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.set_SchemaCollection");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.set_SchemaCollection");
             }
         }
         
@@ -489,16 +489,16 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.SelectNodes(String XPath)</summary>
         global::Microsoft.Office.Core.CustomXMLNodes _CustomXMLPart.SelectNodes(string XPath)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((this.SelectNodesString != null) || (stub != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((this.SelectNodesString != null) || (observer != null))
             {
-                if (stub != null)
-                    stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Microsoft.Office.Core.CustomXMLNodes>(((global::Microsoft.Office.Core._CustomXMLPart)this).SelectNodes)), XPath);
+                if (observer != null)
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Microsoft.Office.Core.CustomXMLNodes>(((global::Microsoft.Office.Core._CustomXMLPart)this).SelectNodes)), XPath);
                 if (this.SelectNodesString != null)
                     return (global::Microsoft.Office.Core.CustomXMLNodes)SelectNodesString(XPath);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (global::Microsoft.Office.Core.CustomXMLNodes)stub2.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNodes>(this, "Microsoft.Office.Core._CustomXMLPart.SelectNodes");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (global::Microsoft.Office.Core.CustomXMLNodes)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNodes>(this, "Microsoft.Office.Core._CustomXMLPart.SelectNodes");
         }
         
         /// <summary>Sets the stub of _CustomXMLPart.SelectSingleNode(String XPath)</summary>
@@ -507,16 +507,16 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.SelectSingleNode(String XPath)</summary>
         global::Microsoft.Office.Core.CustomXMLNode _CustomXMLPart.SelectSingleNode(string XPath)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((this.SelectSingleNodeString != null) || (stub != null))
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((this.SelectSingleNodeString != null) || (observer != null))
             {
-                if (stub != null)
-                    stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Microsoft.Office.Core.CustomXMLNode>(((global::Microsoft.Office.Core._CustomXMLPart)this).SelectSingleNode)), XPath);
+                if (observer != null)
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)(new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Microsoft.Office.Core.CustomXMLNode>(((global::Microsoft.Office.Core._CustomXMLPart)this).SelectSingleNode)), XPath);
                 if (this.SelectSingleNodeString != null)
                     return (global::Microsoft.Office.Core.CustomXMLNode)SelectSingleNodeString(XPath);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return (global::Microsoft.Office.Core.CustomXMLNode)stub2.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNode>(this, "Microsoft.Office.Core._CustomXMLPart.SelectSingleNode");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return (global::Microsoft.Office.Core.CustomXMLNode)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNode>(this, "Microsoft.Office.Core._CustomXMLPart.SelectSingleNode");
         }
         
         /// <summary>Sets the stub of _CustomXMLPart.get_XML()</summary>
@@ -527,16 +527,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((this.XMLGet != null) || (stub != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if ((this.XMLGet != null) || (observer != null))
                 {
-                    if (stub != null)
-                        stub.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "XML", true, typeof(string)));
+                    if (observer != null)
+                        observer.Enter(typeof(global::Microsoft.Office.Core._CustomXMLPart), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this,typeof(global::Microsoft.Office.Core._CustomXMLPart), "XML", true, typeof(string)));
                     if (this.XMLGet != null)
                         return (string)XMLGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub2 = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return (string)stub2.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_XML");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return (string)behavior.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_XML");
             }
         }
     }
