@@ -16,7 +16,7 @@ namespace Microsoft.Office.Core.Fakes {
         /// <summary>Sets the stub of BalloonLabels.Application()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet;
         
-        /// <summary>Sets the stub of BalloonLabels.Application()</summary>
+        /// <summary>Sets the stub of _IMsoDispObj.Application()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet01;
         
         /// <summary>Sets the stub of BalloonLabels.Count()</summary>
@@ -28,13 +28,13 @@ namespace Microsoft.Office.Core.Fakes {
         /// <summary>Sets the stub of BalloonLabels.Creator()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet;
         
-        /// <summary>Sets the stub of BalloonLabels.Creator()</summary>
+        /// <summary>Sets the stub of _IMsoDispObj.Creator()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet01;
         
         /// <summary>Sets the stub of BalloonLabels.GetEnumerator()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> GetEnumerator;
         
-        /// <summary>Sets the stub of BalloonLabels.GetEnumerator()</summary>
+        /// <summary>Sets the stub of IEnumerable.GetEnumerator()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> GetEnumerator01;
         
         /// <summary>Sets the stub of BalloonLabels.Item(Int32 Index)</summary>
