@@ -24,13 +24,13 @@ namespace Microsoft.Office.Core.Fakes
             // The observer is read once per call; when none is attached, nothing is recorded and
             // the call goes straight to the handler or default behaviour.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<CustomTaskPane> inVal__0;
+            FakesDelegates.Action<CustomTaskPane> del;
             if ((observer != null))
             {
                 // The observer receives a delegate to this explicit interface method plus the pane
                 // argument, so it records which member was entered and with what.
-                inVal__0 = new FakesDelegates.Action<CustomTaskPane>(((CustomTaskPaneEvents)(this)).DockPositionStateChange);
-                observer.Enter(typeof(CustomTaskPaneEvents), inVal__0, CustomTaskPaneInst);
+                del = new FakesDelegates.Action<CustomTaskPane>(((CustomTaskPaneEvents)(this)).DockPositionStateChange);
+                observer.Enter(typeof(CustomTaskPaneEvents), del, CustomTaskPaneInst);
             }
             // The field is copied to a local so a handler cleared by another thread between the
             // check and the call cannot cause a null invocation.
@@ -51,11 +51,11 @@ namespace Microsoft.Office.Core.Fakes
         void CustomTaskPaneEvents.VisibleStateChange(CustomTaskPane CustomTaskPaneInst)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<CustomTaskPane> inVal__0;
+            FakesDelegates.Action<CustomTaskPane> del;
             if ((observer != null))
             {
-                inVal__0 = new FakesDelegates.Action<CustomTaskPane>(((CustomTaskPaneEvents)(this)).VisibleStateChange);
-                observer.Enter(typeof(CustomTaskPaneEvents), inVal__0, CustomTaskPaneInst);
+                del = new FakesDelegates.Action<CustomTaskPane>(((CustomTaskPaneEvents)(this)).VisibleStateChange);
+                observer.Enter(typeof(CustomTaskPaneEvents), del, CustomTaskPaneInst);
             }
             // Same order as the dock-position handler: observer first, then handler, then default
             // behaviour.
