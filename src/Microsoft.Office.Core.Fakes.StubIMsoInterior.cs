@@ -27,41 +27,41 @@ namespace Microsoft.Office.Core.Fakes
                     // The binding passed to the observer names the property getter ("Application",
                     // true for get) so the observer can tell which member was touched; it is built
                     // only when an observer is present, so unobserved calls skip this cost.
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Application", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Application", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
                 // The delegate is copied to a local before the null check, so a test that clears
                 // the field on another thread cannot make the call run on null between the check
                 // and the invocation.
-                var ___behavior = ApplicationGet;
-                if (___behavior != null)
+                var handler = ApplicationGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
                 // With no handler assigned, the result is left entirely to the instance behavior,
                 // keyed by the full getter name; whether that returns a default or throws depends
                 // on which behavior the test configured.
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Application");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Application");
             }
         }
         
         /// <summary>Attaches delegates to emulate IMsoInterior.Color as a property with a backing field.</summary>
         public void AttachBackingFieldToColor()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            var ___backingValue = default(object);
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var backingValue = default(object);
             // The backing field is attached only when neither the getter nor the setter delegate
             // is set, so a handler a test assigned to either one is never overwritten; it also
             // requires the instance behavior to supply a starting value through TryGetValue,
             // otherwise both delegates stay null and reads and writes fall through to that
             // behavior.
-            if (ColorSetObject == null && ColorGet == null && ___instanceBehavior.TryGetValue(this, out ___backingValue))
+            if (ColorSetObject == null && ColorGet == null && instanceBehavior.TryGetValue(this, out backingValue))
             {
                  // Getter and setter come from the same holder, so a value written through the
                  // setter is the value the getter later returns; this pairing is what makes the
                  // property act like a stored field.
-                 var fieldHolder = new StubValueHolder<object>(___backingValue);
+                 var fieldHolder = new StubValueHolder<object>(backingValue);
                 ColorGet = fieldHolder.GetGetter();
                 ColorSetObject = fieldHolder.GetSetter();
             }
@@ -70,11 +70,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate IMsoInterior.ColorIndex as a property with a backing field.</summary>
         public void AttachBackingFieldToColorIndex()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            var ___backingValue = default(object);
-            if (ColorIndexSetObject == null && ColorIndexGet == null && ___instanceBehavior.TryGetValue(this, out ___backingValue))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var backingValue = default(object);
+            if (ColorIndexSetObject == null && ColorIndexGet == null && instanceBehavior.TryGetValue(this, out backingValue))
             {
-                 var fieldHolder = new StubValueHolder<object>(___backingValue);
+                 var fieldHolder = new StubValueHolder<object>(backingValue);
                 ColorIndexGet = fieldHolder.GetGetter();
                 ColorIndexSetObject = fieldHolder.GetSetter();
             }
@@ -83,11 +83,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate IMsoInterior.InvertIfNegative as a property with a backing field.</summary>
         public void AttachBackingFieldToInvertIfNegative()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            var ___backingValue = default(object);
-            if (InvertIfNegativeSetObject == null && InvertIfNegativeGet == null && ___instanceBehavior.TryGetValue(this, out ___backingValue))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var backingValue = default(object);
+            if (InvertIfNegativeSetObject == null && InvertIfNegativeGet == null && instanceBehavior.TryGetValue(this, out backingValue))
             {
-                 var fieldHolder = new StubValueHolder<object>(___backingValue);
+                 var fieldHolder = new StubValueHolder<object>(backingValue);
                 InvertIfNegativeGet = fieldHolder.GetGetter();
                 InvertIfNegativeSetObject = fieldHolder.GetSetter();
             }
@@ -96,11 +96,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate IMsoInterior.Pattern as a property with a backing field.</summary>
         public void AttachBackingFieldToPattern()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            var ___backingValue = default(object);
-            if (PatternSetObject == null && PatternGet == null && ___instanceBehavior.TryGetValue(this, out ___backingValue))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var backingValue = default(object);
+            if (PatternSetObject == null && PatternGet == null && instanceBehavior.TryGetValue(this, out backingValue))
             {
-                 var fieldHolder = new StubValueHolder<object>(___backingValue);
+                 var fieldHolder = new StubValueHolder<object>(backingValue);
                 PatternGet = fieldHolder.GetGetter();
                 PatternSetObject = fieldHolder.GetSetter();
             }
@@ -109,11 +109,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate IMsoInterior.PatternColor as a property with a backing field.</summary>
         public void AttachBackingFieldToPatternColor()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            var ___backingValue = default(object);
-            if (PatternColorSetObject == null && PatternColorGet == null && ___instanceBehavior.TryGetValue(this, out ___backingValue))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var backingValue = default(object);
+            if (PatternColorSetObject == null && PatternColorGet == null && instanceBehavior.TryGetValue(this, out backingValue))
             {
-                 var fieldHolder = new StubValueHolder<object>(___backingValue);
+                 var fieldHolder = new StubValueHolder<object>(backingValue);
                 PatternColorGet = fieldHolder.GetGetter();
                 PatternColorSetObject = fieldHolder.GetSetter();
             }
@@ -122,11 +122,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate IMsoInterior.PatternColorIndex as a property with a backing field.</summary>
         public void AttachBackingFieldToPatternColorIndex()
         {
-            var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-            var ___backingValue = default(object);
-            if (PatternColorIndexSetObject == null && PatternColorIndexGet == null && ___instanceBehavior.TryGetValue(this, out ___backingValue))
+            var instanceBehavior = ((IStub)this).InstanceBehavior;
+            var backingValue = default(object);
+            if (PatternColorIndexSetObject == null && PatternColorIndexGet == null && instanceBehavior.TryGetValue(this, out backingValue))
             {
-                 var fieldHolder = new StubValueHolder<object>(___backingValue);
+                 var fieldHolder = new StubValueHolder<object>(backingValue);
                 PatternColorIndexGet = fieldHolder.GetGetter();
                 PatternColorIndexSetObject = fieldHolder.GetSetter();
             }
@@ -150,16 +150,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Color", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Color", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = ColorGet;
-                if (___behavior != null)
+                var handler = ColorGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Color");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Color");
             }
             set
             {
@@ -172,21 +172,21 @@ namespace Microsoft.Office.Core.Fakes
                     // For setters the binding is built with false to mark the set accessor, and
                     // the incoming value is handed to the observer so recorded writes carry the
                     // value written.
-                    var ___binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "Color", false, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding, value);
+                    var binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "Color", false, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding, value);
                 }
-                var ___behavior = ColorSetObject;
-                if (___behavior != null)
+                var handler = ColorSetObject;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     // Returning here keeps a test-supplied setter exclusive; the instance behavior
                     // is not consulted once a handler handles the write.
                     return;
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
                 // A write with no handler goes to VoidResult under the setter name, so the
                 // instance behavior alone decides whether an unhandled write is ignored or fails.
-                ___instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_Color");
+                instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_Color");
             }
         }
         
@@ -207,16 +207,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "ColorIndex", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "ColorIndex", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = ColorIndexGet;
-                if (___behavior != null)
+                var handler = ColorIndexGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_ColorIndex");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_ColorIndex");
             }
             set
             {
@@ -224,17 +224,17 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "ColorIndex", false, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding, value);
+                    var binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "ColorIndex", false, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding, value);
                 }
-                var ___behavior = ColorIndexSetObject;
-                if (___behavior != null)
+                var handler = ColorIndexSetObject;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                ___instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_ColorIndex");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_ColorIndex");
             }
         }
         
@@ -251,16 +251,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IMsoInterior), "Creator", true, typeof(int));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IMsoInterior), "Creator", true, typeof(int));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = CreatorGet;
-                if (___behavior != null)
+                var handler = CreatorGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, int>(this, "Microsoft.Office.Core.IMsoInterior.get_Creator");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, int>(this, "Microsoft.Office.Core.IMsoInterior.get_Creator");
             }
         }
         
@@ -281,16 +281,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "InvertIfNegative", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "InvertIfNegative", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = InvertIfNegativeGet;
-                if (___behavior != null)
+                var handler = InvertIfNegativeGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_InvertIfNegative");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_InvertIfNegative");
             }
             set
             {
@@ -298,17 +298,17 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "InvertIfNegative", false, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding, value);
+                    var binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "InvertIfNegative", false, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding, value);
                 }
-                var ___behavior = InvertIfNegativeSetObject;
-                if (___behavior != null)
+                var handler = InvertIfNegativeSetObject;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                ___instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_InvertIfNegative");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_InvertIfNegative");
             }
         }
         
@@ -325,16 +325,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Parent", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Parent", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = ParentGet;
-                if (___behavior != null)
+                var handler = ParentGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Parent");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Parent");
             }
         }
         
@@ -356,16 +356,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Pattern", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "Pattern", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = PatternGet;
-                if (___behavior != null)
+                var handler = PatternGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Pattern");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_Pattern");
             }
             set
             {
@@ -373,17 +373,17 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "Pattern", false, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding, value);
+                    var binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "Pattern", false, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding, value);
                 }
-                var ___behavior = PatternSetObject;
-                if (___behavior != null)
+                var handler = PatternSetObject;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                ___instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_Pattern");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_Pattern");
             }
         }
         
@@ -404,16 +404,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "PatternColor", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "PatternColor", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = PatternColorGet;
-                if (___behavior != null)
+                var handler = PatternColorGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_PatternColor");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_PatternColor");
             }
             set
             {
@@ -421,17 +421,17 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "PatternColor", false, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding, value);
+                    var binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "PatternColor", false, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding, value);
                 }
-                var ___behavior = PatternColorSetObject;
-                if (___behavior != null)
+                var handler = PatternColorSetObject;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                ___instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_PatternColor");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_PatternColor");
             }
         }
         
@@ -452,16 +452,16 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "PatternColorIndex", true, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding);
+                    var binding = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoInterior), "PatternColorIndex", true, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding);
                 }
-                var ___behavior = PatternColorIndexGet;
-                if (___behavior != null)
+                var handler = PatternColorIndexGet;
+                if (handler != null)
                 {
-                    return ___behavior();
+                    return handler();
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                return ___instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_PatternColorIndex");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubIMsoInterior, object>(this, "Microsoft.Office.Core.IMsoInterior.get_PatternColorIndex");
             }
             set
             {
@@ -469,17 +469,17 @@ namespace Microsoft.Office.Core.Fakes
                 var instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    var ___binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "PatternColorIndex", false, typeof(object));
-                    instanceObserver.Enter(typeof(IMsoInterior), ___binding, value);
+                    var binding = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoInterior), "PatternColorIndex", false, typeof(object));
+                    instanceObserver.Enter(typeof(IMsoInterior), binding, value);
                 }
-                var ___behavior = PatternColorIndexSetObject;
-                if (___behavior != null)
+                var handler = PatternColorIndexSetObject;
+                if (handler != null)
                 {
-                    ___behavior(value);
+                    handler(value);
                     return;
                 }
-                var ___instanceBehavior = ((IStub)this).InstanceBehavior;
-                ___instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_PatternColorIndex");
+                var instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubIMsoInterior>(this, "Microsoft.Office.Core.IMsoInterior.set_PatternColorIndex");
             }
         }
         
