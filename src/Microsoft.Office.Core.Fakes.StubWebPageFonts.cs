@@ -33,16 +33,16 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The field is copied to a local once, so a handler cleared by another thread
                 // between the null check and the call cannot cause a null invocation.
-                var executeDelegate_0 = ApplicationGet;
-                if ((object) executeDelegate_0 != null)
+                var handler = ApplicationGet;
+                if ((object) handler != null)
                 {
-                    return executeDelegate_0();
+                    return handler();
                 }
                 // This runs only when no handler is set. The instance behaviour decides the
                 // result, for example a default value or an exception, and is keyed by the
                 // interface member name passed below.
-                IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
-                return stubOfT_0.Result<StubWebPageFonts, object>(this, "Microsoft.Office.Core.WebPageFonts.get_Application");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubWebPageFonts, object>(this, "Microsoft.Office.Core.WebPageFonts.get_Application");
             }
         }
         /// <summary>
@@ -59,13 +59,13 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (Delegate) (FakesDelegates.Func<object>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
                 }
-                var executeDelegate_0 = ApplicationGet01;
-                if ((object) executeDelegate_0 != null)
+                var handler = ApplicationGet01;
+                if ((object) handler != null)
                 {
-                    return executeDelegate_0();
+                    return handler();
                 }
-                IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
-                return stubOfT_0.Result<StubWebPageFonts, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubWebPageFonts, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         /// <summary>
@@ -82,13 +82,13 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core.WebPageFonts), (Delegate) (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.WebPageFonts), "Count", true, typeof(int)));
                 }
-                var executeDelegate_0 = CountGet;
-                if ((object) executeDelegate_0 != null)
+                var handler = CountGet;
+                if ((object) handler != null)
                 {
-                    return executeDelegate_0();
+                    return handler();
                 }
-                IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
-                return stubOfT_0.Result<StubWebPageFonts, int>(this, "Microsoft.Office.Core.WebPageFonts.get_Count");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubWebPageFonts, int>(this, "Microsoft.Office.Core.WebPageFonts.get_Count");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet;
@@ -101,13 +101,13 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (Delegate) (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
                 }
-                var executeDelegate_0 = CreatorGet01;
-                if ((object) executeDelegate_0 != null)
+                var handler = CreatorGet01;
+                if ((object) handler != null)
                 {
-                    return executeDelegate_0();
+                    return handler();
                 }
-                IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
-                return stubOfT_0.Result<StubWebPageFonts, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubWebPageFonts, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet01;
@@ -120,13 +120,13 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core.WebPageFonts), (Delegate) (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.WebPageFonts), "Creator", true, typeof(int)));
                 }
-                var executeDelegate_0 = CreatorGet;
-                if ((object) executeDelegate_0 != null)
+                var handler = CreatorGet;
+                if ((object) handler != null)
                 {
-                    return executeDelegate_0();
+                    return handler();
                 }
-                IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
-                return stubOfT_0.Result<StubWebPageFonts, int>(this, "Microsoft.Office.Core.WebPageFonts.get_Creator");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubWebPageFonts, int>(this, "Microsoft.Office.Core.WebPageFonts.get_Creator");
             }
         }
         /// <summary>
@@ -146,15 +146,15 @@ namespace Microsoft.Office.Core.Fakes
                     // as object, so the recorded call keeps its argument.
                     observer.Enter(typeof(global::Microsoft.Office.Core.WebPageFonts), (Delegate) (FakesDelegates.Func<global::Microsoft.Office.Core.MsoCharacterSet, global::Microsoft.Office.Core.WebPageFont>) StubRuntime.BindIndexer(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoCharacterSet, global::Microsoft.Office.Core.WebPageFont>), this, typeof(global::Microsoft.Office.Core.WebPageFonts), "Item", true, typeof(global::Microsoft.Office.Core.WebPageFont), typeof(global::Microsoft.Office.Core.MsoCharacterSet)), (object) Index);
                 }
-                var executeDelegate_0 = ItemGetMsoCharacterSet;
-                if ((object) executeDelegate_0 != null)
+                var handler = ItemGetMsoCharacterSet;
+                if ((object) handler != null)
                 {
-                    return executeDelegate_0(Index);
+                    return handler(Index);
                 }
-                IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
                 // The default path does not see Index, so every character set gets whatever the
                 // behaviour yields for get_Item.
-                return stubOfT_0.Result<StubWebPageFonts, global::Microsoft.Office.Core.WebPageFont>(this, "Microsoft.Office.Core.WebPageFonts.get_Item");
+                return behavior.Result<StubWebPageFonts, global::Microsoft.Office.Core.WebPageFont>(this, "Microsoft.Office.Core.WebPageFonts.get_Item");
             }
         }
         /// <summary>
@@ -172,13 +172,13 @@ namespace Microsoft.Office.Core.Fakes
                 // re-enters this stub and notifies the observer again.
                 observer.Enter(typeof(global::Microsoft.Office.Core.WebPageFonts), (Delegate) new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::Microsoft.Office.Core.WebPageFonts) this).GetEnumerator));
             }
-            var executeDelegate_0 = GetEnumerator;
-            if ((object) executeDelegate_0 != null)
+            var handler = GetEnumerator;
+            if ((object) handler != null)
             {
-                return executeDelegate_0();
+                return handler();
             }
-            IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
-            return stubOfT_0.Result<StubWebPageFonts, global::System.Collections.IEnumerator>(this, "Microsoft.Office.Core.WebPageFonts.GetEnumerator");
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+            return behavior.Result<StubWebPageFonts, global::System.Collections.IEnumerator>(this, "Microsoft.Office.Core.WebPageFonts.GetEnumerator");
         }
         /// <summary>
         /// Non-generic IEnumerable has its own handler, so foreach over an IEnumerable-typed
@@ -193,15 +193,15 @@ namespace Microsoft.Office.Core.Fakes
             {
                 observer.Enter(typeof(global::System.Collections.IEnumerable), (Delegate) new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable) this).GetEnumerator));
             }
-            var executeDelegate_0 = GetEnumerator01;
-            if ((object) executeDelegate_0 != null)
+            var handler = GetEnumerator01;
+            if ((object) handler != null)
             {
-                return executeDelegate_0();
+                return handler();
             }
-            IStubBehavior stubOfT_0 = ((IStub) this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
             // The behaviour key here is the System.Collections name, so a behaviour set up for
             // WebPageFonts.GetEnumerator does not cover this path.
-            return stubOfT_0.Result<StubWebPageFonts, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
+            return behavior.Result<StubWebPageFonts, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
         /// <summary>
         /// All handlers start as null, so until a test assigns them every member falls through to
