@@ -23,12 +23,12 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The delegate field is read once into a local so the check and the call see the same
             // value, even if a test reassigns the field concurrently.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Execute01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Execute01;
             // Casting to object makes this a plain reference comparison against null, whatever
             // operators the delegate type may declare.
-            if ((object)(inParam0) != null)
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 // Returning here means the instance behaviour is never consulted once a delegate
                 // is set, so a delegate replaces the default completely rather than adding to it.
                 return;
@@ -47,12 +47,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object, global::Microsoft.Office.Core.CommandBarControl>(((global::Microsoft.Office.Core.CommandBarControl)(this)).Move), Bar, Before);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object, global::Microsoft.Office.Core.CommandBarControl> inParam1 = this.MoveObjectObject01;
-            if ((object)(inParam1) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object, global::Microsoft.Office.Core.CommandBarControl> handler = this.MoveObjectObject01;
+            if ((object)(handler) != null)
             {
                 // Whatever the delegate returns, including null, goes straight back to the caller.
                 // The behaviour is not asked to supply or check a value.
-                return inParam1(Bar, Before);
+                return handler(Bar, Before);
             }
             // The string key is the interface name plus the member name. A behaviour that keys its
             // defaults on names depends on this exact text, so a rename of the member must keep
@@ -71,10 +71,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reserved1));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reserved101;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reserved101;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reserved1");
@@ -86,10 +86,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reserved2));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reserved201;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reserved201;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reserved2");
@@ -101,10 +101,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reserved3));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reserved301;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reserved301;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reserved3");
@@ -116,10 +116,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reserved4));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reserved401;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reserved401;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reserved4");
@@ -131,10 +131,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reserved5));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reserved501;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reserved501;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reserved5");
@@ -146,10 +146,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reserved6));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reserved601;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reserved601;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reserved6");
@@ -161,10 +161,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reserved7));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reserved701;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reserved701;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reserved7");
@@ -180,10 +180,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).Reset));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.Reset01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Reset01;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.Reset");
@@ -195,10 +195,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)(this)).SetFocus));
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action inParam0 = this.SetFocus01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.SetFocus01;
+            if ((object)(handler) != null)
             {
-                inParam0();
+                handler();
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.SetFocus");
@@ -214,10 +214,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).accDoDefaultAction), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> inParam1 = this.AccDoDefaultActionObject01;
-            if ((object)(inParam1) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> handler = this.AccDoDefaultActionObject01;
+            if ((object)(handler) != null)
             {
-                inParam1(varChild);
+                handler(varChild);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.accDoDefaultAction");
@@ -233,10 +233,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Int32, global::System.Object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).accHitTest), xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Int32, global::System.Object> inParam1 = this.AccHitTestInt32Int3201;
-            if ((object)(inParam1) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Int32, global::System.Object> handler = this.AccHitTestInt32Int3201;
+            if ((object)(handler) != null)
             {
-                return inParam1(xLeft, yTop);
+                return handler(xLeft, yTop);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.Object>(this, "Microsoft.Office.Core.CommandBarControl.accHitTest");
         }
@@ -259,14 +259,14 @@ namespace Microsoft.Office.Core.Fakes
             // custom type from the Office delegates namespace rather than a Fakes Action. The
             // field is copied to a local before the test, so a delegate cleared from another
             // thread between the check and the call cannot cause a null invocation.
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<global::System.Int32, global::System.Int32, global::System.Int32, global::System.Int32, global::System.Object> inParam4 = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject01;
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<global::System.Int32, global::System.Int32, global::System.Int32, global::System.Int32, global::System.Object> handler = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject01;
             // The null test here has no object cast. That is not needed for a reference comparison
             // on a delegate field, and the meaning matches the other members.
-            if (inParam4 != null)
+            if (handler != null)
             {
                 // The delegate must assign all four out values itself. The fallback below is
                 // skipped entirely, so no behaviour default is applied to any of them.
-                inParam4(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             ((IStub)this).InstanceBehavior.ValueAtReturn<Stub_CommandBarActiveX, global::System.Int32>(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pxLeft", out pxLeft);
@@ -286,10 +286,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Object, global::System.Object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).accNavigate), navDir, varStart);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Object, global::System.Object> inParam1 = this.AccNavigateInt32Object01;
-            if ((object)(inParam1) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32, global::System.Object, global::System.Object> handler = this.AccNavigateInt32Object01;
+            if ((object)(handler) != null)
             {
-                return inParam1(navDir, varStart);
+                return handler(navDir, varStart);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.Object>(this, "Microsoft.Office.Core.CommandBarControl.accNavigate");
         }
@@ -300,10 +300,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Int32, global::System.Object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).accSelect), flagsSelect, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Int32, global::System.Object> inParam1 = this.AccSelectInt32Object01;
-            if ((object)(inParam1) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Int32, global::System.Object> handler = this.AccSelectInt32Object01;
+            if ((object)(handler) != null)
             {
-                inParam1(flagsSelect, varChild);
+                handler(flagsSelect, varChild);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.accSelect");
@@ -319,10 +319,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accChild), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> inParam0 = this.AccChildGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> handler = this.AccChildGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accChild");
         }
@@ -333,10 +333,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accDefaultAction), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> inParam0 = this.AccDefaultActionGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> handler = this.AccDefaultActionGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.String>(this, "Microsoft.Office.Core.CommandBarControl.get_accDefaultAction");
         }
@@ -347,10 +347,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accDescription), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> inParam0 = this.AccDescriptionGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> handler = this.AccDescriptionGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.String>(this, "Microsoft.Office.Core.CommandBarControl.get_accDescription");
         }
@@ -361,10 +361,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accHelp), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> inParam0 = this.AccHelpGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> handler = this.AccHelpGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.String>(this, "Microsoft.Office.Core.CommandBarControl.get_accHelp");
         }
@@ -381,12 +381,12 @@ namespace Microsoft.Office.Core.Fakes
                         null,
                         varChild});
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<global::System.String, global::System.Object, global::System.Int32> inParam1 = this.AccHelpTopicGetStringOutObject01;
-            if (inParam1 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<global::System.String, global::System.Object, global::System.Int32> handler = this.AccHelpTopicGetStringOutObject01;
+            if (handler != null)
             {
                 // The delegate sets pszHelpFile and supplies the return value in one call. The
                 // behaviour fallback below does not run for either of them.
-                return inParam1(out pszHelpFile, varChild);
+                return handler(out pszHelpFile, varChild);
             }
             ((IStub)this).InstanceBehavior.ValueAtReturn<Stub_CommandBarActiveX, global::System.String>(this, "Microsoft.Office.Core.CommandBarControl.get_accHelpTopic.pszHelpFile", out pszHelpFile);
             // The int result comes from the behaviour under the plain member key, separate from
@@ -400,10 +400,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accKeyboardShortcut), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> inParam0 = this.AccKeyboardShortcutGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> handler = this.AccKeyboardShortcutGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.String>(this, "Microsoft.Office.Core.CommandBarControl.get_accKeyboardShortcut");
         }
@@ -414,10 +414,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accName), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> inParam0 = this.AccNameGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> handler = this.AccNameGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.String>(this, "Microsoft.Office.Core.CommandBarControl.get_accName");
         }
@@ -432,10 +432,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accRole), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> inParam0 = this.AccRoleGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> handler = this.AccRoleGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accRole");
         }
@@ -446,10 +446,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accState), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> inParam0 = this.AccStateGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.Object> handler = this.AccStateGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accState");
         }
@@ -460,10 +460,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 ((IStubObservable)this).InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), (global::System.Delegate)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accValue), varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> inParam0 = this.AccValueGetObject01;
-            if ((object)(inParam0) != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object, global::System.String> handler = this.AccValueGetObject01;
+            if ((object)(handler) != null)
             {
-                return inParam0(varChild);
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<Stub_CommandBarActiveX, global::System.String>(this, "Microsoft.Office.Core.CommandBarControl.get_accValue");
         }
