@@ -15,14 +15,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The observer is read once into a local, so the null check and the Enter call use the
             // same reference even if the property is reassigned during the call.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (testValue0 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate handed to the observer points back at this explicit interface
                 // member. That lets the observer tell which member was entered, including which of
                 // two same-named interface members was hit.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> testValue1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).get_accState);
-                testValue0.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), testValue1, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).get_accState);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
             }
             // The delegate field is copied to a local before the null check, so a concurrent reset
             // to null between the check and the call cannot cause a null invocation.
@@ -35,11 +35,11 @@ namespace Microsoft.Office.Core.Fakes
             }
             // No delegate is set, so the configured behaviour decides the result. It may return a
             // default, throw, or supply a stored value, depending on which behaviour is installed.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The member name string identifies this call to the behaviour. It must match the
             // interface member exactly, because behaviours can use it to report or look up the
             // call.
-            return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accState");
+            return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accState");
         }
         
         /// <summary>
@@ -48,19 +48,19 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         string global::Microsoft.Office.Core._IMsoOleAccDispObj.get_accValue(object varChild)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (testValue0 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> testValue1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).get_accValue);
-                testValue0.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), testValue1, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).get_accValue);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> accValueGetObject02 = this.AccValueGetObject02;
             if ((object)accValueGetObject02 != null)
             {
                 return accValueGetObject02(varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accValue");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accValue");
         }
         
         /// <summary>
@@ -69,11 +69,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         void global::Microsoft.Office.Core._IMsoOleAccDispObj.set_accName(object varChild, string pszName)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (testValue0 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> testValue1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).set_accName);
-                testValue0.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), testValue1, varChild, pszName);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).set_accName);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild, pszName);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> accNameSetObjectString02 = this.AccNameSetObjectString02;
             if ((object)accNameSetObjectString02 != null)
@@ -84,10 +84,10 @@ namespace Microsoft.Office.Core.Fakes
                 // answered.
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // VoidResult is the fallback for members with no return value. Whether it throws or
             // does nothing depends on the installed behaviour.
-            testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.set_accName");
+            behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.set_accName");
         }
         
         /// <summary>
@@ -95,11 +95,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         void global::Microsoft.Office.Core._IMsoOleAccDispObj.set_accValue(object varChild, string pszValue)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (testValue0 != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> testValue1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).set_accValue);
-                testValue0.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), testValue1, varChild, pszValue);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).set_accValue);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild, pszValue);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> accValueSetObjectString02 = this.AccValueSetObjectString02;
             if ((object)accValueSetObjectString02 != null)
@@ -107,8 +107,8 @@ namespace Microsoft.Office.Core.Fakes
                 accValueSetObjectString02(varChild, pszValue);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.set_accValue");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.set_accValue");
         }
         
         /// <summary>
@@ -124,14 +124,14 @@ namespace Microsoft.Office.Core.Fakes
                 // the getter and the setter. That way, any delegates it installs are already in
                 // place when the local copy is taken below.
                 this.AttachBackingFieldToOLEUsage();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // For properties, the observer's delegate comes from StubRuntime.BindProperty,
                     // not from a method group. The bool argument picks the accessor: true binds
                     // the getter, false the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del);
                 }
                 // This delegate is used only for reads through _CommandBarButton. Reads through
                 // CommandBarControl use OLEUsageGet01.
@@ -140,21 +140,21 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return oLEUsageGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.MsoControlOLEUsage>(this, "Microsoft.Office.Core._CommandBarButton.get_OLEUsage");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.MsoControlOLEUsage>(this, "Microsoft.Office.Core._CommandBarButton.get_OLEUsage");
             }
             set
             {
                 // The setter calls the same hook as the getter, so whichever accessor is reached
                 // first still sets up the backing field.
                 this.AttachBackingFieldToOLEUsage();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Here false binds the setter, and value is passed to Enter so the observer
                     // records the assigned OLEUsage.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage> oLEUsageSetMsoControlOLEUsage = this.OLEUsageSetMsoControlOLEUsage;
                 if ((object)oLEUsageSetMsoControlOLEUsage != null)
@@ -162,8 +162,8 @@ namespace Microsoft.Office.Core.Fakes
                     oLEUsageSetMsoControlOLEUsage(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_OLEUsage");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_OLEUsage");
             }
         }
         
@@ -179,28 +179,28 @@ namespace Microsoft.Office.Core.Fakes
                 // This hook is the "01" variant, matched to the CommandBarControl-side delegates.
                 // Mixing it up with the _CommandBarButton hook would wire the wrong pair.
                 this.AttachBackingFieldToOLEUsage01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage> oLEUsageGet01 = this.OLEUsageGet01;
                 if ((object)oLEUsageGet01 != null)
                 {
                     return oLEUsageGet01();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.MsoControlOLEUsage>(this, "Microsoft.Office.Core.CommandBarControl.get_OLEUsage");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.MsoControlOLEUsage>(this, "Microsoft.Office.Core.CommandBarControl.get_OLEUsage");
             }
             set
             {
                 this.AttachBackingFieldToOLEUsage01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage> oLEUsageSetMsoControlOLEUsage01 = this.OLEUsageSetMsoControlOLEUsage01;
                 if ((object)oLEUsageSetMsoControlOLEUsage01 != null)
@@ -208,8 +208,8 @@ namespace Microsoft.Office.Core.Fakes
                     oLEUsageSetMsoControlOLEUsage01(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_OLEUsage");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_OLEUsage");
             }
         }
         
@@ -223,28 +223,28 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 this.AttachBackingFieldToOnAction();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OnAction", true, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OnAction", true, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> onActionGet = this.OnActionGet;
                 if ((object)onActionGet != null)
                 {
                     return onActionGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_OnAction");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_OnAction");
             }
             set
             {
                 this.AttachBackingFieldToOnAction();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OnAction", false, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "OnAction", false, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> onActionSetString = this.OnActionSetString;
                 if ((object)onActionSetString != null)
@@ -252,8 +252,8 @@ namespace Microsoft.Office.Core.Fakes
                     onActionSetString(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_OnAction");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_OnAction");
             }
         }
         
@@ -266,28 +266,28 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 this.AttachBackingFieldToOnAction01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OnAction", true, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OnAction", true, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> onActionGet01 = this.OnActionGet01;
                 if ((object)onActionGet01 != null)
                 {
                     return onActionGet01();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_OnAction");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_OnAction");
             }
             set
             {
                 this.AttachBackingFieldToOnAction01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OnAction", false, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OnAction", false, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> onActionSetString01 = this.OnActionSetString01;
                 if ((object)onActionSetString01 != null)
@@ -295,8 +295,8 @@ namespace Microsoft.Office.Core.Fakes
                     onActionSetString01(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_OnAction");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_OnAction");
             }
         }
         
@@ -310,28 +310,28 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 this.AttachBackingFieldToParameter01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Parameter", true, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Parameter", true, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> parameterGet01 = this.ParameterGet01;
                 if ((object)parameterGet01 != null)
                 {
                     return parameterGet01();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Parameter");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Parameter");
             }
             set
             {
                 this.AttachBackingFieldToParameter01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Parameter", false, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Parameter", false, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> parameterSetString01 = this.ParameterSetString01;
                 if ((object)parameterSetString01 != null)
@@ -339,8 +339,8 @@ namespace Microsoft.Office.Core.Fakes
                     parameterSetString01(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Parameter");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Parameter");
             }
         }
         
@@ -353,28 +353,28 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 this.AttachBackingFieldToParameter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Parameter", true, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Parameter", true, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> parameterGet = this.ParameterGet;
                 if ((object)parameterGet != null)
                 {
                     return parameterGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_Parameter");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_Parameter");
             }
             set
             {
                 this.AttachBackingFieldToParameter();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Parameter", false, typeof(string)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Parameter", false, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> parameterSetString = this.ParameterSetString;
                 if ((object)parameterSetString != null)
@@ -382,8 +382,8 @@ namespace Microsoft.Office.Core.Fakes
                     parameterSetString(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Parameter");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Parameter");
             }
         }
         
@@ -396,19 +396,19 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 // With no hook, the observer step comes first here.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Parent", true, typeof(global::Microsoft.Office.Core.CommandBar)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Parent", true, typeof(global::Microsoft.Office.Core.CommandBar)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> parentGet = this.ParentGet;
                 if ((object)parentGet != null)
                 {
                     return parentGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.CommandBar>(this, "Microsoft.Office.Core._CommandBarButton.get_Parent");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.CommandBar>(this, "Microsoft.Office.Core._CommandBarButton.get_Parent");
             }
         }
         
@@ -420,19 +420,19 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Parent", true, typeof(global::Microsoft.Office.Core.CommandBar)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Parent", true, typeof(global::Microsoft.Office.Core.CommandBar)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> parentGet01 = this.ParentGet01;
                 if ((object)parentGet01 != null)
                 {
                     return parentGet01();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.CommandBar>(this, "Microsoft.Office.Core.CommandBarControl.get_Parent");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::Microsoft.Office.Core.CommandBar>(this, "Microsoft.Office.Core.CommandBarControl.get_Parent");
             }
         }
         
@@ -445,28 +445,28 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 this.AttachBackingFieldToPicture();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::stdole.IPictureDisp> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::stdole.IPictureDisp>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::stdole.IPictureDisp>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Picture", true, typeof(global::stdole.IPictureDisp)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::stdole.IPictureDisp> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::stdole.IPictureDisp>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::stdole.IPictureDisp>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Picture", true, typeof(global::stdole.IPictureDisp)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::stdole.IPictureDisp> pictureGet = this.PictureGet;
                 if ((object)pictureGet != null)
                 {
                     return pictureGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::stdole.IPictureDisp>(this, "Microsoft.Office.Core._CommandBarButton.get_Picture");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, global::stdole.IPictureDisp>(this, "Microsoft.Office.Core._CommandBarButton.get_Picture");
             }
             set
             {
                 this.AttachBackingFieldToPicture();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::stdole.IPictureDisp> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::stdole.IPictureDisp>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::stdole.IPictureDisp>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Picture", false, typeof(global::stdole.IPictureDisp)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::stdole.IPictureDisp> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::stdole.IPictureDisp>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::stdole.IPictureDisp>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Picture", false, typeof(global::stdole.IPictureDisp)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::stdole.IPictureDisp> pictureSetIPictureDisp = this.PictureSetIPictureDisp;
                 if ((object)pictureSetIPictureDisp != null)
@@ -474,8 +474,8 @@ namespace Microsoft.Office.Core.Fakes
                     pictureSetIPictureDisp(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Picture");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Picture");
             }
         }
         
@@ -488,30 +488,30 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 this.AttachBackingFieldToPriority01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", true, typeof(int)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> priorityGet01 = this.PriorityGet01;
                 if ((object)priorityGet01 != null)
                 {
                     return priorityGet01();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // When no PriorityGet01 is set, the int result comes from the behaviour. It may be
                 // the default 0 or an exception, depending on what is installed.
-                return testValue2.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Priority");
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Priority");
             }
             set
             {
                 this.AttachBackingFieldToPriority01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver testValue0 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (testValue0 != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> testValue1 = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", false, typeof(int)));
-                    testValue0.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), testValue1, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", false, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> prioritySetInt3201 = this.PrioritySetInt3201;
                 if ((object)prioritySetInt3201 != null)
@@ -519,8 +519,8 @@ namespace Microsoft.Office.Core.Fakes
                     prioritySetInt3201(value);
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testValue2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                testValue2.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Priority");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Priority");
             }
         }
     }
