@@ -52,10 +52,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The field is read once into a local so that a test clearing the delegate between
                 // the null check and the call cannot cause a null invocation.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = this.ApplicationGet;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ApplicationGet;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 // With no delegate set, the result comes from the instance behavior configured on
                 // the stub; depending on that behavior this may return a default value or throw,
@@ -87,10 +87,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // Only ApplicationGet01 is consulted here; ApplicationGet is ignored even when
                 // this one is null.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = this.ApplicationGet01;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ApplicationGet01;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this))
                         .InstanceBehavior;
@@ -114,10 +114,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core.ShapeNode), ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ShapeNode), "Creator", true, typeof(int)))));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst = this.CreatorGet;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CreatorGet;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this))
                         .InstanceBehavior;
@@ -141,10 +141,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)))));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> inst = this.CreatorGet01;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CreatorGet01;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this))
                         .InstanceBehavior;
@@ -165,10 +165,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core.ShapeNode), ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoEditingType>), this, typeof(global::Microsoft.Office.Core.ShapeNode), "EditingType", true, typeof(global::Microsoft.Office.Core.MsoEditingType)))));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoEditingType> inst = this.EditingTypeGet;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoEditingType> func = this.EditingTypeGet;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this))
                         .InstanceBehavior;
@@ -193,10 +193,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core.ShapeNode), ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ShapeNode), "Parent", true, typeof(object)))));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = this.ParentGet;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ParentGet;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this))
                         .InstanceBehavior;
@@ -218,10 +218,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core.ShapeNode), ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ShapeNode), "Points", true, typeof(object)))));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> inst = this.PointsGet;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.PointsGet;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this))
                         .InstanceBehavior;
@@ -243,10 +243,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     observer.Enter(typeof(global::Microsoft.Office.Core.ShapeNode), ((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSegmentType>), this, typeof(global::Microsoft.Office.Core.ShapeNode), "SegmentType", true, typeof(global::Microsoft.Office.Core.MsoSegmentType)))));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSegmentType> inst = this.SegmentTypeGet;
-                if ((inst != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSegmentType> func = this.SegmentTypeGet;
+                if ((func != null))
                 {
-                    return inst();
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this))
                         .InstanceBehavior;
