@@ -23,22 +23,22 @@ namespace Microsoft.Office.Core.Fakes
                         // The bound delegate stands for this property getter and is what the
                         // observer records as the called member, not the user's ApplicationGet
                         // delegate.
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "Application", true, typeof(global::System.Object)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "Application", true, typeof(global::System.Object)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)del);
                     }
 
                     // The field is copied to a local before the null check so a delegate cleared
                     // by another thread between the check and the call cannot cause a null call.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hh = this.ApplicationGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ApplicationGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                         // Without a delegate, the instance behavior decides the result; the name
                         // string identifies the accessor in the form get_Name, and changing it
                         // changes which member the behavior reports.
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.Object>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_Application");
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.Object>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_Application");
                     }
                 }
             }
@@ -53,17 +53,17 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     if (observer != null)
                     {
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "ApplicationName", true, typeof(global::System.String)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "ApplicationName", true, typeof(global::System.String)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)del);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> hh = this.ApplicationNameGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> func = this.ApplicationNameGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.String>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_ApplicationName");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.String>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_ApplicationName");
                     }
                 }
             }
@@ -78,17 +78,17 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     if (observer != null)
                     {
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "ClipArt", true, typeof(global::System.Object)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "ClipArt", true, typeof(global::System.Object)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)del);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hh = this.ClipArtGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ClipArtGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.Object>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_ClipArt");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.Object>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_ClipArt");
                     }
                 }
             }
@@ -109,21 +109,21 @@ namespace Microsoft.Office.Core.Fakes
                     // The observer receives a delegate to the interface method itself together
                     // with the argument, so recorded calls name AddTrustedDomain even when
                     // AddTrustedDomainString is null.
-                    var bh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::Microsoft.Office.Core.IMsoEServicesDialog)this).AddTrustedDomain);
-                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)bh, Domain);
+                    var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::Microsoft.Office.Core.IMsoEServicesDialog)this).AddTrustedDomain);
+                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)del, Domain);
                 }
 
                 // A null domain is passed through unchanged; the stub itself never checks the
                 // argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> h = this.AddTrustedDomainString;
-                if (h != null)
-                    h(Domain);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> action = this.AddTrustedDomainString;
+                if (action != null)
+                    action(Domain);
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // VoidResult is used because the method returns nothing; the behavior may
                     // still throw, for example if it is set to reject unstubbed calls.
-                    hb.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog>(this, "Microsoft.Office.Core.IMsoEServicesDialog.AddTrustedDomain");
+                    behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog>(this, "Microsoft.Office.Core.IMsoEServicesDialog.AddTrustedDomain");
                 }
             }
         
@@ -136,21 +136,21 @@ namespace Microsoft.Office.Core.Fakes
                 observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var bh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(((global::Microsoft.Office.Core.IMsoEServicesDialog)this).Close);
+                    var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(((global::Microsoft.Office.Core.IMsoEServicesDialog)this).Close);
                     // The flag is recorded as given, so a test can tell a close with changes
                     // applied from one without.
-                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)bh, ApplyWebComponentChanges);
+                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)del, ApplyWebComponentChanges);
                 }
 
                 // Observation always happens before the delegate runs, so a call is recorded even
                 // if the delegate throws.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> h = this.CloseBoolean;
-                if (h != null)
-                    h(ApplyWebComponentChanges);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> action = this.CloseBoolean;
+                if (action != null)
+                    action(ApplyWebComponentChanges);
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    hb.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog>(this, "Microsoft.Office.Core.IMsoEServicesDialog.Close");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog>(this, "Microsoft.Office.Core.IMsoEServicesDialog.Close");
                 }
             }
         
@@ -164,17 +164,17 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     if (observer != null)
                     {
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "WebComponent", true, typeof(global::System.Object)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), "WebComponent", true, typeof(global::System.Object)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEServicesDialog), (global::System.Delegate)del);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hh = this.WebComponentGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.WebComponentGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.Object>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_WebComponent");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEServicesDialog, global::System.Object>(this, "Microsoft.Office.Core.IMsoEServicesDialog.get_WebComponent");
                     }
                 }
             }
@@ -195,7 +195,7 @@ namespace Microsoft.Office.Core.Fakes
                 // The backing field is attached lazily, on the first get or set of Introduction,
                 // and only when neither delegate has been set; a test that assigns IntroductionGet
                 // or IntroductionSetString first keeps full control and no holder is created.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
 
                 // Checking both delegates together means a test that stubs only one side gets
                 // neither filled in; the other side then uses the default behavior.
@@ -205,7 +205,7 @@ namespace Microsoft.Office.Core.Fakes
                     // Only a behavior that can supply an initial string through TryGetValue turns
                     // the property into a stored value; otherwise both delegates stay null and
                     // every later access falls through to the behavior's Result or VoidResult.
-                    if (stub.TryGetValue<string>(this, out value))
+                    if (behavior.TryGetValue<string>(this, out value))
                     {
                         // Getter and setter come from the same holder, so a value written through
                         // the setter is the one the getter returns next, like a plain
@@ -227,17 +227,17 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     if (observer != null)
                     {
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "CommandBars", true, typeof(global::System.Object)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "CommandBars", true, typeof(global::System.Object)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)del);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hh = this.CommandBarsGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.CommandBarsGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.Object>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_CommandBars");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.Object>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_CommandBars");
                     }
                 }
             }
@@ -259,17 +259,17 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     if (observer != null)
                     {
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Introduction", true, typeof(global::System.String)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Introduction", true, typeof(global::System.String)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)del);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> hh = this.IntroductionGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> func = this.IntroductionGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.String>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_Introduction");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.String>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_Introduction");
                     }
                 }
                 set
@@ -284,19 +284,19 @@ namespace Microsoft.Office.Core.Fakes
                     {
                         // The false argument binds the setter half of the property, matching the
                         // Action<string> delegate type; the getters pass true with a Func.
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Introduction", false, typeof(global::System.String)));
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Introduction", false, typeof(global::System.String)));
                         // The assigned value is passed to the observer so a recorded set can be
                         // checked for what was written, not only that a write happened.
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)bh, value);
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)del, value);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> h = this.IntroductionSetString;
-                    if (h != null)
-                        h((string)value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> action = this.IntroductionSetString;
+                    if (action != null)
+                        action((string)value);
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        hb.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.set_Introduction");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.set_Introduction");
                     }
                 }
             }
@@ -311,17 +311,17 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     if (observer != null)
                     {
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Item", true, typeof(global::System.Object)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Item", true, typeof(global::System.Object)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)del);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hh = this.ItemGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ItemGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.Object>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_Item");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.Object>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_Item");
                     }
                 }
             }
@@ -336,17 +336,17 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                     if (observer != null)
                     {
-                        var bh = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Parent", true, typeof(global::System.Object)));
-                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)bh);
+                        var del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, (global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), "Parent", true, typeof(global::System.Object)));
+                        observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVB), (global::System.Delegate)del);
                     }
 
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hh = this.ParentGet;
-                    if (hh != null)
-                        return hh();
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ParentGet;
+                    if (func != null)
+                        return func();
                     else
                     {
-                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                        return hb.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.Object>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_Parent");
+                        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                        return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVB, global::System.Object>(this, "Microsoft.Office.Core.IMsoEnvelopeVB.get_Parent");
                     }
                 }
             }
@@ -377,19 +377,19 @@ namespace Microsoft.Office.Core.Fakes
                     // Here the field EnvelopeHide shares its name with the interface method, so
                     // the cast to the interface is needed to bind the method rather than the
                     // public field.
-                    var bh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoEnvelopeVBEvents)this).EnvelopeHide);
-                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVBEvents), (global::System.Delegate)bh);
+                    var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoEnvelopeVBEvents)this).EnvelopeHide);
+                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVBEvents), (global::System.Delegate)del);
                 }
 
                 // This reads the public field, not the method; invoking the interface method from
                 // a test does not loop back into itself.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action h = this.EnvelopeHide;
-                if (h != null)
-                    h();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.EnvelopeHide;
+                if (action != null)
+                    action();
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    hb.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVBEvents>(this, "Microsoft.Office.Core.IMsoEnvelopeVBEvents.EnvelopeHide");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVBEvents>(this, "Microsoft.Office.Core.IMsoEnvelopeVBEvents.EnvelopeHide");
                 }
             }
         
@@ -404,17 +404,17 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // As with EnvelopeHide, the cast selects the interface method over the
                     // same-named field.
-                    var bh = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoEnvelopeVBEvents)this).EnvelopeShow);
-                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVBEvents), (global::System.Delegate)bh);
+                    var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoEnvelopeVBEvents)this).EnvelopeShow);
+                    observer.Enter((global::System.Type)typeof(global::Microsoft.Office.Core.IMsoEnvelopeVBEvents), (global::System.Delegate)del);
                 }
 
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action h = this.EnvelopeShow;
-                if (h != null)
-                    h();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.EnvelopeShow;
+                if (action != null)
+                    action();
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    hb.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVBEvents>(this, "Microsoft.Office.Core.IMsoEnvelopeVBEvents.EnvelopeShow");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoEnvelopeVBEvents>(this, "Microsoft.Office.Core.IMsoEnvelopeVBEvents.EnvelopeShow");
                 }
             }
         }
