@@ -67,12 +67,12 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior Stub_b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // With no delegate set, the instance behavior decides the result; depending on
                     // that behavior it may return a default or throw. The member name string
                     // identifies this exact getter to the behavior and has to stay in step with
                     // the interface and accessor it implements.
-                    return Stub_b.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Application");
+                    return instanceBehavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Application");
                 }
             }
         }
@@ -103,11 +103,11 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior Stub_b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // The name passed to the behavior names CommandBarControl, not
                     // _CommandBarActiveX, so a behavior keyed by member name treats this as a
                     // separate member.
-                    return Stub_b.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Application");
+                    return instanceBehavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Application");
                 }
             }
         }
@@ -137,10 +137,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior Stub_b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // Fallback names the _IMsoOleAccDispObj getter so the behavior can resolve it
                     // separately from the other two Application getters.
-                    return Stub_b.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Application");
+                    return instanceBehavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Application");
                 }
             }
         }
