@@ -29,11 +29,11 @@ namespace Microsoft.Office.Core.Fakes {
                     return this.ApplicationGet();
                 // This is reached only when no hook is set. What comes back (a default value, an
                 // exception or something else) is decided entirely by the instance behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The string names the member for the behaviour. It must match the interface
                 // accessor name, get_ plus the property, or behaviours keyed on that name will not
                 // apply.
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, object>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Application");
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, object>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Application");
             }
         }
         
@@ -52,11 +52,11 @@ namespace Microsoft.Office.Core.Fakes {
                     observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
                 if (this.ApplicationGet01 != null)
                     return this.ApplicationGet01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The _IMsoDispObj prefix keeps this fallback separate from the
                 // SharedWorkspaceTasks Application fallback, so a behaviour can treat the two
                 // accessors differently.
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         
@@ -73,8 +73,8 @@ namespace Microsoft.Office.Core.Fakes {
                 // under test may see inconsistent results.
                 if (this.CountGet != null)
                     return this.CountGet();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, int>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Count");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, int>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Count");
             }
         }
         
@@ -88,8 +88,8 @@ namespace Microsoft.Office.Core.Fakes {
                     observer.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTasks), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTasks), "Creator", true, typeof(int)));
                 if (this.CreatorGet != null)
                     return this.CreatorGet();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, int>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Creator");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, int>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Creator");
             }
         }
         
@@ -107,8 +107,8 @@ namespace Microsoft.Office.Core.Fakes {
                     observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
                 if (this.CreatorGet01 != null)
                     return this.CreatorGet01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         
@@ -126,8 +126,8 @@ namespace Microsoft.Office.Core.Fakes {
                     return this.ItemGetInt32(Index);
                 // The default behaviour is not given Index, so without a hook every index yields
                 // the same fallback result.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::Microsoft.Office.Core.SharedWorkspaceTask>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Item");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::Microsoft.Office.Core.SharedWorkspaceTask>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Item");
             }
         }
         
@@ -143,8 +143,8 @@ namespace Microsoft.Office.Core.Fakes {
                 // derives it from the other hooks, so a test must set it explicitly if it matters.
                 if (this.ItemCountExceededGet != null)
                     return this.ItemCountExceededGet();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, bool>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_ItemCountExceeded");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, bool>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_ItemCountExceeded");
             }
         }
         
@@ -165,10 +165,10 @@ namespace Microsoft.Office.Core.Fakes {
             // values. The stub neither checks nor converts them.
             if (this.AddStringObjectObjectObjectObjectObject != null)
                 return this.AddStringObjectObjectObjectObjectObject(Title, Status, Priority, Assignee, Description, DueDate);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Without a hook, Add creates nothing and records nothing beyond the observer call. A
             // later Count or indexer read does not reflect tasks added this way.
-            return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::Microsoft.Office.Core.SharedWorkspaceTask>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.Add");
+            return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::Microsoft.Office.Core.SharedWorkspaceTask>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.Add");
         }
         
         /// <summary>Sets the behavior of Microsoft.Office.Core.SharedWorkspaceTasks.GetEnumerator</summary>
@@ -184,8 +184,8 @@ namespace Microsoft.Office.Core.Fakes {
             // line binds to.
             if (this.GetEnumerator != null)
                 return this.GetEnumerator();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::System.Collections.IEnumerator>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.GetEnumerator");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::System.Collections.IEnumerator>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.GetEnumerator");
         }
         
         /// <summary>Gets or sets the behavior of Microsoft.Office.Core.SharedWorkspaceTasks.Parent.get</summary>
@@ -200,8 +200,8 @@ namespace Microsoft.Office.Core.Fakes {
                 // Parent accessor here.
                 if (this.ParentGet != null)
                     return this.ParentGet();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, object>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Parent");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, object>(this, "Microsoft.Office.Core.SharedWorkspaceTasks.get_Parent");
             }
         }
         
@@ -221,8 +221,8 @@ namespace Microsoft.Office.Core.Fakes {
             // whether or not GetEnumerator01 is set.
             if (this.GetEnumerator01 != null)
                 return this.GetEnumerator01();
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__testBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return @__testBehavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceTasks, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
     }
 }
