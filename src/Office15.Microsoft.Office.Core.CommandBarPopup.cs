@@ -19,10 +19,10 @@ namespace Microsoft.Office.Core.Fakes
                 // The cast to the interface makes the method group bind to this interface member
                 // rather than to a handler field of the same name. The observer then records which
                 // member was entered.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Copy;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Copy;
                 // Enter runs before the handler. A call is therefore recorded even when the
                 // handler throws or the fallback behaviour fails.
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, Bar, Before);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, Bar, Before);
             }
             // A handler takes priority over the instance behaviour. Its return value, null
             // included, is returned as is.
@@ -47,8 +47,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Delete;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, Temporary);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Delete;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, Temporary);
             }
             // DeleteObject is named after the parameter type; no other naming is used here. The
             // return after the handler keeps the fallback behaviour from also running.
@@ -72,8 +72,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Execute;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Execute;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             // this.Execute here is the handler field, not the interface method. Calling the method
             // through the interface would go back into this stub.
@@ -97,8 +97,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Move;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, Bar, Before);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Move;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, Bar, Before);
             }
             if ((this.MoveObjectObject != null))
             {
@@ -119,8 +119,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved1;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved1;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             // The field name matches the method, as with Execute. Inside this class the name
             // refers to the handler field.
@@ -140,8 +140,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved2;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved2;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.Reserved2 != null))
             {
@@ -159,8 +159,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved3;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved3;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.Reserved3 != null))
             {
@@ -178,8 +178,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved4;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved4;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.Reserved4 != null))
             {
@@ -197,8 +197,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved5;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved5;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.Reserved5 != null))
             {
@@ -216,8 +216,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved6;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved6;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.Reserved6 != null))
             {
@@ -235,8 +235,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved7;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reserved7;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.Reserved7 != null))
             {
@@ -258,8 +258,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reset;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).Reset;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.Reset != null))
             {
@@ -280,8 +280,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).SetFocus;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = ((global::Microsoft.Office.Core.CommandBarPopup)this).SetFocus;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del);
             }
             if ((this.SetFocus != null))
             {
@@ -305,8 +305,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The interface member name starts in lower case while the field starts in upper
                 // case. The method group therefore has to come from the interface cast.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).accDoDefaultAction;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).accDoDefaultAction;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             if ((this.AccDoDefaultActionObject != null))
             {
@@ -328,8 +328,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).accHitTest;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, xLeft, yTop);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).accHitTest;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, xLeft, yTop);
             }
             // The field suffix Int32Int32 reflects the two int parameters. A handler returning
             // null gives null to the caller.
@@ -355,12 +355,12 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).accLocation;
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).accLocation;
                 // The observer is entered before any handler runs, when the out parameters have no
                 // values yet. Null stands in each of their four slots so that varChild stays in
                 // fifth position and the argument array lines up with the delegate's five
                 // parameters.
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, new object[] {
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, new object[] {
                             null,
                             null,
                             null,
@@ -399,8 +399,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).accNavigate;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, navDir, varStart);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).accNavigate;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, navDir, varStart);
             }
             if ((this.AccNavigateInt32Object != null))
             {
@@ -420,8 +420,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).accSelect;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, flagsSelect, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).accSelect;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, flagsSelect, varChild);
             }
             if ((this.AccSelectInt32Object != null))
             {
@@ -443,8 +443,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accChild;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accChild;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             // A handler set here overrides the behaviour for every varChild value. The stub itself
             // does not dispatch on varChild.
@@ -467,8 +467,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accDefaultAction;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accDefaultAction;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             if ((this.AccDefaultActionGetObject != null))
             {
@@ -487,8 +487,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accDescription;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accDescription;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             if ((this.AccDescriptionGetObject != null))
             {
@@ -505,8 +505,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accHelp;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accHelp;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             if ((this.AccHelpGetObject != null))
             {
@@ -527,10 +527,10 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accHelpTopic;
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accHelpTopic;
                 // The observer receives null for pszHelpFile because nothing has assigned it yet.
                 // varChild keeps the second slot, matching the Out0Func3 delegate shape.
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, null, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, null, varChild);
             }
             if ((this.AccHelpTopicGetStringOutObject != null))
             {
@@ -552,8 +552,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accKeyboardShortcut;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accKeyboardShortcut;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             if ((this.AccKeyboardShortcutGetObject != null))
             {
@@ -570,8 +570,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accName;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accName;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             if ((this.AccNameGetObject != null))
             {
@@ -591,8 +591,8 @@ namespace Microsoft.Office.Core.Fakes
             observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> sh0 = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accRole;
-                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), sh0, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> del = ((global::Microsoft.Office.Core.CommandBarPopup)this).get_accRole;
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), del, varChild);
             }
             if ((this.AccRoleGetObject != null))
             {
