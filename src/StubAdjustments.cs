@@ -35,13 +35,13 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     // The observer gets a delegate bound to this member, not the test's delegate,
                     // so it records the call even when no delegate is set.
                     var del = (FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
-                    stub.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
                 }
                 // Only ApplicationGet01 is read here; ApplicationGet has no effect through this
                 // interface.
@@ -68,11 +68,11 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.Adjustments), "Application", true, typeof(object));
-                    stub.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
                 }
                 // Only ApplicationGet is read here; ApplicationGet01 belongs to the _IMsoDispObj
                 // view.
@@ -97,11 +97,11 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.Adjustments), "Count", true, typeof(int));
-                    stub.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
                 }
                 FakesDelegates.Func<int> stubProperty_get = this.CountGet;
                 if ((stubProperty_get != null))
@@ -126,11 +126,11 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.Adjustments), "Creator", true, typeof(int));
-                    stub.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
                 }
                 FakesDelegates.Func<int> stubProperty_get = this.CreatorGet;
                 if ((stubProperty_get != null))
@@ -157,11 +157,11 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
-                    stub.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
                 }
                 FakesDelegates.Func<int> stubProperty_get = this.CreatorGet01;
                 if ((stubProperty_get != null))
@@ -189,13 +189,13 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<int, float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, float>), this, typeof(global::Microsoft.Office.Core.Adjustments), "Item", true, typeof(float), typeof(int));
                     // Index goes to the observer as-is; the stub checks no range, so any int,
                     // negative ones included, reaches the test's delegate.
-                    stub.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del, Index);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del, Index);
                 }
                 FakesDelegates.Func<int, float> stubIndexer_get = this.ItemGetInt32;
                 if ((stubIndexer_get != null))
@@ -216,13 +216,13 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Action<int, float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(FakesDelegates.Action<int, float>), this, typeof(global::Microsoft.Office.Core.Adjustments), "Item", false, typeof(float), typeof(int));
                     // The setter passes both the index and the value to the observer, in the same
                     // order as the delegate's parameters.
-                    stub.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del, Index, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del, Index, value);
                 }
                 FakesDelegates.Action<int, float> stubIndexer_set = this.ItemSetInt32Single;
                 if ((stubIndexer_set != null))
@@ -251,11 +251,11 @@ namespace Microsoft.Office.Core.Fakes
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
+                var observer = this.InstanceObserver;
+                if (observer != null)
                 {
                     var del = (FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.Adjustments), "Parent", true, typeof(object));
-                    stub.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.Adjustments), del);
                 }
                 FakesDelegates.Func<object> stubProperty_get = this.ParentGet;
                 if ((stubProperty_get != null))
