@@ -30,11 +30,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The observer is notified before any stub delegate or default behaviour runs, so
                 // a call is recorded even when ApplicationGet or the behaviour throws.
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(BalloonCheckboxes), "Application", true, typeof(object));
-                    call.Enter(typeof(BalloonCheckboxes), d);
+                    observer.Enter(typeof(BalloonCheckboxes), d);
                 }
                 // A delegate set on ApplicationGet takes precedence over the instance behaviour;
                 // when it is null the behaviour decides the result.
@@ -62,11 +62,11 @@ namespace Microsoft.Office.Core.Fakes
                 // This getter serves _IMsoDispObj.Application and is separate from
                 // BalloonCheckboxes.Application, so a test that sets only ApplicationGet gets the
                 // default behaviour here.
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
-                    call.Enter(typeof(_IMsoDispObj), d);
+                    observer.Enter(typeof(_IMsoDispObj), d);
                 }
                 // ApplicationGet01 is consulted only for the _IMsoDispObj view of Application;
                 // ApplicationGet has no effect on this path.
@@ -121,13 +121,13 @@ namespace Microsoft.Office.Core.Fakes
                 // Attaching before reading CountGet lets the first access of Count already use a
                 // backing value from the behaviour.
                 AttachBackingFieldToCount();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The getter is bound with the getter flag set to true and no index types,
                     // which distinguishes it from the setter bound below.
                     var d = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(BalloonCheckboxes), "Count", true, typeof(int));
-                    call.Enter(typeof(BalloonCheckboxes), d);
+                    observer.Enter(typeof(BalloonCheckboxes), d);
                 }
                 if (CountGet != null)
                 {
@@ -141,13 +141,13 @@ namespace Microsoft.Office.Core.Fakes
                 // Setting also attaches first, so a set before any get still lands in the backing
                 // holder when the behaviour offers one.
                 AttachBackingFieldToCount();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(BalloonCheckboxes), "Count", false, typeof(int));
                     // The assigned value is passed to the observer along with the delegate so the
                     // recorded call carries its argument.
-                    call.Enter(typeof(BalloonCheckboxes), d, value);
+                    observer.Enter(typeof(BalloonCheckboxes), d, value);
                 }
                 if (CountSetInt32 != null)
                 {
@@ -177,11 +177,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(BalloonCheckboxes), "Creator", true, typeof(int));
-                    call.Enter(typeof(BalloonCheckboxes), d);
+                    observer.Enter(typeof(BalloonCheckboxes), d);
                 }
                 if (CreatorGet != null)
                 {
@@ -208,11 +208,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Creator exists on both interfaces, and each one is served by its own delegate,
                 // CreatorGet or CreatorGet01.
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
-                    call.Enter(typeof(_IMsoDispObj), d);
+                    observer.Enter(typeof(_IMsoDispObj), d);
                 }
                 if (CreatorGet01 != null)
                 {
@@ -235,14 +235,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The indexer is bound through BindIndexer with the int index type, and Index
                     // is forwarded to the observer so calls with different indexes can be told
                     // apart.
                     var d = (FakesDelegates.Func<int, object>)StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, object>), this, typeof(BalloonCheckboxes), "Item", true, typeof(object), typeof(int));
-                    call.Enter(typeof(BalloonCheckboxes), d, Index);
+                    observer.Enter(typeof(BalloonCheckboxes), d, Index);
                 }
                 if (ItemGetInt32 != null)
                 {
@@ -270,13 +270,13 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         IEnumerator BalloonCheckboxes.GetEnumerator()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if (call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer gets a delegate to this same interface method rather than one
                 // produced by the stub runtime, because this is a method and not a property.
                 var d = new FakesDelegates.Func<IEnumerator>(((BalloonCheckboxes)this).GetEnumerator);
-                call.Enter(typeof(BalloonCheckboxes), d);
+                observer.Enter(typeof(BalloonCheckboxes), d);
             }
             // The field GetEnumerator serves only the BalloonCheckboxes method; foreach through
             // IEnumerable goes to GetEnumerator01 instead.
@@ -302,11 +302,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(BalloonCheckboxes), "Name", true, typeof(string));
-                    call.Enter(typeof(BalloonCheckboxes), d);
+                    observer.Enter(typeof(BalloonCheckboxes), d);
                 }
                 if (NameGet != null)
                 {
@@ -329,11 +329,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(BalloonCheckboxes), "Parent", true, typeof(object));
-                    call.Enter(typeof(BalloonCheckboxes), d);
+                    observer.Enter(typeof(BalloonCheckboxes), d);
                 }
                 if (ParentGet != null)
                 {
@@ -349,13 +349,13 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         IEnumerator IEnumerable.GetEnumerator()
         {
-            var call = ((IStubObservable)this).InstanceObserver;
-            if (call != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // This is the enumerator that foreach over the stub uses, and it is configured
                 // through GetEnumerator01, not GetEnumerator.
                 var d = new FakesDelegates.Func<IEnumerator>(((IEnumerable)this).GetEnumerator);
-                call.Enter(typeof(IEnumerable), d);
+                observer.Enter(typeof(IEnumerable), d);
             }
             if (GetEnumerator01 != null)
             {
