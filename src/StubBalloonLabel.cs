@@ -29,11 +29,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // As in every member here, the observer sees the call first, then a stub delegate
                 // if one is set, and otherwise the instance behaviour.
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(BalloonLabel), "Application", true, typeof(object));
-                    call.Enter(typeof(BalloonLabel), d);
+                    observer.Enter(typeof(BalloonLabel), d);
                 }
                 if (ApplicationGet != null)
                 {
@@ -58,11 +58,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // This is the _IMsoDispObj view of Application and reads ApplicationGet01;
                 // ApplicationGet covers only BalloonLabel.Application.
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
-                    call.Enter(typeof(_IMsoDispObj), d);
+                    observer.Enter(typeof(_IMsoDispObj), d);
                 }
                 if (ApplicationGet01 != null)
                 {
@@ -106,11 +106,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(BalloonLabel), "Creator", true, typeof(int));
-                    call.Enter(typeof(BalloonLabel), d);
+                    observer.Enter(typeof(BalloonLabel), d);
                 }
                 if (CreatorGet != null)
                 {
@@ -135,11 +135,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
-                    call.Enter(typeof(_IMsoDispObj), d);
+                    observer.Enter(typeof(_IMsoDispObj), d);
                 }
                 if (CreatorGet01 != null)
                 {
@@ -164,13 +164,13 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Item here is a parameterless string property, so it is bound with
                     // BindProperty rather than as an indexer.
                     var d = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(BalloonLabel), "Item", true, typeof(string));
-                    call.Enter(typeof(BalloonLabel), d);
+                    observer.Enter(typeof(BalloonLabel), d);
                 }
                 if (ItemGet != null)
                 {
@@ -195,11 +195,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(BalloonLabel), "Name", true, typeof(string));
-                    call.Enter(typeof(BalloonLabel), d);
+                    observer.Enter(typeof(BalloonLabel), d);
                 }
                 if (NameGet != null)
                 {
@@ -222,11 +222,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(BalloonLabel), "Parent", true, typeof(object));
-                    call.Enter(typeof(BalloonLabel), d);
+                    observer.Enter(typeof(BalloonLabel), d);
                 }
                 if (ParentGet != null)
                 {
@@ -257,11 +257,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Attaching on first read means a behaviour-supplied value is already present
                 // before TextGet is checked.
                 AttachBackingFieldToText();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(BalloonLabel), "Text", true, typeof(string));
-                    call.Enter(typeof(BalloonLabel), d);
+                    observer.Enter(typeof(BalloonLabel), d);
                 }
                 if (TextGet != null)
                 {
@@ -275,12 +275,12 @@ namespace Microsoft.Office.Core.Fakes
                 // A set before any get also attaches first, so the assigned text goes into the
                 // holder when one becomes available.
                 AttachBackingFieldToText();
-                var call = ((IStubObservable)this).InstanceObserver;
-                if (call != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var d = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(BalloonLabel), "Text", false, typeof(string));
                     // The new text goes to the observer together with the setter delegate.
-                    call.Enter(typeof(BalloonLabel), d, value);
+                    observer.Enter(typeof(BalloonLabel), d, value);
                 }
                 if (TextSetString != null)
                 {
