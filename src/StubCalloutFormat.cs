@@ -225,19 +225,19 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:Microsoft.Office.Core.CalloutFormat.Accent" /> as a automatic property with a backing field.</summary>
         public void AttachBackingFieldToAccent()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testingFakesStubsIStubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            MsoTriState testingFakesUnusedOutValue;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            MsoTriState value;
             // Attaching happens only when both delegates are still null. If a test assigned either
             // one, the pair is left alone, so a lone getter is never paired with a holder setter,
             // or the other way round.
             if (((this.AccentSetMsoTriState == null) 
                         && ((this.AccentGet == null) 
-                            && testingFakesStubsIStubBehavior.TryGetValue(this, out testingFakesUnusedOutValue))))
+                            && behavior.TryGetValue(this, out value))))
             {
                 // The holder's initial value is the one TryGetValue returned, and the getter and
                 // setter share this holder. Example: if the behavior yields msoTrue, a get returns
                 // msoTrue until a set stores another value.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState>(testingFakesUnusedOutValue);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState>(value);
                 // These assignments overwrite the public fields. Each later call finds them
                 // non-null, so the check above fails and the holder is built only once per
                 // property.
@@ -248,13 +248,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:Microsoft.Office.Core.CalloutFormat.Angle" /> as a automatic property with a backing field.</summary>
         public void AttachBackingFieldToAngle()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testingFakesStubsIStubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            MsoCalloutAngleType testingFakesUnusedOutValue;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            MsoCalloutAngleType value;
             if (((this.AngleSetMsoCalloutAngleType == null) 
                         && ((this.AngleGet == null) 
-                            && testingFakesStubsIStubBehavior.TryGetValue(this, out testingFakesUnusedOutValue))))
+                            && behavior.TryGetValue(this, out value))))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutAngleType> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutAngleType>(testingFakesUnusedOutValue);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutAngleType> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutAngleType>(value);
                 this.AngleGet = holder.GetGetter();
                 this.AngleSetMsoCalloutAngleType = holder.GetSetter();
             }
@@ -262,13 +262,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:Microsoft.Office.Core.CalloutFormat.AutoAttach" /> as a automatic property with a backing field.</summary>
         public void AttachBackingFieldToAutoAttach()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testingFakesStubsIStubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            MsoTriState testingFakesUnusedOutValue;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            MsoTriState value;
             if (((this.AutoAttachSetMsoTriState == null) 
                         && ((this.AutoAttachGet == null) 
-                            && testingFakesStubsIStubBehavior.TryGetValue(this, out testingFakesUnusedOutValue))))
+                            && behavior.TryGetValue(this, out value))))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState>(testingFakesUnusedOutValue);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState>(value);
                 this.AutoAttachGet = holder.GetGetter();
                 this.AutoAttachSetMsoTriState = holder.GetSetter();
             }
@@ -276,13 +276,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:Microsoft.Office.Core.CalloutFormat.Border" /> as a automatic property with a backing field.</summary>
         public void AttachBackingFieldToBorder()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testingFakesStubsIStubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            MsoTriState testingFakesUnusedOutValue;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            MsoTriState value;
             if (((this.BorderSetMsoTriState == null) 
                         && ((this.BorderGet == null) 
-                            && testingFakesStubsIStubBehavior.TryGetValue(this, out testingFakesUnusedOutValue))))
+                            && behavior.TryGetValue(this, out value))))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState>(testingFakesUnusedOutValue);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoTriState>(value);
                 this.BorderGet = holder.GetGetter();
                 this.BorderSetMsoTriState = holder.GetSetter();
             }
@@ -290,13 +290,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:Microsoft.Office.Core.CalloutFormat.Gap" /> as a automatic property with a backing field.</summary>
         public void AttachBackingFieldToGap()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testingFakesStubsIStubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            float testingFakesUnusedOutValue;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            float value;
             if (((this.GapSetSingle == null) 
                         && ((this.GapGet == null) 
-                            && testingFakesStubsIStubBehavior.TryGetValue(this, out testingFakesUnusedOutValue))))
+                            && behavior.TryGetValue(this, out value))))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<float> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<float>(testingFakesUnusedOutValue);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<float> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<float>(value);
                 this.GapGet = holder.GetGetter();
                 this.GapSetSingle = holder.GetSetter();
             }
@@ -304,13 +304,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="P:Microsoft.Office.Core.CalloutFormat.Type" /> as a automatic property with a backing field.</summary>
         public void AttachBackingFieldToType()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior testingFakesStubsIStubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            MsoCalloutType testingFakesUnusedOutValue;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            MsoCalloutType value;
             if (((this.TypeSetMsoCalloutType == null) 
                         && ((this.TypeGet == null) 
-                            && testingFakesStubsIStubBehavior.TryGetValue(this, out testingFakesUnusedOutValue))))
+                            && behavior.TryGetValue(this, out value))))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutType> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutType>(testingFakesUnusedOutValue);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutType> holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<MsoCalloutType>(value);
                 this.TypeGet = holder.GetGetter();
                 this.TypeSetMsoCalloutType = holder.GetSetter();
             }
