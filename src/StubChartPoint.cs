@@ -150,15 +150,15 @@ namespace Microsoft.Office.Core.Fakes {
                     // The observer gets a delegate bound to this property's getter, flagged by
                     // true, rather than the test's delegate. Calls are then recorded against the
                     // interface member whether or not a test delegate is set.
-                    FakesDelegates.Func<object> d1 = (FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Application", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d1);
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Application", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
                 // The field is read once into a local, and only that local is tested and invoked.
                 // If the field is reassigned between the check and the call, the value already
                 // read is still used.
-                FakesDelegates.Func<object> d2 = this.ApplicationGet;
-                if ((d2 != null)) {
-                    return d2();
+                FakesDelegates.Func<object> func = this.ApplicationGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The member name string passed here, in the "get_" accessor form, is how the
@@ -176,12 +176,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToApplyPictToEnd();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d3 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToEnd", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d3);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToEnd", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d4 = this.ApplyPictToEndGet;
-                if ((d4 != null)) {
-                    return d4();
+                FakesDelegates.Func<bool> func = this.ApplyPictToEndGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_ApplyPictToEnd");
@@ -194,12 +194,12 @@ namespace Microsoft.Office.Core.Fakes {
                 if ((observer != null)) {
                     // The false flag binds the observer's delegate to the setter. The assigned
                     // value is passed so the observer can record what was written.
-                    FakesDelegates.Action<bool> d5 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToEnd", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d5, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToEnd", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d6 = this.ApplyPictToEndSetBoolean;
-                if ((d6 != null)) {
-                    d6(value);
+                FakesDelegates.Action<bool> action = this.ApplyPictToEndSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     // This return stops a set handled by the test's delegate or by the holder from
                     // also reaching the behavior's VoidResult.
                     return;
@@ -243,12 +243,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToApplyPictToFront();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d7 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToFront", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d7);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToFront", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d8 = this.ApplyPictToFrontGet;
-                if ((d8 != null)) {
-                    return d8();
+                FakesDelegates.Func<bool> func = this.ApplyPictToFrontGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_ApplyPictToFront");
@@ -259,12 +259,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToApplyPictToFront();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d9 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToFront", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d9, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToFront", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d10 = this.ApplyPictToFrontSetBoolean;
-                if ((d10 != null)) {
-                    d10(value);
+                FakesDelegates.Action<bool> action = this.ApplyPictToFrontSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     // This return keeps a handled set from also reaching VoidResult.
                     return;
                 }
@@ -297,12 +297,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToApplyPictToSides();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d11 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToSides", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d11);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToSides", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d12 = this.ApplyPictToSidesGet;
-                if ((d12 != null)) {
-                    return d12();
+                FakesDelegates.Func<bool> func = this.ApplyPictToSidesGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_ApplyPictToSides");
@@ -312,12 +312,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToApplyPictToSides();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d13 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToSides", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d13, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "ApplyPictToSides", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d14 = this.ApplyPictToSidesSetBoolean;
-                if ((d14 != null)) {
-                    d14(value);
+                FakesDelegates.Action<bool> action = this.ApplyPictToSidesSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -577,12 +577,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> d15 = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Border", true, typeof(global::Microsoft.Office.Core.IMsoBorder));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d15);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> del = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Border", true, typeof(global::Microsoft.Office.Core.IMsoBorder));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> d16 = this.BorderGet;
-                if ((d16 != null)) {
-                    return d16();
+                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> func = this.BorderGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.IMsoBorder>(this, "Microsoft.Office.Core.ChartPoint.get_Border");
@@ -596,12 +596,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d17 = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Creator", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d17);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Creator", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<int> d18 = this.CreatorGet;
-                if ((d18 != null)) {
-                    return d18();
+                FakesDelegates.Func<int> func = this.CreatorGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, int>(this, "Microsoft.Office.Core.ChartPoint.get_Creator");
@@ -616,12 +616,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel> d19 = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "DataLabel", true, typeof(global::Microsoft.Office.Core.IMsoDataLabel));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d19);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel> del = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "DataLabel", true, typeof(global::Microsoft.Office.Core.IMsoDataLabel));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel> d20 = this.DataLabelGet;
-                if ((d20 != null)) {
-                    return d20();
+                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel> func = this.DataLabelGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.IMsoDataLabel>(this, "Microsoft.Office.Core.ChartPoint.get_DataLabel");
@@ -636,12 +636,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToExplosion();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d21 = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Explosion", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d21);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Explosion", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<int> d22 = this.ExplosionGet;
-                if ((d22 != null)) {
-                    return d22();
+                FakesDelegates.Func<int> func = this.ExplosionGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, int>(this, "Microsoft.Office.Core.ChartPoint.get_Explosion");
@@ -651,12 +651,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToExplosion();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<int> d23 = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Explosion", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d23, value);
+                    FakesDelegates.Action<int> del = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Explosion", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<int> d24 = this.ExplosionSetInt32;
-                if ((d24 != null)) {
-                    d24(value);
+                FakesDelegates.Action<int> action = this.ExplosionSetInt32;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -671,12 +671,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat> d25 = (FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Fill", true, typeof(global::Microsoft.Office.Core.ChartFillFormat));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d25);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat> del = (FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Fill", true, typeof(global::Microsoft.Office.Core.ChartFillFormat));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat> d26 = this.FillGet;
-                if ((d26 != null)) {
-                    return d26();
+                FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat> func = this.FillGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.ChartFillFormat>(this, "Microsoft.Office.Core.ChartPoint.get_Fill");
@@ -690,12 +690,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> d27 = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Format", true, typeof(global::Microsoft.Office.Core.IMsoChartFormat));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d27);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> del = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Format", true, typeof(global::Microsoft.Office.Core.IMsoChartFormat));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> d28 = this.FormatGet;
-                if ((d28 != null)) {
-                    return d28();
+                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> func = this.FormatGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.IMsoChartFormat>(this, "Microsoft.Office.Core.ChartPoint.get_Format");
@@ -709,12 +709,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToHas3DEffect();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d29 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Has3DEffect", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d29);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Has3DEffect", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d30 = this.Has3DEffectGet;
-                if ((d30 != null)) {
-                    return d30();
+                FakesDelegates.Func<bool> func = this.Has3DEffectGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_Has3DEffect");
@@ -723,12 +723,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToHas3DEffect();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d31 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Has3DEffect", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d31, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Has3DEffect", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d32 = this.Has3DEffectSetBoolean;
-                if ((d32 != null)) {
-                    d32(value);
+                FakesDelegates.Action<bool> action = this.Has3DEffectSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -743,12 +743,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToHasDataLabel();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d33 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "HasDataLabel", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d33);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "HasDataLabel", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d34 = this.HasDataLabelGet;
-                if ((d34 != null)) {
-                    return d34();
+                FakesDelegates.Func<bool> func = this.HasDataLabelGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_HasDataLabel");
@@ -757,12 +757,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToHasDataLabel();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d35 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "HasDataLabel", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d35, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "HasDataLabel", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d36 = this.HasDataLabelSetBoolean;
-                if ((d36 != null)) {
-                    d36(value);
+                FakesDelegates.Action<bool> action = this.HasDataLabelSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -778,12 +778,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d37 = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Height", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d37);
+                    FakesDelegates.Func<double> del = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Height", true, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<double> d38 = this.HeightGet;
-                if ((d38 != null)) {
-                    return d38();
+                FakesDelegates.Func<double> func = this.HeightGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, double>(this, "Microsoft.Office.Core.ChartPoint.get_Height");
@@ -797,12 +797,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior> d39 = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Interior", true, typeof(global::Microsoft.Office.Core.IMsoInterior));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d39);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior> del = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Interior", true, typeof(global::Microsoft.Office.Core.IMsoInterior));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior> d40 = this.InteriorGet;
-                if ((d40 != null)) {
-                    return d40();
+                FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior> func = this.InteriorGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.IMsoInterior>(this, "Microsoft.Office.Core.ChartPoint.get_Interior");
@@ -815,12 +815,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToInvertIfNegative();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d41 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "InvertIfNegative", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d41);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "InvertIfNegative", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d42 = this.InvertIfNegativeGet;
-                if ((d42 != null)) {
-                    return d42();
+                FakesDelegates.Func<bool> func = this.InvertIfNegativeGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_InvertIfNegative");
@@ -829,12 +829,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToInvertIfNegative();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d43 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "InvertIfNegative", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d43, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "InvertIfNegative", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d44 = this.InvertIfNegativeSetBoolean;
-                if ((d44 != null)) {
-                    d44(value);
+                FakesDelegates.Action<bool> action = this.InvertIfNegativeSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -849,12 +849,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d45 = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Left", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d45);
+                    FakesDelegates.Func<double> del = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Left", true, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<double> d46 = this.LeftGet;
-                if ((d46 != null)) {
-                    return d46();
+                FakesDelegates.Func<double> func = this.LeftGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, double>(this, "Microsoft.Office.Core.ChartPoint.get_Left");
@@ -868,12 +868,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerBackgroundColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d47 = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColor", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d47);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColor", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<int> d48 = this.MarkerBackgroundColorGet;
-                if ((d48 != null)) {
-                    return d48();
+                FakesDelegates.Func<int> func = this.MarkerBackgroundColorGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, int>(this, "Microsoft.Office.Core.ChartPoint.get_MarkerBackgroundColor");
@@ -882,12 +882,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerBackgroundColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<int> d49 = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColor", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d49, value);
+                    FakesDelegates.Action<int> del = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColor", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<int> d50 = this.MarkerBackgroundColorSetInt32;
-                if ((d50 != null)) {
-                    d50(value);
+                FakesDelegates.Action<int> action = this.MarkerBackgroundColorSetInt32;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -901,12 +901,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerBackgroundColorIndex();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> d51 = (FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColorIndex", true, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d51);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> del = (FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColorIndex", true, typeof(global::Microsoft.Office.Core.XlColorIndex));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> d52 = this.MarkerBackgroundColorIndexGet;
-                if ((d52 != null)) {
-                    return d52();
+                FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> func = this.MarkerBackgroundColorIndexGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.XlColorIndex>(this, "Microsoft.Office.Core.ChartPoint.get_MarkerBackgroundColorIndex");
@@ -915,12 +915,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerBackgroundColorIndex();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> d53 = (FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColorIndex", false, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d53, value);
+                    FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> del = (FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerBackgroundColorIndex", false, typeof(global::Microsoft.Office.Core.XlColorIndex));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> d54 = this.MarkerBackgroundColorIndexSetXlColorIndex;
-                if ((d54 != null)) {
-                    d54(value);
+                FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> action = this.MarkerBackgroundColorIndexSetXlColorIndex;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -934,12 +934,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerForegroundColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d55 = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColor", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d55);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColor", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<int> d56 = this.MarkerForegroundColorGet;
-                if ((d56 != null)) {
-                    return d56();
+                FakesDelegates.Func<int> func = this.MarkerForegroundColorGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, int>(this, "Microsoft.Office.Core.ChartPoint.get_MarkerForegroundColor");
@@ -948,12 +948,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerForegroundColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<int> d57 = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColor", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d57, value);
+                    FakesDelegates.Action<int> del = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColor", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<int> d58 = this.MarkerForegroundColorSetInt32;
-                if ((d58 != null)) {
-                    d58(value);
+                FakesDelegates.Action<int> action = this.MarkerForegroundColorSetInt32;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -967,12 +967,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerForegroundColorIndex();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> d59 = (FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColorIndex", true, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d59);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> del = (FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColorIndex", true, typeof(global::Microsoft.Office.Core.XlColorIndex));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> d60 = this.MarkerForegroundColorIndexGet;
-                if ((d60 != null)) {
-                    return d60();
+                FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> func = this.MarkerForegroundColorIndexGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.XlColorIndex>(this, "Microsoft.Office.Core.ChartPoint.get_MarkerForegroundColorIndex");
@@ -981,12 +981,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerForegroundColorIndex();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> d61 = (FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColorIndex", false, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d61, value);
+                    FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> del = (FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerForegroundColorIndex", false, typeof(global::Microsoft.Office.Core.XlColorIndex));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> d62 = this.MarkerForegroundColorIndexSetXlColorIndex;
-                if ((d62 != null)) {
-                    d62(value);
+                FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> action = this.MarkerForegroundColorIndexSetXlColorIndex;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1000,12 +1000,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerSize();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d63 = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerSize", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d63);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerSize", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<int> d64 = this.MarkerSizeGet;
-                if ((d64 != null)) {
-                    return d64();
+                FakesDelegates.Func<int> func = this.MarkerSizeGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, int>(this, "Microsoft.Office.Core.ChartPoint.get_MarkerSize");
@@ -1014,12 +1014,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerSize();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<int> d65 = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerSize", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d65, value);
+                    FakesDelegates.Action<int> del = (FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerSize", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<int> d66 = this.MarkerSizeSetInt32;
-                if ((d66 != null)) {
-                    d66(value);
+                FakesDelegates.Action<int> action = this.MarkerSizeSetInt32;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1033,12 +1033,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerStyle();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle> d67 = (FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerStyle", true, typeof(global::Microsoft.Office.Core.XlMarkerStyle));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d67);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle> del = (FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerStyle", true, typeof(global::Microsoft.Office.Core.XlMarkerStyle));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle> d68 = this.MarkerStyleGet;
-                if ((d68 != null)) {
-                    return d68();
+                FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle> func = this.MarkerStyleGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.XlMarkerStyle>(this, "Microsoft.Office.Core.ChartPoint.get_MarkerStyle");
@@ -1047,12 +1047,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToMarkerStyle();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle> d69 = (FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerStyle", false, typeof(global::Microsoft.Office.Core.XlMarkerStyle));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d69, value);
+                    FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle> del = (FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "MarkerStyle", false, typeof(global::Microsoft.Office.Core.XlMarkerStyle));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle> d70 = this.MarkerStyleSetXlMarkerStyle;
-                if ((d70 != null)) {
-                    d70(value);
+                FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle> action = this.MarkerStyleSetXlMarkerStyle;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1071,28 +1071,28 @@ namespace Microsoft.Office.Core.Fakes {
                 // The observer's delegate is bound to this interface method itself, not to the
                 // test's field. Calls are recorded against ApplyDataLabels whether or not a
                 // delegate is set.
-                FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object> d71 = new FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object>(((global::Microsoft.Office.Core.ChartPoint)(this)).ApplyDataLabels);
+                FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object> del = new FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object>(((global::Microsoft.Office.Core.ChartPoint)(this)).ApplyDataLabels);
                 // The ten arguments are packed into an array in parameter order, from Type at
                 // index 0 to Separator at index 9. The enum Type is boxed. Reordering these slots
                 // would misattribute the recorded arguments.
-                object[] o72 = new object[10];
-                o72[0] = Type;
-                o72[1] = IMsoLegendKey;
-                o72[2] = AutoText;
-                o72[3] = HasLeaderLines;
-                o72[4] = ShowSeriesName;
-                o72[5] = ShowCategoryName;
-                o72[6] = ShowValue;
-                o72[7] = ShowPercentage;
-                o72[8] = ShowBubbleSize;
-                o72[9] = Separator;
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d71, o72);
+                object[] args = new object[10];
+                args[0] = Type;
+                args[1] = IMsoLegendKey;
+                args[2] = AutoText;
+                args[3] = HasLeaderLines;
+                args[4] = ShowSeriesName;
+                args[5] = ShowCategoryName;
+                args[6] = ShowValue;
+                args[7] = ShowPercentage;
+                args[8] = ShowBubbleSize;
+                args[9] = Separator;
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, args);
             }
-            FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object> d73 = this.ApplyDataLabelsXlDataLabelsTypeObjectObjectObjectObjectObjectObjectObjectObjectObject;
-            if ((d73 != null)) {
+            FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object> func = this.ApplyDataLabelsXlDataLabelsTypeObjectObjectObjectObjectObjectObjectObjectObjectObject;
+            if ((func != null)) {
                 // The test's delegate receives the arguments in the same order as the interface
                 // parameters.
-                return d73(Type, IMsoLegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
+                return func(Type, IMsoLegendKey, AutoText, HasLeaderLines, ShowSeriesName, ShowCategoryName, ShowValue, ShowPercentage, ShowBubbleSize, Separator);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint.ApplyDataLabels");
@@ -1104,14 +1104,14 @@ namespace Microsoft.Office.Core.Fakes {
                 // The cast to the interface is needed because inside this class the simple name
                 // ClearFormats refers to the public delegate field, not to this explicitly
                 // implemented method.
-                FakesDelegates.Func<object> d74 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).ClearFormats);
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d74);
+                FakesDelegates.Func<object> del = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).ClearFormats);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
             }
             // Here the same name ClearFormats means the delegate field, which is the test's
             // override.
-            FakesDelegates.Func<object> d75 = this.ClearFormats;
-            if ((d75 != null)) {
-                return d75();
+            FakesDelegates.Func<object> func = this.ClearFormats;
+            if ((func != null)) {
+                return func();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint.ClearFormats");
@@ -1122,12 +1122,12 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The cast picks the interface method Copy, since the unqualified name Copy is the
                 // delegate field.
-                FakesDelegates.Func<object> d76 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Copy);
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d76);
+                FakesDelegates.Func<object> del = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Copy);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
             }
-            FakesDelegates.Func<object> d77 = this.Copy;
-            if ((d77 != null)) {
-                return d77();
+            FakesDelegates.Func<object> func = this.Copy;
+            if ((func != null)) {
+                return func();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint.Copy");
@@ -1138,12 +1138,12 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The cast selects the interface Delete method for the observer. The field of the
                 // same name is the override.
-                FakesDelegates.Func<object> d78 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Delete);
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d78);
+                FakesDelegates.Func<object> del = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Delete);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
             }
-            FakesDelegates.Func<object> d79 = this.Delete;
-            if ((d79 != null)) {
-                return d79();
+            FakesDelegates.Func<object> func = this.Delete;
+            if ((func != null)) {
+                return func();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint.Delete");
@@ -1154,12 +1154,12 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The interface cast keeps the observer bound to the Paste method rather than the
                 // Paste field.
-                FakesDelegates.Func<object> d80 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Paste);
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d80);
+                FakesDelegates.Func<object> del = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Paste);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
             }
-            FakesDelegates.Func<object> d81 = this.Paste;
-            if ((d81 != null)) {
-                return d81();
+            FakesDelegates.Func<object> func = this.Paste;
+            if ((func != null)) {
+                return func();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint.Paste");
@@ -1170,15 +1170,15 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The observer's delegate is bound to the interface method, since the override
                 // field has a different, longer name.
-                FakesDelegates.Func<global::Microsoft.Office.Core.XlPieSliceLocation, global::Microsoft.Office.Core.XlPieSliceIndex, double> d82 = new FakesDelegates.Func<global::Microsoft.Office.Core.XlPieSliceLocation, global::Microsoft.Office.Core.XlPieSliceIndex, double>(((global::Microsoft.Office.Core.ChartPoint)(this)).PieSliceLocation);
+                FakesDelegates.Func<global::Microsoft.Office.Core.XlPieSliceLocation, global::Microsoft.Office.Core.XlPieSliceIndex, double> del = new FakesDelegates.Func<global::Microsoft.Office.Core.XlPieSliceLocation, global::Microsoft.Office.Core.XlPieSliceIndex, double>(((global::Microsoft.Office.Core.ChartPoint)(this)).PieSliceLocation);
                 // The two arguments are passed to the observer directly, without an array. This
                 // differs from ApplyDataLabels, which packs its arguments.
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d82, loc, Index);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, loc, Index);
             }
-            FakesDelegates.Func<global::Microsoft.Office.Core.XlPieSliceLocation, global::Microsoft.Office.Core.XlPieSliceIndex, double> d83 = this.PieSliceLocationXlPieSliceLocationXlPieSliceIndex;
-            if ((d83 != null)) {
+            FakesDelegates.Func<global::Microsoft.Office.Core.XlPieSliceLocation, global::Microsoft.Office.Core.XlPieSliceIndex, double> func = this.PieSliceLocationXlPieSliceLocationXlPieSliceIndex;
+            if ((func != null)) {
                 // The override receives loc and Index in interface order.
-                return d83(loc, Index);
+                return func(loc, Index);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, double>(this, "Microsoft.Office.Core.ChartPoint.PieSliceLocation");
@@ -1189,12 +1189,12 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The interface cast resolves Select to the method, because the unqualified Select
                 // is the delegate field.
-                FakesDelegates.Func<object> d84 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Select);
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d84);
+                FakesDelegates.Func<object> del = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.ChartPoint)(this)).Select);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
             }
-            FakesDelegates.Func<object> d85 = this.Select;
-            if ((d85 != null)) {
-                return d85();
+            FakesDelegates.Func<object> func = this.Select;
+            if ((func != null)) {
+                return func();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint.Select");
@@ -1207,19 +1207,19 @@ namespace Microsoft.Office.Core.Fakes {
         object global::Microsoft.Office.Core.ChartPoint._ApplyDataLabels(global::Microsoft.Office.Core.XlDataLabelsType Type, object IMsoLegendKey, object AutoText, object HasLeaderLines) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object> d86 = new FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object>(((global::Microsoft.Office.Core.ChartPoint)(this))._ApplyDataLabels);
+                FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object> del = new FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object>(((global::Microsoft.Office.Core.ChartPoint)(this))._ApplyDataLabels);
                 // Arguments are packed in parameter order, with Type at slot 0 through
                 // HasLeaderLines at slot 3.
-                object[] o87 = new object[4];
-                o87[0] = Type;
-                o87[1] = IMsoLegendKey;
-                o87[2] = AutoText;
-                o87[3] = HasLeaderLines;
-                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d86, o87);
+                object[] args = new object[4];
+                args[0] = Type;
+                args[1] = IMsoLegendKey;
+                args[2] = AutoText;
+                args[3] = HasLeaderLines;
+                observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, args);
             }
-            FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object> d88 = this._ApplyDataLabelsXlDataLabelsTypeObjectObjectObject;
-            if ((d88 != null)) {
-                return d88(Type, IMsoLegendKey, AutoText, HasLeaderLines);
+            FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object> func = this._ApplyDataLabelsXlDataLabelsTypeObjectObjectObject;
+            if ((func != null)) {
+                return func(Type, IMsoLegendKey, AutoText, HasLeaderLines);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint._ApplyDataLabels");
@@ -1233,12 +1233,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<string> d89 = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d89);
+                    FakesDelegates.Func<string> del = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<string> d90 = this.NameGet;
-                if ((d90 != null)) {
-                    return d90();
+                FakesDelegates.Func<string> func = this.NameGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, string>(this, "Microsoft.Office.Core.ChartPoint.get_Name");
@@ -1252,12 +1252,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<object> d91 = (FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Parent", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d91);
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Parent", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<object> d92 = this.ParentGet;
-                if ((d92 != null)) {
-                    return d92();
+                FakesDelegates.Func<object> func = this.ParentGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, object>(this, "Microsoft.Office.Core.ChartPoint.get_Parent");
@@ -1270,12 +1270,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToPictureType();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType> d93 = (FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureType", true, typeof(global::Microsoft.Office.Core.XlChartPictureType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d93);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType> del = (FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureType", true, typeof(global::Microsoft.Office.Core.XlChartPictureType));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType> d94 = this.PictureTypeGet;
-                if ((d94 != null)) {
-                    return d94();
+                FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType> func = this.PictureTypeGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, global::Microsoft.Office.Core.XlChartPictureType>(this, "Microsoft.Office.Core.ChartPoint.get_PictureType");
@@ -1284,12 +1284,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToPictureType();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType> d95 = (FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureType", false, typeof(global::Microsoft.Office.Core.XlChartPictureType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d95, value);
+                    FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType> del = (FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureType", false, typeof(global::Microsoft.Office.Core.XlChartPictureType));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType> d96 = this.PictureTypeSetXlChartPictureType;
-                if ((d96 != null)) {
-                    d96(value);
+                FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType> action = this.PictureTypeSetXlChartPictureType;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1303,12 +1303,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToPictureUnit();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d97 = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d97);
+                    FakesDelegates.Func<double> del = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit", true, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<double> d98 = this.PictureUnitGet;
-                if ((d98 != null)) {
-                    return d98();
+                FakesDelegates.Func<double> func = this.PictureUnitGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, double>(this, "Microsoft.Office.Core.ChartPoint.get_PictureUnit");
@@ -1317,12 +1317,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToPictureUnit();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<double> d99 = (FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit", false, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d99, value);
+                    FakesDelegates.Action<double> del = (FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit", false, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<double> d100 = this.PictureUnitSetDouble;
-                if ((d100 != null)) {
-                    d100(value);
+                FakesDelegates.Action<double> action = this.PictureUnitSetDouble;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1336,12 +1336,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToPictureUnit2();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d101 = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit2", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d101);
+                    FakesDelegates.Func<double> del = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit2", true, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<double> d102 = this.PictureUnit2Get;
-                if ((d102 != null)) {
-                    return d102();
+                FakesDelegates.Func<double> func = this.PictureUnit2Get;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, double>(this, "Microsoft.Office.Core.ChartPoint.get_PictureUnit2");
@@ -1350,12 +1350,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToPictureUnit2();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<double> d103 = (FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit2", false, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d103, value);
+                    FakesDelegates.Action<double> del = (FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "PictureUnit2", false, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<double> d104 = this.PictureUnit2SetDouble;
-                if ((d104 != null)) {
-                    d104(value);
+                FakesDelegates.Action<double> action = this.PictureUnit2SetDouble;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1369,12 +1369,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToSecondaryPlot();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d105 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "SecondaryPlot", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d105);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "SecondaryPlot", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d106 = this.SecondaryPlotGet;
-                if ((d106 != null)) {
-                    return d106();
+                FakesDelegates.Func<bool> func = this.SecondaryPlotGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_SecondaryPlot");
@@ -1383,12 +1383,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToSecondaryPlot();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d107 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "SecondaryPlot", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d107, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "SecondaryPlot", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d108 = this.SecondaryPlotSetBoolean;
-                if ((d108 != null)) {
-                    d108(value);
+                FakesDelegates.Action<bool> action = this.SecondaryPlotSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1402,12 +1402,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToShadow();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d109 = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Shadow", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d109);
+                    FakesDelegates.Func<bool> del = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Shadow", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<bool> d110 = this.ShadowGet;
-                if ((d110 != null)) {
-                    return d110();
+                FakesDelegates.Func<bool> func = this.ShadowGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, bool>(this, "Microsoft.Office.Core.ChartPoint.get_Shadow");
@@ -1416,12 +1416,12 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToShadow();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d111 = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Shadow", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d111, value);
+                    FakesDelegates.Action<bool> del = (FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Shadow", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del, value);
                 }
-                FakesDelegates.Action<bool> d112 = this.ShadowSetBoolean;
-                if ((d112 != null)) {
-                    d112(value);
+                FakesDelegates.Action<bool> action = this.ShadowSetBoolean;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1436,12 +1436,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d113 = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Top", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d113);
+                    FakesDelegates.Func<double> del = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Top", true, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<double> d114 = this.TopGet;
-                if ((d114 != null)) {
-                    return d114();
+                FakesDelegates.Func<double> func = this.TopGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, double>(this, "Microsoft.Office.Core.ChartPoint.get_Top");
@@ -1455,12 +1455,12 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d115 = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Width", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), d115);
+                    FakesDelegates.Func<double> del = (FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.ChartPoint), "Width", true, typeof(double));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ChartPoint), del);
                 }
-                FakesDelegates.Func<double> d116 = this.WidthGet;
-                if ((d116 != null)) {
-                    return d116();
+                FakesDelegates.Func<double> func = this.WidthGet;
+                if ((func != null)) {
+                    return func();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubChartPoint, double>(this, "Microsoft.Office.Core.ChartPoint.get_Width");
