@@ -543,63 +543,63 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToBeginGroup01();
                 // The observer is read per call, so one attached after construction still sees
                 // this access.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing_fakes_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __testing_fakes_handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>);
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>);
                 // The binding is built only when an observer is present, so accesses with no
                 // observer do not pay for it.
-                if ((object)@__testing_fakes_observer != null)
+                if ((object)observer != null)
                 {
                     // The property name and the true flag select the getter, matching the
                     // Func<bool> shape of the handler.
-                    __testing_fakes_handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BeginGroup", true, typeof(System.Boolean)));
+                    handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BeginGroup", true, typeof(System.Boolean)));
                     // The observer is told of the access before the getter or behavior runs, so
                     // the access is recorded even if these throw.
-                    @__testing_fakes_observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __testing_fakes_handler);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), handler);
                 }
                 // The delegate is copied to a local so that the null check and the call use the
                 // same value even if the field is changed between them.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> gettererOrObserver = this.BeginGroupGet01;
-                if (gettererOrObserver != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> getter = this.BeginGroupGet01;
+                if (getter != null)
                 {
                     // A test's delegate or an attached holder wins over the instance behavior.
-                    return gettererOrObserver();
+                    return getter();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __testing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Only when no delegate is set does the instance behavior decide the result; the
                 // member name string identifies this getter to it.
-                return __testing__instanceBehavior.Result<global::Microsoft.Office.Core.Fakes.StubCommandBarButton, System.Boolean>(this, "Microsoft.Office.Core.CommandBarControl.get_BeginGroup");
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubCommandBarButton, System.Boolean>(this, "Microsoft.Office.Core.CommandBarControl.get_BeginGroup");
             }
             set
             {
                 // The setter attaches too, so a first write seeds the holder the getter later
                 // reads from.
                 this.AttachBackingFieldToBeginGroup01();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver @__testing_fakes_observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __testing_fakes_handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>);
-                if ((object)@__testing_fakes_observer != null)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>);
+                if ((object)observer != null)
                 {
                     // The false flag selects the setter, matching the Action<bool> shape of the
                     // handler.
-                    __testing_fakes_handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BeginGroup", false, typeof(System.Boolean)));
+                    handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BeginGroup", false, typeof(System.Boolean)));
                     // The value being set is passed to the observer, so the record holds the
                     // argument as well as the call.
-                    @__testing_fakes_observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __testing_fakes_handler, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), handler, value);
                 }
                 // The delegate is copied to a local for the same reason as in the getter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> settererOrObserver = this.BeginGroupSetBoolean01;
-                if (settererOrObserver != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> setter = this.BeginGroupSetBoolean01;
+                if (setter != null)
                 {
                     // With a holder attached this stores the value, and the getter returns it on
                     // its next read.
-                    settererOrObserver(value);
+                    setter(value);
                     // Returning here keeps the instance behavior out of any write a delegate
                     // already handled.
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __testing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The setter has no value to return, so the behavior is asked only for a void
                 // result.
-                __testing__instanceBehavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_BeginGroup");
+                behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_BeginGroup");
             }
         }
     }
