@@ -29,7 +29,7 @@ namespace Microsoft.Office.Core.Fakes
                     // The true argument binds the getter. The setter passes false, so the callback
                     // handed to the observer has the right delegate shape: Func for reads, Action
                     // for writes.
-                    FakesDelegates.Func<stdole.IPictureDisp> bindCallback = (FakesDelegates.Func<stdole.IPictureDisp>)((FakesDelegates.Func<stdole.IPictureDisp>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<stdole.IPictureDisp>))), this, typeof(_CommandBarButton), "Picture", true, typeof(stdole.IPictureDisp))));
+                    FakesDelegates.Func<stdole.IPictureDisp> bindCallback = (FakesDelegates.Func<stdole.IPictureDisp>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<stdole.IPictureDisp>))), this, typeof(_CommandBarButton), "Picture", true, typeof(stdole.IPictureDisp)));
                     // The observer is told about the call before the hook or default behaviour
                     // runs, so a read is recorded even if the hook then throws.
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
@@ -49,11 +49,11 @@ namespace Microsoft.Office.Core.Fakes
                     // With no hook, the configured instance behaviour decides the result, for
                     // example a default value or an exception, depending on which behaviour the
                     // test installed.
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     // This string names the member to the behaviour. It carries the interface and
                     // the get_/set_ accessor name, so keep it in step with the property if the
                     // property is renamed or moved between interfaces.
-                    return value.Result<StubCommandBarButton, stdole.IPictureDisp>(this, "Microsoft.Office.Core._CommandBarButton.get_Picture");
+                    return behavior.Result<StubCommandBarButton, stdole.IPictureDisp>(this, "Microsoft.Office.Core._CommandBarButton.get_Picture");
                 }
             }
             set
@@ -65,7 +65,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<stdole.IPictureDisp> bindCallback = (FakesDelegates.Action<stdole.IPictureDisp>)((FakesDelegates.Action<stdole.IPictureDisp>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<stdole.IPictureDisp>))), this, typeof(_CommandBarButton), "Picture", false, typeof(stdole.IPictureDisp))));
+                    FakesDelegates.Action<stdole.IPictureDisp> bindCallback = (FakesDelegates.Action<stdole.IPictureDisp>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<stdole.IPictureDisp>))), this, typeof(_CommandBarButton), "Picture", false, typeof(stdole.IPictureDisp)));
                     // For writes, the incoming value is passed to the observer together with the
                     // callback, so the recorded call includes its argument.
                     observer.Enter(typeof(_CommandBarButton), bindCallback, value);
@@ -80,10 +80,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     // A void write has no result. The behaviour can still throw or record the
                     // write, depending on how it was configured.
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Picture");
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Picture");
                 }
             }
         }
@@ -108,7 +108,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<int> bindCallback = (FakesDelegates.Func<int>)((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<int>))), this, typeof(_CommandBarButton), "Priority", true, typeof(int))));
+                    FakesDelegates.Func<int> bindCallback = (FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<int>))), this, typeof(_CommandBarButton), "Priority", true, typeof(int)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
                 }
                 FakesDelegates.Func<int> hook = this.PriorityGet;
@@ -118,8 +118,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_Priority");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_Priority");
                 }
             }
             set
@@ -128,7 +128,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<int> bindCallback = (FakesDelegates.Action<int>)((FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<int>))), this, typeof(_CommandBarButton), "Priority", false, typeof(int))));
+                    FakesDelegates.Action<int> bindCallback = (FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<int>))), this, typeof(_CommandBarButton), "Priority", false, typeof(int)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback, value);
                 }
                 FakesDelegates.Action<int> hook = this.PrioritySetInt32;
@@ -139,8 +139,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Priority");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Priority");
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The interface type passed here is CommandBarControl. Observers therefore see
                     // this call as coming from that interface, not from _CommandBarButton.
-                    FakesDelegates.Func<int> bindCallback = (FakesDelegates.Func<int>)((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<int>))), this, typeof(CommandBarControl), "Priority", true, typeof(int))));
+                    FakesDelegates.Func<int> bindCallback = (FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<int>))), this, typeof(CommandBarControl), "Priority", true, typeof(int)));
                     observer.Enter(typeof(CommandBarControl), bindCallback);
                 }
                 FakesDelegates.Func<int> hook = this.PriorityGet01;
@@ -177,10 +177,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     // The member name uses the CommandBarControl prefix. That lets a behaviour
                     // tell this property apart from the same-named _CommandBarButton property.
-                    return value.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Priority");
+                    return behavior.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Priority");
                 }
             }
             set
@@ -189,7 +189,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<int> bindCallback = (FakesDelegates.Action<int>)((FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<int>))), this, typeof(CommandBarControl), "Priority", false, typeof(int))));
+                    FakesDelegates.Action<int> bindCallback = (FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<int>))), this, typeof(CommandBarControl), "Priority", false, typeof(int)));
                     observer.Enter(typeof(CommandBarControl), bindCallback, value);
                 }
                 FakesDelegates.Action<int> hook = this.PrioritySetInt3201;
@@ -200,8 +200,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Priority");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Priority");
                 }
             }
         }
@@ -221,7 +221,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(_CommandBarButton), "ShortcutText", true, typeof(string))));
+                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(_CommandBarButton), "ShortcutText", true, typeof(string)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
                 }
                 FakesDelegates.Func<string> hook = this.ShortcutTextGet;
@@ -231,8 +231,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_ShortcutText");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_ShortcutText");
                 }
             }
             set
@@ -241,7 +241,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(_CommandBarButton), "ShortcutText", false, typeof(string))));
+                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(_CommandBarButton), "ShortcutText", false, typeof(string)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback, value);
                 }
                 FakesDelegates.Action<string> hook = this.ShortcutTextSetString;
@@ -252,8 +252,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_ShortcutText");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_ShortcutText");
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<MsoButtonState> bindCallback = (FakesDelegates.Func<MsoButtonState>)((FakesDelegates.Func<MsoButtonState>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<MsoButtonState>))), this, typeof(_CommandBarButton), "State", true, typeof(MsoButtonState))));
+                    FakesDelegates.Func<MsoButtonState> bindCallback = (FakesDelegates.Func<MsoButtonState>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<MsoButtonState>))), this, typeof(_CommandBarButton), "State", true, typeof(MsoButtonState)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
                 }
                 FakesDelegates.Func<MsoButtonState> hook = this.StateGet;
@@ -284,8 +284,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, MsoButtonState>(this, "Microsoft.Office.Core._CommandBarButton.get_State");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, MsoButtonState>(this, "Microsoft.Office.Core._CommandBarButton.get_State");
                 }
             }
             set
@@ -294,7 +294,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<MsoButtonState> bindCallback = (FakesDelegates.Action<MsoButtonState>)((FakesDelegates.Action<MsoButtonState>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<MsoButtonState>))), this, typeof(_CommandBarButton), "State", false, typeof(MsoButtonState))));
+                    FakesDelegates.Action<MsoButtonState> bindCallback = (FakesDelegates.Action<MsoButtonState>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<MsoButtonState>))), this, typeof(_CommandBarButton), "State", false, typeof(MsoButtonState)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback, value);
                 }
                 FakesDelegates.Action<MsoButtonState> hook = this.StateSetMsoButtonState;
@@ -305,8 +305,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_State");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_State");
                 }
             }
         }
@@ -323,7 +323,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<MsoButtonStyle> bindCallback = (FakesDelegates.Func<MsoButtonStyle>)((FakesDelegates.Func<MsoButtonStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<MsoButtonStyle>))), this, typeof(_CommandBarButton), "Style", true, typeof(MsoButtonStyle))));
+                    FakesDelegates.Func<MsoButtonStyle> bindCallback = (FakesDelegates.Func<MsoButtonStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<MsoButtonStyle>))), this, typeof(_CommandBarButton), "Style", true, typeof(MsoButtonStyle)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
                 }
                 FakesDelegates.Func<MsoButtonStyle> hook = this.StyleGet;
@@ -333,8 +333,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, MsoButtonStyle>(this, "Microsoft.Office.Core._CommandBarButton.get_Style");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, MsoButtonStyle>(this, "Microsoft.Office.Core._CommandBarButton.get_Style");
                 }
             }
             set
@@ -343,7 +343,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<MsoButtonStyle> bindCallback = (FakesDelegates.Action<MsoButtonStyle>)((FakesDelegates.Action<MsoButtonStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<MsoButtonStyle>))), this, typeof(_CommandBarButton), "Style", false, typeof(MsoButtonStyle))));
+                    FakesDelegates.Action<MsoButtonStyle> bindCallback = (FakesDelegates.Action<MsoButtonStyle>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<MsoButtonStyle>))), this, typeof(_CommandBarButton), "Style", false, typeof(MsoButtonStyle)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback, value);
                 }
                 FakesDelegates.Action<MsoButtonStyle> hook = this.StyleSetMsoButtonStyle;
@@ -354,8 +354,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Style");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Style");
                 }
             }
         }
@@ -372,7 +372,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(_CommandBarButton), "Tag", true, typeof(string))));
+                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(_CommandBarButton), "Tag", true, typeof(string)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
                 }
                 FakesDelegates.Func<string> hook = this.TagGet;
@@ -382,8 +382,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_Tag");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_Tag");
                 }
             }
             set
@@ -392,7 +392,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(_CommandBarButton), "Tag", false, typeof(string))));
+                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(_CommandBarButton), "Tag", false, typeof(string)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback, value);
                 }
                 FakesDelegates.Action<string> hook = this.TagSetString;
@@ -403,8 +403,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Tag");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Tag");
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(CommandBarControl), "Tag", true, typeof(string))));
+                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(CommandBarControl), "Tag", true, typeof(string)));
                     observer.Enter(typeof(CommandBarControl), bindCallback);
                 }
                 FakesDelegates.Func<string> hook = this.TagGet01;
@@ -431,8 +431,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Tag");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Tag");
                 }
             }
             set
@@ -441,7 +441,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(CommandBarControl), "Tag", false, typeof(string))));
+                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(CommandBarControl), "Tag", false, typeof(string)));
                     observer.Enter(typeof(CommandBarControl), bindCallback, value);
                 }
                 FakesDelegates.Action<string> hook = this.TagSetString01;
@@ -452,8 +452,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Tag");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Tag");
                 }
             }
         }
@@ -478,7 +478,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(_CommandBarButton), "TooltipText", true, typeof(string))));
+                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(_CommandBarButton), "TooltipText", true, typeof(string)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
                 }
                 FakesDelegates.Func<string> hook = this.TooltipTextGet;
@@ -488,8 +488,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_TooltipText");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_TooltipText");
                 }
             }
             set
@@ -498,7 +498,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(_CommandBarButton), "TooltipText", false, typeof(string))));
+                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(_CommandBarButton), "TooltipText", false, typeof(string)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback, value);
                 }
                 FakesDelegates.Action<string> hook = this.TooltipTextSetString;
@@ -509,8 +509,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_TooltipText");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_TooltipText");
                 }
             }
         }
@@ -527,7 +527,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(CommandBarControl), "TooltipText", true, typeof(string))));
+                    FakesDelegates.Func<string> bindCallback = (FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<string>))), this, typeof(CommandBarControl), "TooltipText", true, typeof(string)));
                     observer.Enter(typeof(CommandBarControl), bindCallback);
                 }
                 FakesDelegates.Func<string> hook = this.TooltipTextGet01;
@@ -537,8 +537,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
-                    return value.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_TooltipText");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    return behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_TooltipText");
                 }
             }
             set
@@ -547,7 +547,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(CommandBarControl), "TooltipText", false, typeof(string))));
+                    FakesDelegates.Action<string> bindCallback = (FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Action<string>))), this, typeof(CommandBarControl), "TooltipText", false, typeof(string)));
                     observer.Enter(typeof(CommandBarControl), bindCallback, value);
                 }
                 FakesDelegates.Action<string> hook = this.TooltipTextSetString01;
@@ -558,8 +558,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
-                    stub.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_TooltipText");
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                    behavior.VoidResult<StubCommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_TooltipText");
                 }
             }
         }
@@ -587,7 +587,7 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((null != observer))
                 {
-                    FakesDelegates.Func<int> bindCallback = (FakesDelegates.Func<int>)((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<int>))), this, typeof(_CommandBarButton), "Top", true, typeof(int))));
+                    FakesDelegates.Func<int> bindCallback = (FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(((System.Type)(typeof(FakesDelegates.Func<int>))), this, typeof(_CommandBarButton), "Top", true, typeof(int)));
                     observer.Enter(typeof(_CommandBarButton), bindCallback);
                 }
                 FakesDelegates.Func<int> hook = this.TopGet;
@@ -597,10 +597,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior value = ((IStub)(this)).InstanceBehavior;
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     // With no TopGet hook, the result comes entirely from the instance behaviour,
                     // because there is no backing field to read from.
-                    return value.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_Top");
+                    return behavior.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_Top");
                 }
             }
         }
