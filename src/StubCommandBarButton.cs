@@ -262,7 +262,7 @@ namespace Microsoft.Office.Core.Fakes
                     // keyed by interface type and property name. If the interface type or the
                     // "Application" name is changed here, the recorded call no longer matches the
                     // member the test expects.
-                    var f4 =
+                    var del =
                         (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)
                             Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                                 typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this,
@@ -270,7 +270,7 @@ namespace Microsoft.Office.Core.Fakes
                                 typeof(object));
                     // Enter is given the declaring interface, not StubCommandBarButton, so
                     // observed calls can be told apart for the three Application properties.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), f4);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
 
                 // The delegate is copied to a local before the null check, so it is tested and
@@ -285,12 +285,12 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The behaviour is looked up on every call rather than cached, so changing
                     // InstanceBehavior between calls takes effect on the next call.
-                    IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                    IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     // The default result is keyed by this interface-qualified getter name. The
                     // string must stay in step with the interface named in BindProperty above, or
                     // a behaviour keyed on the name will not match this getter.
                     return
-                        stub.Result<StubCommandBarButton, global::System.Object>(this,
+                        behavior.Result<StubCommandBarButton, global::System.Object>(this,
                             "Microsoft.Office.Core.CommandBarControl.get_Application");
                 }
             }
@@ -313,7 +313,7 @@ namespace Microsoft.Office.Core.Fakes
 
                 if (observer != null)
                 {
-                    var f4 =
+                    var del =
                         (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)
                             Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                                 typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>),
@@ -321,7 +321,7 @@ namespace Microsoft.Office.Core.Fakes
                                 typeof(global::System.Object));
                     // The declaring interface recorded here is _CommandBarButton, which keeps this
                     // call distinct from the CommandBarControl call above when calls are observed.
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), f4);
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del);
                 }
 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ApplicationGet;
@@ -331,11 +331,11 @@ namespace Microsoft.Office.Core.Fakes
                     return func();
                 else
                 {
-                    IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                    IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     // The behaviour key names _CommandBarButton, so a behaviour can give this
                     // getter a different default from the other two Application getters.
                     return
-                        stub.Result<StubCommandBarButton, global::System.Object>(this,
+                        behavior.Result<StubCommandBarButton, global::System.Object>(this,
                             "Microsoft.Office.Core._CommandBarButton.get_Application");
                 }
             }
@@ -354,14 +354,14 @@ namespace Microsoft.Office.Core.Fakes
 
                 if (observer != null)
                 {
-                    var f4 =
+                    var del =
                         (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)
                             Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                                 typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>),
                                 this, typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), "Application",
                                 true, typeof(global::System.Object));
                     // The recorded declaring interface is _IMsoOleAccDispObj.
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), f4);
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del);
                 }
 
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func =
@@ -372,9 +372,9 @@ namespace Microsoft.Office.Core.Fakes
                     return func();
                 else
                 {
-                    IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+                    IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     return
-                        stub.Result<StubCommandBarButton, global::System.Object>(this,
+                        behavior.Result<StubCommandBarButton, global::System.Object>(this,
                             "Microsoft.Office.Core._IMsoOleAccDispObj.get_Application");
                 }
             }
@@ -386,7 +386,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The behaviour is read first because it supplies the starting value of the emulated
             // field.
-            IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
 
             // Delegates are attached only when both the getter and the setter are null. If a test
             // has already set either one, nothing is replaced, and the pair is never left half
@@ -394,23 +394,23 @@ namespace Microsoft.Office.Core.Fakes
             if (this.BeginGroupSetBoolean == null &&
                 this.BeginGroupGet == null)
             {
-                // v0 receives the starting value only when TryGetValue succeeds. It is read only
+                // value receives the starting value only when TryGetValue succeeds. It is read only
                 // inside the success branch.
-                bool v0;
+                bool value;
                 // If the behaviour offers no value, nothing is attached, and BeginGroup keeps
                 // falling back to the default behaviour.
-                if (stub.TryGetValue(this, out v0))
+                if (behavior.TryGetValue(this, out value))
                 {
                     // The getter and setter come from one holder, so a value written through
                     // BeginGroupSetBoolean is the value BeginGroupGet returns next. For example,
                     // after setting true, reading gives true.
-                    StubValueHolder<bool> stubValue = new StubValueHolder<bool>(v0);
+                    StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
                     // The getter is assigned before the setter. Both are non-null once this branch
                     // ends, so a second call of this method attaches nothing.
                     this.BeginGroupGet =
-                        stubValue.GetGetter();
+                        holder.GetGetter();
                     this.BeginGroupSetBoolean =
-                        stubValue.GetSetter();
+                        holder.GetSetter();
                 }
             }
         }
@@ -421,25 +421,25 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This works the same as AttachBackingFieldToBeginGroup, but for the 01 delegates. It
             // creates a holder of its own, so the two BeginGroup pairs do not share a value.
-            IStubBehavior stub = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
 
             // Only the 01 pair is checked. Delegates already set on the unsuffixed BeginGroup pair
             // do not stop attachment here.
             if (this.BeginGroupSetBoolean01 == null &&
                 this.BeginGroupGet01 == null)
             {
-                bool v0;
+                bool value;
                 // When the behaviour offers no value, the 01 pair stays null and its calls keep
                 // using the default behaviour.
-                if (stub.TryGetValue(this, out v0))
+                if (behavior.TryGetValue(this, out value))
                 {
                     // A new holder is created here, so values set through the 01 setter are not
                     // seen by BeginGroupGet, and the reverse.
-                    StubValueHolder<bool> stubValue = new StubValueHolder<bool>(v0);
+                    StubValueHolder<bool> holder = new StubValueHolder<bool>(value);
                     this.BeginGroupGet01 =
-                        stubValue.GetGetter();
+                        holder.GetGetter();
                     this.BeginGroupSetBoolean01 =
-                        stubValue.GetSetter();
+                        holder.GetSetter();
                 }
             }
         }
