@@ -19,8 +19,8 @@ namespace Microsoft.Office.Core.Fakes
                     // The observer is told about the call before any handler runs. The call is
                     // therefore recorded even when a test handler answers it, or when the default
                     // behaviour throws.
-                    FakesDelegates.Func<bool> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BuiltIn", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_);
+                    FakesDelegates.Func<bool> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BuiltIn", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 // A test handler takes priority over the default behaviour. Leaving it null passes
                 // the call on to InstanceBehavior.
@@ -46,8 +46,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Caption", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_);
+                    FakesDelegates.Func<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Caption", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.CaptionGet;
                 if (func != null)
@@ -63,10 +63,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The false argument binds the setter rather than the getter, so the observer
                     // sees an Action taking the new value instead of a Func.
-                    FakesDelegates.Action<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Caption", false, typeof(string));
+                    FakesDelegates.Action<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Caption", false, typeof(string));
                     // The assigned value goes to the observer along with the bound setter, so
                     // recorded calls keep the argument.
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.CaptionSetString;
                 if (action != null)
@@ -96,8 +96,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_);
+                    FakesDelegates.Func<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 // CaptionGet01 serves only the CommandBarControl view. A test that sets CaptionGet
                 // alone will still reach the default behaviour when the caption is read through
@@ -114,8 +114,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_, value);
+                    FakesDelegates.Action<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.CaptionSetString01;
                 if (action != null)
@@ -158,8 +158,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<object> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Control", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_);
+                    FakesDelegates.Func<object> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Control", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ControlGet;
                 if (func != null)
@@ -178,8 +178,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<object> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Control", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_);
+                    FakesDelegates.Func<object> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Control", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ControlGet01;
                 if (func != null)
@@ -200,8 +200,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Creator", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_);
+                    FakesDelegates.Func<int> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Creator", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CreatorGet;
                 if (func != null)
@@ -220,8 +220,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Creator", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_);
+                    FakesDelegates.Func<int> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Creator", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CreatorGet01;
                 if (func != null)
@@ -238,8 +238,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), "Creator", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), value_);
+                    FakesDelegates.Func<int> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), "Creator", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del);
                 }
                 // The 02 suffix separates this Creator from the two others on _CommandBarComboBox
                 // and CommandBarControl. Each of the three views needs its own handler.
@@ -261,8 +261,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DescriptionText", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_);
+                    FakesDelegates.Func<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DescriptionText", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.DescriptionTextGet;
                 if (func != null)
@@ -276,8 +276,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DescriptionText", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_, value);
+                    FakesDelegates.Action<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DescriptionText", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.DescriptionTextSetString;
                 if (action != null)
@@ -300,8 +300,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_);
+                    FakesDelegates.Func<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.DescriptionTextGet01;
                 if (func != null)
@@ -315,8 +315,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<string> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_, value);
+                    FakesDelegates.Action<string> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.DescriptionTextSetString01;
                 if (action != null)
@@ -340,8 +340,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownLines", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_);
+                    FakesDelegates.Func<int> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownLines", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.DropDownLinesGet;
                 if (func != null)
@@ -357,8 +357,8 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The setter bind is typed Action<int> so the observer receives the new line
                     // count as recorded.
-                    FakesDelegates.Action<int> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownLines", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_, value);
+                    FakesDelegates.Action<int> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownLines", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.DropDownLinesSetInt32;
                 if (action != null)
@@ -381,8 +381,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownWidth", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_);
+                    FakesDelegates.Func<int> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownWidth", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.DropDownWidthGet;
                 if (func != null)
@@ -396,8 +396,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<int> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownWidth", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), value_, value);
+                    FakesDelegates.Action<int> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "DropDownWidth", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), del, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.DropDownWidthSetInt32;
                 if (action != null)
@@ -420,8 +420,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<bool> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_);
+                    FakesDelegates.Func<bool> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", true, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.EnabledGet01;
                 // When EnabledGet01 is null, the bool comes from the behaviour. Tests that need a
@@ -437,8 +437,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Action<bool> value_ = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), value_, value);
+                    FakesDelegates.Action<bool> del = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", false, typeof(bool));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, value);
                 }
                 // EnabledSetBoolean01 receives the assigned bool. Setting it also stops the
                 // assignment from reaching the default behaviour.
