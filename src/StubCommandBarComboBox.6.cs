@@ -28,10 +28,10 @@ namespace Microsoft.Office.Core.Fakes
             // The field is copied to a local before the null check. If a test clears the field
             // between the check and the call, the local still holds the handler and no null call
             // can happen.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> ccontract = this.AccNameGetObject03;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> hook = this.AccNameGetObject03;
+            if (hook != null)
             {
-                return ccontract(varChild);
+                return hook(varChild);
             }
             // This point is reached only when no handler has been set. The result then depends
             // entirely on the instance behaviour installed on the stub.
@@ -49,10 +49,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core.IAccessible)this).get_accRole;
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), callback, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> ccontract = this.AccRoleGetObject03;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> hook = this.AccRoleGetObject03;
+            if (hook != null)
             {
-                return ccontract(varChild);
+                return hook(varChild);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return ibehavior.Result<global::Microsoft.Office.Core.Fakes.StubCommandBarComboBox, object>(this, "Microsoft.Office.Core.IAccessible.get_accRole");
@@ -66,10 +66,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core.IAccessible)this).get_accState;
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), callback, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> ccontract = this.AccStateGetObject03;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> hook = this.AccStateGetObject03;
+            if (hook != null)
             {
-                return ccontract(varChild);
+                return hook(varChild);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return ibehavior.Result<global::Microsoft.Office.Core.Fakes.StubCommandBarComboBox, object>(this, "Microsoft.Office.Core.IAccessible.get_accState");
@@ -83,10 +83,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core.IAccessible)this).get_accValue;
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), callback, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> ccontract = this.AccValueGetObject03;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> hook = this.AccValueGetObject03;
+            if (hook != null)
             {
-                return ccontract(varChild);
+                return hook(varChild);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return ibehavior.Result<global::Microsoft.Office.Core.Fakes.StubCommandBarComboBox, string>(this, "Microsoft.Office.Core.IAccessible.get_accValue");
@@ -106,10 +106,10 @@ namespace Microsoft.Office.Core.Fakes
                 // argument before the new name.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), callback, varChild, pszName);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> ccontract = this.AccNameSetObjectString03;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> hook = this.AccNameSetObjectString03;
+            if (hook != null)
             {
-                ccontract(varChild, pszName);
+                hook(varChild, pszName);
                 // Without this return, a set handler would be followed by the behaviour's
                 // VoidResult as well, and the behaviour would act on a call the test already
                 // handled.
@@ -127,10 +127,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core.IAccessible)this).set_accValue;
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), callback, varChild, pszValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> ccontract = this.AccValueSetObjectString03;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> hook = this.AccValueSetObjectString03;
+            if (hook != null)
             {
-                ccontract(varChild, pszValue);
+                hook(varChild, pszValue);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -151,10 +151,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).AddItem;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, Text, Index);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> ccontract = this.AddItemStringObject;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, object> hook = this.AddItemStringObject;
+            if (hook != null)
             {
-                ccontract(Text, Index);
+                hook(Text, Index);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -175,10 +175,10 @@ namespace Microsoft.Office.Core.Fakes
             // This is the handler field named Clear, and it is distinct from the interface method
             // of the same name. For members without parameters, the field carries no parameter
             // suffix.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Clear;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Clear;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -197,10 +197,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Copy;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, Bar, Before);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> ccontract = this.CopyObjectObject;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> hook = this.CopyObjectObject;
+            if (hook != null)
             {
-                return ccontract(Bar, Before);
+                return hook(Bar, Before);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The type argument CommandBarControl tells the behaviour which type of value it must
@@ -216,10 +216,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Delete;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, Temporary);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ccontract = this.DeleteObject;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> hook = this.DeleteObject;
+            if (hook != null)
             {
-                ccontract(Temporary);
+                hook(Temporary);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -234,10 +234,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Execute;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Execute;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Execute;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -256,10 +256,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Move;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, Bar, Before);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> ccontract = this.MoveObjectObject;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> hook = this.MoveObjectObject;
+            if (hook != null)
             {
-                return ccontract(Bar, Before);
+                return hook(Bar, Before);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return ibehavior.Result<global::Microsoft.Office.Core.Fakes.StubCommandBarComboBox, global::Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core._CommandBarComboBox.Move");
@@ -277,10 +277,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).RemoveItem;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, Index);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ccontract = this.RemoveItemInt32;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.RemoveItemInt32;
+            if (hook != null)
             {
-                ccontract(Index);
+                hook(Index);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -300,10 +300,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reserved1;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reserved1;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reserved1;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -318,10 +318,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reserved2;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reserved2;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reserved2;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -336,10 +336,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reserved3;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reserved3;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reserved3;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -354,10 +354,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reserved4;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reserved4;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reserved4;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -372,10 +372,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reserved5;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reserved5;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reserved5;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -390,10 +390,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reserved6;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reserved6;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reserved6;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -408,10 +408,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reserved7;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reserved7;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reserved7;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -430,10 +430,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).Reset;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.Reset;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reset;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -452,10 +452,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).SetFocus;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ccontract = this.SetFocus;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.SetFocus;
+            if (hook != null)
             {
-                ccontract();
+                hook();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -474,10 +474,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).accDoDefaultAction;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ccontract = this.AccDoDefaultActionObject;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> hook = this.AccDoDefaultActionObject;
+            if (hook != null)
             {
-                ccontract(varChild);
+                hook(varChild);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -496,10 +496,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).accHitTest;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> ccontract = this.AccHitTestInt32Int32;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> hook = this.AccHitTestInt32Int32;
+            if (hook != null)
             {
-                return ccontract(xLeft, yTop);
+                return hook(xLeft, yTop);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // accHitTest returns object, so the behaviour's default result for this key is
@@ -531,10 +531,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The field name spells out every parameter, including the out ones, so a test can
             // tell this handler apart from any other overload of the same member.
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> ccontract = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> hook = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject;
+            if (hook != null)
             {
-                ccontract(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                hook(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -564,10 +564,10 @@ namespace Microsoft.Office.Core.Fakes
                 callback = ((global::Microsoft.Office.Core._CommandBarComboBox)this).accNavigate;
                 observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), callback, navDir, varStart);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> ccontract = this.AccNavigateInt32Object;
-            if (ccontract != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> hook = this.AccNavigateInt32Object;
+            if (hook != null)
             {
-                return ccontract(navDir, varStart);
+                return hook(navDir, varStart);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ibehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The behaviour is keyed by the name ending in accNavigate alone, with no parameter
