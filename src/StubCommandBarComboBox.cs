@@ -47,10 +47,10 @@ namespace Microsoft.Office.Core.Fakes
                 // This getter reads ApplicationGet. The other two Application members read
                 // ApplicationGet01 and ApplicationGet02, so assigning one field changes the result
                 // through only one interface.
-                FakesDelegates.Func<object> stub_Application0 = ApplicationGet;
+                FakesDelegates.Func<object> func = ApplicationGet;
                 // A delegate the test assigned always wins over the configured behaviour.
-                if ((object)stub_Application0 != null)
-                    return stub_Application0();
+                if ((object)func != null)
+                    return func();
                 IStubBehavior stubBehavior_Application = ((IStub)this).InstanceBehavior;
                 // The key is the full getter name on this interface. Behaviours that key results
                 // by member name give each Application member its own default.
@@ -77,9 +77,9 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // This interface uses the "02" field. Assigning ApplicationGet or ApplicationGet01
                 // has no effect on calls made through _IMsoOleAccDispObj.
-                FakesDelegates.Func<object> stub_Application0 = ApplicationGet02;
-                if ((object)stub_Application0 != null)
-                    return stub_Application0();
+                FakesDelegates.Func<object> func = ApplicationGet02;
+                if ((object)func != null)
+                    return func();
                 IStubBehavior stubBehavior_Application = ((IStub)this).InstanceBehavior;
                 // The behaviour key carries the _IMsoOleAccDispObj prefix, so its default can
                 // differ from the other two Application getters.
@@ -102,9 +102,9 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // This interface uses the "01" field. Tests that go through a CommandBarControl
                 // reference must set this one.
-                FakesDelegates.Func<object> stub_Application0 = ApplicationGet01;
-                if ((object)stub_Application0 != null)
-                    return stub_Application0();
+                FakesDelegates.Func<object> func = ApplicationGet01;
+                if ((object)func != null)
+                    return func();
                 IStubBehavior stubBehavior_Application = ((IStub)this).InstanceBehavior;
                 return stubBehavior_Application.Result<StubCommandBarComboBox, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Application");
             }
