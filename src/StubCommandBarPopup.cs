@@ -628,11 +628,11 @@ namespace Microsoft.Office.Core.Fakes {
                     // calls pay no reflection cost. It identifies the accessor the observer
                     // records, and the explicit interface type keeps the three Application getters
                     // apart.
-                    FakesDelegates.Func<object> self = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CommandBarPopup), "Application", true, typeof(object));
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CommandBarPopup), "Application", true, typeof(object));
                     // Every call is reported to the observer before any stub delegate or fallback
                     // runs, even when a delegate is set. An observer sees the call even if the
                     // delegate later throws.
-                    observer.Enter(typeof(CommandBarPopup), self);
+                    observer.Enter(typeof(CommandBarPopup), del);
                 }
                 // The field is read into a local once, so the null check and the call use the same
                 // delegate even if another thread clears the field between them.
@@ -644,11 +644,11 @@ namespace Microsoft.Office.Core.Fakes {
                 }
                 // The behaviour is read only after the delegate check, so it is consulted only for
                 // calls no delegate handles.
-                IStubBehavior stub = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The fallback runs only when ApplicationGet is null. Whatever the instance
                 // behaviour returns, or throws, is the result; the string passed is the accessor's
                 // fully qualified name.
-                return stub.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.CommandBarPopup.get_Application");
+                return behavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.CommandBarPopup.get_Application");
             }
         }
 
@@ -659,8 +659,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (observer != null) {
                     // CommandBarControl is bound here, not CommandBarPopup, so calls through this
                     // interface are reported separately from the popup's Application getter.
-                    FakesDelegates.Func<object> self = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CommandBarControl), "Application", true, typeof(object));
-                    observer.Enter(typeof(CommandBarControl), self);
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CommandBarControl), "Application", true, typeof(object));
+                    observer.Enter(typeof(CommandBarControl), del);
                 }
                 // Each interface has its own delegate field: setting ApplicationGet does not
                 // affect a caller that holds the object as CommandBarControl, which reads
@@ -669,10 +669,10 @@ namespace Microsoft.Office.Core.Fakes {
                 if (getter != null) {
                     return getter();
                 }
-                IStubBehavior stub = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The name passed to the fallback names the CommandBarControl accessor, so a
                 // behaviour that keys on member names can tell it apart from the popup's getter.
-                return stub.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Application");
+                return behavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Application");
             }
         }
 
@@ -683,8 +683,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (observer != null) {
                     // Bound against _IMsoOleAccDispObj so the observer can tell this call apart
                     // from the same-named getters on the other two interfaces.
-                    FakesDelegates.Func<object> self = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoOleAccDispObj), "Application", true, typeof(object));
-                    observer.Enter(typeof(_IMsoOleAccDispObj), self);
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoOleAccDispObj), "Application", true, typeof(object));
+                    observer.Enter(typeof(_IMsoOleAccDispObj), del);
                 }
                 // Only ApplicationGet02 serves calls made through _IMsoOleAccDispObj; the two
                 // other Application fields have no effect here.
@@ -692,9 +692,9 @@ namespace Microsoft.Office.Core.Fakes {
                 if (getter != null) {
                     return getter();
                 }
-                IStubBehavior stub = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The accessor name passed to the fallback is the _IMsoOleAccDispObj one.
-                return stub.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Application");
+                return behavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Application");
             }
         }
 
@@ -702,12 +702,12 @@ namespace Microsoft.Office.Core.Fakes {
         public void AttachBackingFieldToBeginGroup() {
             // TryGetValue asks the instance behaviour for a starting value. If it supplies none,
             // no backing field is attached and both delegates stay null.
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool value;
             // Attaching never overwrites delegates a test has already set. If either the getter or
             // the setter is non-null, the call does nothing, so a one-sided custom delegate is
             // never paired with a holder.
-            if (BeginGroupSetBoolean == null && BeginGroupGet == null && stub.TryGetValue<bool>(this, out value)) {
+            if (BeginGroupSetBoolean == null && BeginGroupGet == null && behavior.TryGetValue<bool>(this, out value)) {
                 // The getter and setter share one holder, so a value passed to the setter is what
                 // the next get returns. It starts at the value supplied by the instance behaviour.
                 StubValueHolder<bool> backingField = new StubValueHolder<bool>(value);
@@ -718,12 +718,12 @@ namespace Microsoft.Office.Core.Fakes {
 
         /// <summary>Attaches delegates to emulate CommandBarControl.BeginGroup as a property with a backing field.</summary>
         public void AttachBackingFieldToBeginGroup01() {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool value;
             // Only the CommandBarControl fields, BeginGroupGet01 and BeginGroupSetBoolean01, are
             // checked and filled. The CommandBarPopup view of BeginGroup needs its own call to
             // AttachBackingFieldToBeginGroup and keeps a separate value.
-            if (BeginGroupSetBoolean01 == null && BeginGroupGet01 == null && stub.TryGetValue<bool>(this, out value)) {
+            if (BeginGroupSetBoolean01 == null && BeginGroupGet01 == null && behavior.TryGetValue<bool>(this, out value)) {
                 // This holder is separate from the one in AttachBackingFieldToBeginGroup, so
                 // setting BeginGroup through one interface is not seen through the other.
                 StubValueHolder<bool> backingField = new StubValueHolder<bool>(value);
@@ -734,12 +734,12 @@ namespace Microsoft.Office.Core.Fakes {
 
         /// <summary>Attaches delegates to emulate CommandBarPopup.Caption as a property with a backing field.</summary>
         public void AttachBackingFieldToCaption() {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string value;
             // Same rule as the other attach methods: a Caption getter or setter already set by the
             // test blocks attaching, and no backing field is made without a starting value from
             // the behaviour.
-            if (CaptionSetString == null && CaptionGet == null && stub.TryGetValue<string>(this, out value)) {
+            if (CaptionSetString == null && CaptionGet == null && behavior.TryGetValue<string>(this, out value)) {
                 // A null string from the behaviour still counts as found and becomes the stored
                 // starting value.
                 StubValueHolder<string> backingField = new StubValueHolder<string>(value);
@@ -750,11 +750,11 @@ namespace Microsoft.Office.Core.Fakes {
 
         /// <summary>Attaches delegates to emulate CommandBarControl.Caption as a property with a backing field.</summary>
         public void AttachBackingFieldToCaption01() {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string value;
             // This attaches only to the CommandBarControl Caption delegates. The popup's Caption
             // keeps its own delegates and value.
-            if (CaptionSetString01 == null && CaptionGet01 == null && stub.TryGetValue<string>(this, out value)) {
+            if (CaptionSetString01 == null && CaptionGet01 == null && behavior.TryGetValue<string>(this, out value)) {
                 StubValueHolder<string> backingField = new StubValueHolder<string>(value);
                 this.CaptionGet01 = backingField.GetGetter();
                 this.CaptionSetString01 = backingField.GetSetter();
@@ -763,12 +763,12 @@ namespace Microsoft.Office.Core.Fakes {
 
         /// <summary>Attaches delegates to emulate CommandBarPopup.DescriptionText as a property with a backing field.</summary>
         public void AttachBackingFieldToDescriptionText() {
-            IStubBehavior stub = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string value;
             // Nothing changes if either DescriptionText delegate is already set or the behaviour
             // has no value. Calling this again after a successful attach is likewise a no-op,
             // because both delegates are then set.
-            if (DescriptionTextSetString == null && DescriptionTextGet == null && stub.TryGetValue<string>(this, out value)) {
+            if (DescriptionTextSetString == null && DescriptionTextGet == null && behavior.TryGetValue<string>(this, out value)) {
                 StubValueHolder<string> backingField = new StubValueHolder<string>(value);
                 // The getter and setter are assigned together from one holder, so the get/set pair
                 // never reads from two different stores.
