@@ -22,15 +22,15 @@ namespace Microsoft.Office.Core.Fakes
             {
             // The observer is notified before any replacement or default runs, so it sees every
             // call even when the replacement or the default behaviour throws.
-            var c = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d;
-            if (c != null)
+            if (observer != null)
             {
                 // The observer is handed a delegate bound to this same property, so a recorded
                 // call can be replayed or matched against the interface member rather than the
                 // stub field.
                 d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ContactCard), "Application", true, typeof(object));
-                c.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d);
             }
             // A set delegate takes over completely; the default behaviour below is then never
             // consulted, though the observer above has already been told of the call.
@@ -38,8 +38,8 @@ namespace Microsoft.Office.Core.Fakes
                 return ApplicationGet();
             // With no replacement set, the configured instance behaviour decides the result, keyed
             // by the full member name, so a test can tell the two Application getters apart.
-            var b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-             return b.Result<StubContactCard,object>(this, "Microsoft.Office.Core.ContactCard.get_Application");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+             return behavior.Result<StubContactCard,object>(this, "Microsoft.Office.Core.ContactCard.get_Application");
             }
         }
 
@@ -53,22 +53,22 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-            var c = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d;
-            if (c != null)
+            if (observer != null)
             {
                 d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
-                c.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), d);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), d);
             }
             // This field is separate from ApplicationGet because the card type and _IMsoDispObj
             // both declare Application; setting one does not affect calls made through the other
             // interface.
             if ((object)ApplicationGet01 != null)
                 return ApplicationGet01();
-            var b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
              // The name passed here must stay distinct from the ContactCard getter's name, or the
              // default behaviour could not report which interface was called.
-             return b.Result<StubContactCard,object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+             return behavior.Result<StubContactCard,object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
 
@@ -80,12 +80,12 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Closes this instance.</summary>
         void global::Microsoft.Office.Core.ContactCard.Close()
         {
-            var c = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d;
-            if (c != null)
+            if (observer != null)
             {
                 d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.ContactCard)this).Close);
-                c.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d);
             }
             // The explicit cast in the observer's delegate above reaches the interface method, not
             // this field of the same name; without the cast the delegate would bind to the field
@@ -97,10 +97,10 @@ namespace Microsoft.Office.Core.Fakes
                 // replacement.
                 return;
             }
-            var b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Void members still go through the default behaviour, which may record the call or
             // throw, depending on how the test configured it.
-            b.VoidResult<StubContactCard>(this, "Microsoft.Office.Core.ContactCard.Close");
+            behavior.VoidResult<StubContactCard>(this, "Microsoft.Office.Core.ContactCard.Close");
         }
 
         /// <summary>
@@ -113,17 +113,17 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-            var c = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d;
-            if (c != null)
+            if (observer != null)
             {
                 d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ContactCard), "Creator", true, typeof(int));
-                c.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d);
+                observer.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d);
             }
             if ((object)CreatorGet != null)
                 return CreatorGet();
-            var b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-             return b.Result<StubContactCard,int>(this, "Microsoft.Office.Core.ContactCard.get_Creator");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+             return behavior.Result<StubContactCard,int>(this, "Microsoft.Office.Core.ContactCard.get_Creator");
             }
         }
 
@@ -137,19 +137,19 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-            var c = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d;
-            if (c != null)
+            if (observer != null)
             {
                 d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
-                c.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), d);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), d);
             }
             // Like ApplicationGet01, this replaces Creator only when called through _IMsoDispObj;
             // calls through ContactCard use CreatorGet.
             if ((object)CreatorGet01 != null)
                 return CreatorGet01();
-            var b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-             return b.Result<StubContactCard,int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+             return behavior.Result<StubContactCard,int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
 
@@ -168,14 +168,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <param name="ShowWithDelay">if set to <c>true</c> [show with delay].</param>
         void global::Microsoft.Office.Core.ContactCard.Show(global::Microsoft.Office.Core.MsoContactCardStyle CardStyle, int RectangleLeft, int RectangleRight, int RectangleTop, int RectangleBottom, int HorizontalPosition, bool ShowWithDelay)
         {
-            var c = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoContactCardStyle, int, int, int, int, int, bool> d;
-            if (c != null)
+            if (observer != null)
             {
                 d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoContactCardStyle, int, int, int, int, int, bool>(((global::Microsoft.Office.Core.ContactCard)this).Show);
                 // Arguments are boxed in declaration order, so an observer reading them by index
                 // sees CardStyle at 0 and ShowWithDelay at 6.
-                c.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d, new object[] {
+                observer.Enter(typeof(global::Microsoft.Office.Core.ContactCard), d, new object[] {
                         CardStyle,
                         RectangleLeft,
                         RectangleRight,
@@ -192,10 +192,10 @@ namespace Microsoft.Office.Core.Fakes
                 ShowMsoContactCardStyleInt32Int32Int32Int32Int32Boolean(CardStyle, RectangleLeft, RectangleRight, RectangleTop, RectangleBottom, HorizontalPosition, ShowWithDelay);
                 return;
             }
-            var b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Show is keyed by name only, so its default behaviour cannot tell calls apart by
             // their arguments.
-            b.VoidResult<StubContactCard>(this, "Microsoft.Office.Core.ContactCard.Show");
+            behavior.VoidResult<StubContactCard>(this, "Microsoft.Office.Core.ContactCard.Show");
         }
     }
 }
