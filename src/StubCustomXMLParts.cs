@@ -279,7 +279,7 @@ namespace Microsoft.Office.Core.Fakes
 			add { PartAfterAddEvent += value; }
 			remove { PartAfterAddEvent -= value; }
 		}
-		/// <summary>Sets the stub of _CustomXMLParts.PartAfterAdd(_CustomXMLPart NewPart, String Source, MsoCustomXMLPartCreatorIds CreatorScheme, MsoCustomXMLPartCreatorIds CreatorID)</summary>
+		/// <summary>Sets the stub of _CustomXMLPartsEvents_Event.PartAfterAdd(_CustomXMLPart NewPart, String Source, MsoCustomXMLPartCreatorIds CreatorScheme, MsoCustomXMLPartCreatorIds CreatorID)</summary>
 		public _CustomXMLPartsEvents_PartAfterAddEventHandler PartAfterAddEvent;
 		
 		event _CustomXMLPartsEvents_PartAfterLoadEventHandler _CustomXMLPartsEvents_Event.PartAfterLoad
@@ -287,7 +287,7 @@ namespace Microsoft.Office.Core.Fakes
 			add { PartAfterLoadEvent += value; }
 			remove { PartAfterLoadEvent -= value; }
 		}
-		/// <summary>Sets the stub of _CustomXMLParts.PartAfterLoad(_CustomXMLPart NewPart, String Source, MsoCustomXMLPartCreatorIds CreatorScheme, MsoCustomXMLPartCreatorIds CreatorID)</summary>
+		/// <summary>Sets the stub of _CustomXMLPartsEvents_Event.PartAfterLoad(_CustomXMLPart NewPart, String Source, MsoCustomXMLPartCreatorIds CreatorScheme, MsoCustomXMLPartCreatorIds CreatorID)</summary>
 		public _CustomXMLPartsEvents_PartAfterLoadEventHandler PartAfterLoadEvent;
 		
 		/// <summary>
@@ -299,7 +299,7 @@ namespace Microsoft.Office.Core.Fakes
 			add { PartBeforeDeleteEvent += value; }
 			remove { PartBeforeDeleteEvent -= value; }
 		}
-		/// <summary>Sets the stub of _CustomXMLParts.PartBeforeDelete(_CustomXMLPart OldPart, String NextPartId, MsoCustomXMLPartCreatorIds CreatorScheme, MsoCustomXMLPartCreatorIds CreatorID)</summary>
+		/// <summary>Sets the stub of _CustomXMLPartsEvents_Event.PartBeforeDelete(_CustomXMLPart OldPart, String NextPartId, MsoCustomXMLPartCreatorIds CreatorScheme, MsoCustomXMLPartCreatorIds CreatorID)</summary>
 		public _CustomXMLPartsEvents_PartBeforeDeleteEventHandler PartBeforeDeleteEvent;
 
 		System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
