@@ -106,7 +106,7 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
 
-        /// <summary>Sets the stub of IMsoDispObj.get_Application()</summary>
+        /// <summary>Sets the stub of _IMsoDispObj.get_Application()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet01;
 
         /// <summary>Sets the stub of CustomXMLValidationErrors.get_Count()</summary>
@@ -183,7 +183,7 @@ namespace Microsoft.Office.Core.Fakes
             }
         }
 
-        /// <summary>Sets the stub of IMsoDispObj.get_Creator()</summary>
+        /// <summary>Sets the stub of _IMsoDispObj.get_Creator()</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet01;
 
         /// <summary>
