@@ -46,13 +46,13 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+                var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     // The delegate is bound only when an observer is present, so unobserved calls
                     // do not pay for the binding.
                     var ___currentDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoCharacters), "Application", true, typeof(object));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 // The field is read once into a local, so the null check and the call use the same
                 // delegate even if the field is reassigned in between.
@@ -125,11 +125,11 @@ namespace Microsoft.Office.Core.Fakes
                 // field installed here is already the delegate the call uses. Once both delegates
                 // are set, later calls do nothing.
                 AttachBackingFieldToCaption();
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoCharacters), "Caption", true, typeof(string));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 var ___func = CaptionGet;
                 if (___func != null)
@@ -142,13 +142,13 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
                 // The setter attaches too, so a write that comes before any read still goes into
                 // the backing field rather than to VoidResult.
                 AttachBackingFieldToCaption();
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoCharacters), "Caption", false, typeof(string));
                     // The setter passes the incoming value to the observer, so a recorded call
                     // includes its argument.
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate, value);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate, value);
                 }
                 var ___func = CaptionSetString;
                 if (___func != null)
@@ -166,11 +166,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
         {
             get
             {
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IMsoCharacters), "Count", true, typeof(int));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 var ___func = CountGet;
                 if (___func != null)
@@ -183,11 +183,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
         {
             get
             {
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IMsoCharacters), "Creator", true, typeof(int));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 var ___func = CreatorGet;
                 if (___func != null)
@@ -200,11 +200,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
         {
             get
             {
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Func<ChartFont>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ChartFont>), this, typeof(IMsoCharacters), "Font", true, typeof(ChartFont));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 var ___func = FontGet;
                 if (___func != null)
@@ -218,12 +218,12 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
         /// </summary>
         object IMsoCharacters.Delete()
         {
-var ___impliments = ((IStubObservable)this).InstanceObserver;
+var ___observer = ((IStubObservable)this).InstanceObserver;
             // The delegate points to the interface implementation itself, so the observer records
             // the interface method rather than the public Delete field.
             var ___currentDelegate = new FakesDelegates.Func<object>(((IMsoCharacters)this).Delete);
-            if (___impliments != null)
-              ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+            if (___observer != null)
+              ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
             // Delete here means the public delegate field. Inside the class the simple name
             // resolves to the field, while the interface method is reached only through the cast
             // above.
@@ -239,10 +239,10 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
         /// </summary>
         object IMsoCharacters.Insert(string bstr)
         {
-var ___impliments = ((IStubObservable)this).InstanceObserver;
+var ___observer = ((IStubObservable)this).InstanceObserver;
             var ___currentDelegate = new FakesDelegates.Func<string, object>(((IMsoCharacters)this).Insert);
-            if (___impliments != null)
-              ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate, bstr);
+            if (___observer != null)
+              ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate, bstr);
             var ___func = InsertString;
             if (___func != null)
                 return ___func(bstr);
@@ -253,11 +253,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
         {
             get
             {
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoCharacters), "Parent", true, typeof(object));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 var ___func = ParentGet;
                 if (___func != null)
@@ -273,11 +273,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
                 // Runs before the observer call for the same reason as in Caption, so the first
                 // access already uses the backing field.
                 AttachBackingFieldToPhoneticCharacters();
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoCharacters), "PhoneticCharacters", true, typeof(string));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 var ___func = PhoneticCharactersGet;
                 if (___func != null)
@@ -288,11 +288,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
             set
             {
                 AttachBackingFieldToPhoneticCharacters();
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoCharacters), "PhoneticCharacters", false, typeof(string));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate, value);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate, value);
                 }
                 var ___func = PhoneticCharactersSetString;
                 if (___func != null)
@@ -311,11 +311,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
                 // Runs before the observer call for the same reason as in Caption, so the first
                 // access already uses the backing field.
                 AttachBackingFieldToText();
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoCharacters), "Text", true, typeof(string));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate);
                 }
                 var ___func = TextGet;
                 if (___func != null)
@@ -328,11 +328,11 @@ var ___impliments = ((IStubObservable)this).InstanceObserver;
                 // The Text setter also attaches the backing field, so writing Text first still
                 // stores the value.
                 AttachBackingFieldToText();
-var ___impliments = ((IStubObservable)this).InstanceObserver;
-                if (___impliments != null)
+var ___observer = ((IStubObservable)this).InstanceObserver;
+                if (___observer != null)
                 {
                     var ___currentDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoCharacters), "Text", false, typeof(string));
-                    ___impliments.Enter(typeof(IMsoCharacters), ___currentDelegate, value);
+                    ___observer.Enter(typeof(IMsoCharacters), ___currentDelegate, value);
                 }
                 var ___func = TextSetString;
                 if (___func != null)
