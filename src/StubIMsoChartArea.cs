@@ -110,14 +110,14 @@ namespace Microsoft.Office.Core.Fakes
                     // The getter is bound through the runtime by interface type and property name,
                     // with true selecting the get accessor. The observer receives that bound
                     // delegate, not the test's field.
-                    FakesDelegates.Func<object> d1 = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Application", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d1);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Application", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
                 // The field is copied into a local once, so the null check and the call always use
                 // the same delegate, even if the field is changed in between.
-                FakesDelegates.Func<object> d2 = this.ApplicationGet;
-                if ((d2 != null)) {
-                    return d2();
+                FakesDelegates.Func<object> callback = this.ApplicationGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 // When no delegate is set, the instance behaviour decides the result. It may
                 // return a default value or throw, depending on which behaviour is installed.
@@ -290,12 +290,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToAutoScaleFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<object> d3 = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "AutoScaleFont", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d3);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "AutoScaleFont", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<object> d4 = this.AutoScaleFontGet;
-                if ((d4 != null)) {
-                    return d4();
+                FakesDelegates.Func<object> callback = this.AutoScaleFontGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, object>(this, "Microsoft.Office.Core.IMsoChartArea.get_AutoScaleFont");
@@ -308,12 +308,12 @@ namespace Microsoft.Office.Core.Fakes
                 if ((observer != null)) {
                     // The false argument binds the setter, where the getters pass true. The
                     // observer is given the assigned value next to the bound delegate.
-                    FakesDelegates.Action<object> d5 = ((FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "AutoScaleFont", false, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d5, value);
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "AutoScaleFont", false, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> d6 = this.AutoScaleFontSetObject;
-                if ((d6 != null)) {
-                    d6(value);
+                FakesDelegates.Action<object> callback = this.AutoScaleFontSetObject;
+                if ((callback != null)) {
+                    callback(value);
                     // Returning here keeps the behaviour from also being invoked once a setter
                     // delegate has handled the value.
                     return;
@@ -333,12 +333,12 @@ namespace Microsoft.Office.Core.Fakes
                 // BorderGet or asks the behaviour again.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<IMsoBorder> d7 = ((FakesDelegates.Func<IMsoBorder>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoBorder>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Border", true, typeof(IMsoBorder))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d7);
+                    FakesDelegates.Func<IMsoBorder> boundDelegate = ((FakesDelegates.Func<IMsoBorder>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoBorder>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Border", true, typeof(IMsoBorder))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<IMsoBorder> d8 = this.BorderGet;
-                if ((d8 != null)) {
-                    return d8();
+                FakesDelegates.Func<IMsoBorder> callback = this.BorderGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, IMsoBorder>(this, "Microsoft.Office.Core.IMsoChartArea.get_Border");
@@ -353,12 +353,12 @@ namespace Microsoft.Office.Core.Fakes
                 // whatever default that behaviour produces.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d9 = ((FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d9);
+                    FakesDelegates.Func<int> boundDelegate = ((FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<int> d10 = this.CreatorGet;
-                if ((d10 != null)) {
-                    return d10();
+                FakesDelegates.Func<int> callback = this.CreatorGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, int>(this, "Microsoft.Office.Core.IMsoChartArea.get_Creator");
@@ -373,12 +373,12 @@ namespace Microsoft.Office.Core.Fakes
                 // behaviour.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<ChartFillFormat> d11 = ((FakesDelegates.Func<ChartFillFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ChartFillFormat>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Fill", true, typeof(Microsoft.Office.Core.ChartFillFormat))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d11);
+                    FakesDelegates.Func<ChartFillFormat> boundDelegate = ((FakesDelegates.Func<ChartFillFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ChartFillFormat>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Fill", true, typeof(Microsoft.Office.Core.ChartFillFormat))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<ChartFillFormat> d12 = this.FillGet;
-                if ((d12 != null)) {
-                    return d12();
+                FakesDelegates.Func<ChartFillFormat> callback = this.FillGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, ChartFillFormat>(this, "Microsoft.Office.Core.IMsoChartArea.get_Fill");
@@ -393,12 +393,12 @@ namespace Microsoft.Office.Core.Fakes
                 // FontGet delegate, then the behaviour.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<ChartFont> d13 = ((FakesDelegates.Func<ChartFont>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ChartFont>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Font", true, typeof(Microsoft.Office.Core.ChartFont))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d13);
+                    FakesDelegates.Func<ChartFont> boundDelegate = ((FakesDelegates.Func<ChartFont>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<ChartFont>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Font", true, typeof(Microsoft.Office.Core.ChartFont))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<ChartFont> d14 = this.FontGet;
-                if ((d14 != null)) {
-                    return d14();
+                FakesDelegates.Func<ChartFont> callback = this.FontGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, ChartFont>(this, "Microsoft.Office.Core.IMsoChartArea.get_Font");
@@ -413,12 +413,12 @@ namespace Microsoft.Office.Core.Fakes
                 // order.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<IMsoChartFormat> d15 = ((FakesDelegates.Func<IMsoChartFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Format", true, typeof(Microsoft.Office.Core.IMsoChartFormat))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d15);
+                    FakesDelegates.Func<IMsoChartFormat> boundDelegate = ((FakesDelegates.Func<IMsoChartFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Format", true, typeof(Microsoft.Office.Core.IMsoChartFormat))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<IMsoChartFormat> d16 = this.FormatGet;
-                if ((d16 != null)) {
-                    return d16();
+                FakesDelegates.Func<IMsoChartFormat> callback = this.FormatGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, IMsoChartFormat>(this, "Microsoft.Office.Core.IMsoChartArea.get_Format");
@@ -433,12 +433,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToHeight();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d17 = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Height", true, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d17);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Height", true, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<double> d18 = this.HeightGet;
-                if ((d18 != null)) {
-                    return d18();
+                FakesDelegates.Func<double> callback = this.HeightGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, double>(this, "Microsoft.Office.Core.IMsoChartArea.get_Height");
@@ -449,12 +449,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToHeight();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<double> d19 = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Height", false, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d19, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Height", false, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> d20 = this.HeightSetDouble;
-                if ((d20 != null)) {
-                    d20(value);
+                FakesDelegates.Action<double> callback = this.HeightSetDouble;
+                if ((callback != null)) {
+                    callback(value);
                     // Returning here stops the behaviour from also handling a set that the
                     // delegate already took.
                     return;
@@ -472,12 +472,12 @@ namespace Microsoft.Office.Core.Fakes
                 // again.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<IMsoInterior> d21 = ((FakesDelegates.Func<IMsoInterior>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoInterior>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Interior", true, typeof(IMsoInterior))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d21);
+                    FakesDelegates.Func<IMsoInterior> boundDelegate = ((FakesDelegates.Func<IMsoInterior>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoInterior>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Interior", true, typeof(IMsoInterior))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<IMsoInterior> d22 = this.InteriorGet;
-                if ((d22 != null)) {
-                    return d22();
+                FakesDelegates.Func<IMsoInterior> callback = this.InteriorGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, IMsoInterior>(this, "Microsoft.Office.Core.IMsoChartArea.get_Interior");
@@ -492,12 +492,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToLeft();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d23 = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Left", true, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d23);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Left", true, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<double> d24 = this.LeftGet;
-                if ((d24 != null)) {
-                    return d24();
+                FakesDelegates.Func<double> callback = this.LeftGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, double>(this, "Microsoft.Office.Core.IMsoChartArea.get_Left");
@@ -508,12 +508,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToLeft();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<double> d25 = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Left", false, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d25, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Left", false, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> d26 = this.LeftSetDouble;
-                if ((d26 != null)) {
-                    d26(value);
+                FakesDelegates.Action<double> callback = this.LeftSetDouble;
+                if ((callback != null)) {
+                    callback(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -530,14 +530,14 @@ namespace Microsoft.Office.Core.Fakes
             if ((observer != null)) {
                 // The cast to the interface picks the explicitly implemented method. A plain
                 // this.Clear would name the public field that shares the name.
-                FakesDelegates.Func<object> d27 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).Clear);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d27);
+                FakesDelegates.Func<object> boundDelegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).Clear);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
             }
             // Here this.Clear is the public delegate field, not the method, because the method is
             // only reachable through the interface.
-            FakesDelegates.Func<object> d28 = this.Clear;
-            if ((d28 != null)) {
-                return d28();
+            FakesDelegates.Func<object> callback = this.Clear;
+            if ((callback != null)) {
+                return callback();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // A method's key is its plain name, with no "get_" or "set_" prefix.
@@ -551,12 +551,12 @@ namespace Microsoft.Office.Core.Fakes
             if ((observer != null)) {
                 // The cast to the interface is needed here because the ClearContents field has the
                 // same name as the method.
-                FakesDelegates.Func<object> d29 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).ClearContents);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d29);
+                FakesDelegates.Func<object> boundDelegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).ClearContents);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
             }
-            FakesDelegates.Func<object> d30 = this.ClearContents;
-            if ((d30 != null)) {
-                return d30();
+            FakesDelegates.Func<object> callback = this.ClearContents;
+            if ((callback != null)) {
+                return callback();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return b.Result<StubIMsoChartArea, object>(this, "Microsoft.Office.Core.IMsoChartArea.ClearContents");
@@ -569,12 +569,12 @@ namespace Microsoft.Office.Core.Fakes
             if ((observer != null)) {
                 // The interface cast picks the ClearFormats method rather than the field of the
                 // same name.
-                FakesDelegates.Func<object> d31 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).ClearFormats);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d31);
+                FakesDelegates.Func<object> boundDelegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).ClearFormats);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
             }
-            FakesDelegates.Func<object> d32 = this.ClearFormats;
-            if ((d32 != null)) {
-                return d32();
+            FakesDelegates.Func<object> callback = this.ClearFormats;
+            if ((callback != null)) {
+                return callback();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return b.Result<StubIMsoChartArea, object>(this, "Microsoft.Office.Core.IMsoChartArea.ClearFormats");
@@ -587,12 +587,12 @@ namespace Microsoft.Office.Core.Fakes
             if ((observer != null)) {
                 // The Copy field has the same name as the method, so the interface cast is what
                 // picks the method for the observer.
-                FakesDelegates.Func<object> d33 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).Copy);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d33);
+                FakesDelegates.Func<object> boundDelegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).Copy);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
             }
-            FakesDelegates.Func<object> d34 = this.Copy;
-            if ((d34 != null)) {
-                return d34();
+            FakesDelegates.Func<object> callback = this.Copy;
+            if ((callback != null)) {
+                return callback();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return b.Result<StubIMsoChartArea, object>(this, "Microsoft.Office.Core.IMsoChartArea.Copy");
@@ -605,12 +605,12 @@ namespace Microsoft.Office.Core.Fakes
             if ((observer != null)) {
                 // Select binds the interface method for the observer in the same way, apart from
                 // the field of the same name.
-                FakesDelegates.Func<object> d35 = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).Select);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d35);
+                FakesDelegates.Func<object> boundDelegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoChartArea)(this)).Select);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
             }
-            FakesDelegates.Func<object> d36 = this.Select;
-            if ((d36 != null)) {
-                return d36();
+            FakesDelegates.Func<object> callback = this.Select;
+            if ((callback != null)) {
+                return callback();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return b.Result<StubIMsoChartArea, object>(this, "Microsoft.Office.Core.IMsoChartArea.Select");
@@ -624,12 +624,12 @@ namespace Microsoft.Office.Core.Fakes
                 // may return null.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<string> d37 = ((FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Name", true, typeof(string))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d37);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Name", true, typeof(string))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<string> d38 = this.NameGet;
-                if ((d38 != null)) {
-                    return d38();
+                FakesDelegates.Func<string> callback = this.NameGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, string>(this, "Microsoft.Office.Core.IMsoChartArea.get_Name");
@@ -643,12 +643,12 @@ namespace Microsoft.Office.Core.Fakes
                 // Parent is read-only and resolved on every get, with no holder.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<object> d39 = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Parent", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d39);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Parent", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<object> d40 = this.ParentGet;
-                if ((d40 != null)) {
-                    return d40();
+                FakesDelegates.Func<object> callback = this.ParentGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, object>(this, "Microsoft.Office.Core.IMsoChartArea.get_Parent");
@@ -664,12 +664,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToRoundedCorners();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d41 = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "RoundedCorners", true, typeof(bool))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d41);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "RoundedCorners", true, typeof(bool))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<bool> d42 = this.RoundedCornersGet;
-                if ((d42 != null)) {
-                    return d42();
+                FakesDelegates.Func<bool> callback = this.RoundedCornersGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, bool>(this, "Microsoft.Office.Core.IMsoChartArea.get_RoundedCorners");
@@ -679,12 +679,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToRoundedCorners();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d43 = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "RoundedCorners", false, typeof(bool))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d43, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "RoundedCorners", false, typeof(bool))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> d44 = this.RoundedCornersSetBoolean;
-                if ((d44 != null)) {
-                    d44(value);
+                FakesDelegates.Action<bool> callback = this.RoundedCornersSetBoolean;
+                if ((callback != null)) {
+                    callback(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -701,12 +701,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToShadow();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<bool> d45 = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Shadow", true, typeof(bool))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d45);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Shadow", true, typeof(bool))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<bool> d46 = this.ShadowGet;
-                if ((d46 != null)) {
-                    return d46();
+                FakesDelegates.Func<bool> callback = this.ShadowGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, bool>(this, "Microsoft.Office.Core.IMsoChartArea.get_Shadow");
@@ -716,12 +716,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToShadow();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<bool> d47 = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Shadow", false, typeof(bool))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d47, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Shadow", false, typeof(bool))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> d48 = this.ShadowSetBoolean;
-                if ((d48 != null)) {
-                    d48(value);
+                FakesDelegates.Action<bool> callback = this.ShadowSetBoolean;
+                if ((callback != null)) {
+                    callback(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -737,12 +737,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToTop();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d49 = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Top", true, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d49);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Top", true, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<double> d50 = this.TopGet;
-                if ((d50 != null)) {
-                    return d50();
+                FakesDelegates.Func<double> callback = this.TopGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, double>(this, "Microsoft.Office.Core.IMsoChartArea.get_Top");
@@ -753,12 +753,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToTop();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<double> d51 = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Top", false, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d51, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Top", false, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> d52 = this.TopSetDouble;
-                if ((d52 != null)) {
-                    d52(value);
+                FakesDelegates.Action<double> callback = this.TopSetDouble;
+                if ((callback != null)) {
+                    callback(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -775,12 +775,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToWidth();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<double> d53 = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Width", true, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d53);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Width", true, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate);
                 }
-                FakesDelegates.Func<double> d54 = this.WidthGet;
-                if ((d54 != null)) {
-                    return d54();
+                FakesDelegates.Func<double> callback = this.WidthGet;
+                if ((callback != null)) {
+                    return callback();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return b.Result<StubIMsoChartArea, double>(this, "Microsoft.Office.Core.IMsoChartArea.get_Width");
@@ -791,14 +791,14 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToWidth();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<double> d55 = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Width", false, typeof(double))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), d55, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoChartArea), "Width", false, typeof(double))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoChartArea), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> d56 = this.WidthSetDouble;
-                if ((d56 != null)) {
+                FakesDelegates.Action<double> callback = this.WidthSetDouble;
+                if ((callback != null)) {
                     // The set value goes only to the delegate. The behaviour is skipped because of
                     // the return that follows.
-                    d56(value);
+                    callback(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
