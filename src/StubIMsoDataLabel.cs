@@ -819,8 +819,8 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The `true` argument binds the getter. Setters pass `false` so the observer
                     // sees the matching accessor.
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Application", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Application", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 // The field is copied once into a local. A reassignment to null between the check
                 // and the call therefore cannot make the call fail.
@@ -850,8 +850,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoScaleFont", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoScaleFont", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.AutoScaleFontGet;
                 if ((run_del1 != null))
@@ -871,10 +871,10 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<object> run_dele = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoScaleFont", false, typeof(object))));
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoScaleFont", false, typeof(object))));
                     // Setters pass the incoming value to the observer, so recorded calls include
                     // the argument.
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<object> run_del1 = this.AutoScaleFontSetObject;
                 if ((run_del1 != null))
@@ -904,8 +904,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoText", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoText", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.AutoTextGet;
                 if ((run_del1 != null))
@@ -924,8 +924,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoText", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoText", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.AutoTextSetBoolean;
                 if ((run_del1 != null))
@@ -949,8 +949,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder> run_dele = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Border", true, typeof(Microsoft.Office.Core.IMsoBorder))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Border", true, typeof(Microsoft.Office.Core.IMsoBorder))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder> run_del1 = this.BorderGet;
                 if ((run_del1 != null))
@@ -976,8 +976,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Caption", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Caption", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.CaptionGet;
                 if ((run_del1 != null))
@@ -995,8 +995,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<string> run_dele = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Caption", false, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Caption", false, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<string> run_del1 = this.CaptionSetString;
                 if ((run_del1 != null))
@@ -1020,8 +1020,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<int> run_dele = ((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Creator", true, typeof(int))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<int> boundDelegate = ((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Creator", true, typeof(int))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<int> run_del1 = this.CreatorGet;
                 if ((run_del1 != null))
@@ -1043,8 +1043,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat> run_dele = ((FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Fill", true, typeof(Microsoft.Office.Core.ChartFillFormat))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Fill", true, typeof(Microsoft.Office.Core.ChartFillFormat))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat> run_del1 = this.FillGet;
                 if ((run_del1 != null))
@@ -1065,8 +1065,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.ChartFont> run_dele = ((FakesDelegates.Func<Microsoft.Office.Core.ChartFont>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.ChartFont>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Font", true, typeof(Microsoft.Office.Core.ChartFont))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<Microsoft.Office.Core.ChartFont> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.ChartFont>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.ChartFont>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Font", true, typeof(Microsoft.Office.Core.ChartFont))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<Microsoft.Office.Core.ChartFont> run_del1 = this.FontGet;
                 if ((run_del1 != null))
@@ -1087,8 +1087,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat> run_dele = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Format", true, typeof(Microsoft.Office.Core.IMsoChartFormat))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Format", true, typeof(Microsoft.Office.Core.IMsoChartFormat))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat> run_del1 = this.FormatGet;
                 if ((run_del1 != null))
@@ -1112,8 +1112,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Formula", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Formula", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.FormulaGet;
                 if ((run_del1 != null))
@@ -1130,8 +1130,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<string> run_dele = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Formula", false, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Formula", false, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<string> run_del1 = this.FormulaSetString;
                 if ((run_del1 != null))
@@ -1156,8 +1156,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaLocal", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaLocal", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.FormulaLocalGet;
                 if ((run_del1 != null))
@@ -1174,8 +1174,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<string> run_dele = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaLocal", false, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaLocal", false, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<string> run_del1 = this.FormulaLocalSetString;
                 if ((run_del1 != null))
@@ -1199,8 +1199,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.FormulaR1C1Get;
                 if ((run_del1 != null))
@@ -1217,8 +1217,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<string> run_dele = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1", false, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1", false, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<string> run_del1 = this.FormulaR1C1SetString;
                 if ((run_del1 != null))
@@ -1242,8 +1242,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1Local", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1Local", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.FormulaR1C1LocalGet;
                 if ((run_del1 != null))
@@ -1260,8 +1260,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<string> run_dele = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1Local", false, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1Local", false, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<string> run_del1 = this.FormulaR1C1LocalSetString;
                 if ((run_del1 != null))
@@ -1285,8 +1285,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<double> run_dele = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Height", true, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Height", true, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<double> run_del1 = this.HeightGet;
                 if ((run_del1 != null))
@@ -1303,8 +1303,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<double> run_dele = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Height", false, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Height", false, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<double> run_del1 = this.HeightSetDouble;
                 if ((run_del1 != null))
@@ -1328,8 +1328,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "HorizontalAlignment", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "HorizontalAlignment", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.HorizontalAlignmentGet;
                 if ((run_del1 != null))
@@ -1346,8 +1346,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<object> run_dele = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "HorizontalAlignment", false, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "HorizontalAlignment", false, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<object> run_del1 = this.HorizontalAlignmentSetObject;
                 if ((run_del1 != null))
@@ -1369,8 +1369,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior> run_dele = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Interior", true, typeof(Microsoft.Office.Core.IMsoInterior))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Interior", true, typeof(Microsoft.Office.Core.IMsoInterior))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior> run_del1 = this.InteriorGet;
                 if ((run_del1 != null))
@@ -1393,8 +1393,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<double> run_dele = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Left", true, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Left", true, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<double> run_del1 = this.LeftGet;
                 if ((run_del1 != null))
@@ -1411,8 +1411,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<double> run_dele = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Left", false, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Left", false, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<double> run_del1 = this.LeftSetDouble;
                 if ((run_del1 != null))
@@ -1435,8 +1435,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The cast to the interface binds the interface method rather than the field of
                 // the same name, so the observer sees the call itself.
-                FakesDelegates.Func<object> run_dele = new FakesDelegates.Func<object>(((Microsoft.Office.Core.IMsoDataLabel)(this)).Delete);
-                observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                FakesDelegates.Func<object> boundDelegate = new FakesDelegates.Func<object>(((Microsoft.Office.Core.IMsoDataLabel)(this)).Delete);
+                observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
             }
             // This reads the delegate field, not the method. A null field falls through to the
             // behaviour.
@@ -1457,8 +1457,8 @@ namespace Microsoft.Office.Core.Fakes
             if ((observer1 != null))
             {
                 // The interface cast picks the method, not the field, for the observer.
-                FakesDelegates.Func<object> run_dele = new FakesDelegates.Func<object>(((Microsoft.Office.Core.IMsoDataLabel)(this)).Select);
-                observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                FakesDelegates.Func<object> boundDelegate = new FakesDelegates.Func<object>(((Microsoft.Office.Core.IMsoDataLabel)(this)).Select);
+                observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
             }
             // This reads the Select field. A null field falls through to the behaviour.
             FakesDelegates.Func<object> run_del1 = this.Select;
@@ -1478,9 +1478,9 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
             if ((observer1 != null))
             {
-                FakesDelegates.Func<object, object, Microsoft.Office.Core.IMsoCharacters> run_dele = new FakesDelegates.Func<object, object, Microsoft.Office.Core.IMsoCharacters>(((Microsoft.Office.Core.IMsoDataLabel)(this)).get_Characters);
+                FakesDelegates.Func<object, object, Microsoft.Office.Core.IMsoCharacters> boundDelegate = new FakesDelegates.Func<object, object, Microsoft.Office.Core.IMsoCharacters>(((Microsoft.Office.Core.IMsoDataLabel)(this)).get_Characters);
                 // The arguments are recorded with the call so a test can check what was requested.
-                observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, Start, Length);
+                observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, Start, Length);
             }
             FakesDelegates.Func<object, object, Microsoft.Office.Core.IMsoCharacters> run_del1 = this.CharactersGetObjectObject;
             if ((run_del1 != null))
@@ -1502,8 +1502,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Name", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Name", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.NameGet;
                 if ((run_del1 != null))
@@ -1526,8 +1526,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormat", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormat", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.NumberFormatGet;
                 if ((run_del1 != null))
@@ -1544,8 +1544,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<string> run_dele = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormat", false, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormat", false, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<string> run_del1 = this.NumberFormatSetString;
                 if ((run_del1 != null))
@@ -1569,8 +1569,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLinked", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLinked", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.NumberFormatLinkedGet;
                 if ((run_del1 != null))
@@ -1587,8 +1587,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLinked", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLinked", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.NumberFormatLinkedSetBoolean;
                 if ((run_del1 != null))
@@ -1612,8 +1612,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLocal", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLocal", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.NumberFormatLocalGet;
                 if ((run_del1 != null))
@@ -1630,8 +1630,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<object> run_dele = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLocal", false, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLocal", false, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<object> run_del1 = this.NumberFormatLocalSetObject;
                 if ((run_del1 != null))
@@ -1655,8 +1655,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Orientation", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Orientation", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.OrientationGet;
                 if ((run_del1 != null))
@@ -1673,8 +1673,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<object> run_dele = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Orientation", false, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Orientation", false, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<object> run_del1 = this.OrientationSetObject;
                 if ((run_del1 != null))
@@ -1696,8 +1696,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Parent", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Parent", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.ParentGet;
                 if ((run_del1 != null))
@@ -1720,8 +1720,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition> run_dele = ((FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Position", true, typeof(Microsoft.Office.Core.XlDataLabelPosition))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Position", true, typeof(Microsoft.Office.Core.XlDataLabelPosition))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition> run_del1 = this.PositionGet;
                 if ((run_del1 != null))
@@ -1739,8 +1739,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition> run_dele = ((FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Position", false, typeof(Microsoft.Office.Core.XlDataLabelPosition))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition> boundDelegate = ((FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Position", false, typeof(Microsoft.Office.Core.XlDataLabelPosition))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition> run_del1 = this.PositionSetXlDataLabelPosition;
                 if ((run_del1 != null))
@@ -1764,8 +1764,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<int> run_dele = ((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ReadingOrder", true, typeof(int))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<int> boundDelegate = ((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ReadingOrder", true, typeof(int))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<int> run_del1 = this.ReadingOrderGet;
                 if ((run_del1 != null))
@@ -1782,8 +1782,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<int> run_dele = ((FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ReadingOrder", false, typeof(int))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<int> boundDelegate = ((FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ReadingOrder", false, typeof(int))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<int> run_del1 = this.ReadingOrderSetInt32;
                 if ((run_del1 != null))
@@ -1807,8 +1807,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Separator", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Separator", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.SeparatorGet;
                 if ((run_del1 != null))
@@ -1825,8 +1825,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<object> run_dele = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Separator", false, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Separator", false, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<object> run_del1 = this.SeparatorSetObject;
                 if ((run_del1 != null))
@@ -1850,8 +1850,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Shadow", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Shadow", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShadowGet;
                 if ((run_del1 != null))
@@ -1868,8 +1868,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Shadow", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Shadow", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShadowSetBoolean;
                 if ((run_del1 != null))
@@ -1893,8 +1893,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowBubbleSize", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowBubbleSize", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShowBubbleSizeGet;
                 if ((run_del1 != null))
@@ -1911,8 +1911,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowBubbleSize", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowBubbleSize", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShowBubbleSizeSetBoolean;
                 if ((run_del1 != null))
@@ -1933,8 +1933,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowCategoryName", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowCategoryName", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShowCategoryNameGet;
                 if ((run_del1 != null))
@@ -1951,8 +1951,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowCategoryName", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowCategoryName", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShowCategoryNameSetBoolean;
                 if ((run_del1 != null))
@@ -1973,8 +1973,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowLegendKey", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowLegendKey", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShowLegendKeyGet;
                 if ((run_del1 != null))
@@ -1991,8 +1991,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowLegendKey", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowLegendKey", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShowLegendKeySetBoolean;
                 if ((run_del1 != null))
@@ -2013,8 +2013,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowPercentage", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowPercentage", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShowPercentageGet;
                 if ((run_del1 != null))
@@ -2031,8 +2031,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowPercentage", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowPercentage", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShowPercentageSetBoolean;
                 if ((run_del1 != null))
@@ -2053,8 +2053,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowRange", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowRange", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShowRangeGet;
                 if ((run_del1 != null))
@@ -2071,8 +2071,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowRange", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowRange", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShowRangeSetBoolean;
                 if ((run_del1 != null))
@@ -2093,8 +2093,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowSeriesName", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowSeriesName", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShowSeriesNameGet;
                 if ((run_del1 != null))
@@ -2111,8 +2111,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowSeriesName", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowSeriesName", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShowSeriesNameSetBoolean;
                 if ((run_del1 != null))
@@ -2133,8 +2133,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<bool> run_dele = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowValue", true, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowValue", true, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<bool> run_del1 = this.ShowValueGet;
                 if ((run_del1 != null))
@@ -2151,8 +2151,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<bool> run_dele = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowValue", false, typeof(bool))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowValue", false, typeof(bool))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<bool> run_del1 = this.ShowValueSetBoolean;
                 if ((run_del1 != null))
@@ -2176,8 +2176,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<string> run_dele = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Text", true, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Text", true, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<string> run_del1 = this.TextGet;
                 if ((run_del1 != null))
@@ -2194,8 +2194,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<string> run_dele = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Text", false, typeof(string))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Text", false, typeof(string))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<string> run_del1 = this.TextSetString;
                 if ((run_del1 != null))
@@ -2219,8 +2219,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<double> run_dele = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Top", true, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Top", true, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<double> run_del1 = this.TopGet;
                 if ((run_del1 != null))
@@ -2237,8 +2237,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<double> run_dele = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Top", false, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Top", false, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<double> run_del1 = this.TopSetDouble;
                 if ((run_del1 != null))
@@ -2262,8 +2262,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Type", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Type", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.TypeGet;
                 if ((run_del1 != null))
@@ -2280,8 +2280,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<object> run_dele = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Type", false, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Type", false, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<object> run_del1 = this.TypeSetObject;
                 if ((run_del1 != null))
@@ -2305,8 +2305,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<object> run_dele = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "VerticalAlignment", true, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "VerticalAlignment", true, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<object> run_del1 = this.VerticalAlignmentGet;
                 if ((run_del1 != null))
@@ -2323,8 +2323,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<object> run_dele = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "VerticalAlignment", false, typeof(object))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "VerticalAlignment", false, typeof(object))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<object> run_del1 = this.VerticalAlignmentSetObject;
                 if ((run_del1 != null))
@@ -2348,8 +2348,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<double> run_dele = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Width", true, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Width", true, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<double> run_del1 = this.WidthGet;
                 if ((run_del1 != null))
@@ -2366,8 +2366,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Action<double> run_dele = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Width", false, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele, value);
+                    FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Width", false, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
                 FakesDelegates.Action<double> run_del1 = this.WidthSetDouble;
                 if ((run_del1 != null))
@@ -2389,8 +2389,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<double> run_dele = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "_Height", true, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "_Height", true, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<double> run_del1 = this._HeightGet;
                 if ((run_del1 != null))
@@ -2413,8 +2413,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer1 = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer1 != null))
                 {
-                    FakesDelegates.Func<double> run_dele = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "_Width", true, typeof(double))));
-                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), run_dele);
+                    FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "_Width", true, typeof(double))));
+                    observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
                 FakesDelegates.Func<double> run_del1 = this._WidthGet;
                 if ((run_del1 != null))
