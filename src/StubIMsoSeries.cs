@@ -2183,9 +2183,9 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The delegate handed to the observer points at this interface method, so the
                 // observer can identify which member was called.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartType>(((IMsoSeries)this).ApplyCustomType);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartType>(((IMsoSeries)this).ApplyCustomType);
                 // The single argument is passed on to the observer as is.
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost, ChartType);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, ChartType);
             }
             // The handler field is declared after the method, which is allowed for class members.
             var stub = this.ApplyCustomTypeXlChartType;
@@ -2211,10 +2211,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The delegate type lists ten parameters plus the result, matching the method's
                 // signature one to one.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object>(((IMsoSeries)this).ApplyDataLabels);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object, object, object, object, object, object, object>(((IMsoSeries)this).ApplyDataLabels);
                 // Several arguments are passed to the observer in a single object array, in
                 // declaration order. Enum arguments are boxed.
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost, new object[] {
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, new object[] {
                             Type,
                             IMsoLegendKey,
                             AutoText,
@@ -2252,8 +2252,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The cast to IMsoSeries is required to name the explicit implementation, since
                 // "this.ClearFormats" refers to the field.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).ClearFormats);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).ClearFormats);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
             }
             // Here "this.ClearFormats" is the field, not the method.
             var stub = this.ClearFormats;
@@ -2277,8 +2277,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The cast is needed because the field Copy hides the explicit method name on the
                 // class.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Copy);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Copy);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
             }
             // Field read, as with ClearFormats.
             var stub = this.Copy;
@@ -2301,8 +2301,8 @@ namespace Microsoft.Office.Core.Fakes
             if (observer != null)
             {
                 // Index is passed unchanged; the stub does not check it.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IMsoSeries)this).DataLabels);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost, Index);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IMsoSeries)this).DataLabels);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, Index);
             }
             var stub = this.DataLabelsObject;
             if (stub != null)
@@ -2324,8 +2324,8 @@ namespace Microsoft.Office.Core.Fakes
             if (observer != null)
             {
                 // The cast is needed because the field Delete shares the name.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Delete);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Delete);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
             }
             var stub = this.Delete;
             if (stub != null)
@@ -2347,9 +2347,9 @@ namespace Microsoft.Office.Core.Fakes
             if (observer != null)
             {
                 // The delegate type has five inputs and an object result, matching ErrorBar.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlErrorBarDirection, global::Microsoft.Office.Core.XlErrorBarInclude, global::Microsoft.Office.Core.XlErrorBarType, object, object, object>(((IMsoSeries)this).ErrorBar);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlErrorBarDirection, global::Microsoft.Office.Core.XlErrorBarInclude, global::Microsoft.Office.Core.XlErrorBarType, object, object, object>(((IMsoSeries)this).ErrorBar);
                 // The arguments reach the observer as one array in declaration order.
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost, new object[] {
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, new object[] {
                             Direction,
                             Include,
                             Type,
@@ -2377,8 +2377,8 @@ namespace Microsoft.Office.Core.Fakes
             if (observer != null)
             {
                 // The cast is needed because the field Paste shares the name.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Paste);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Paste);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
             }
             var stub = this.Paste;
             if (stub != null)
@@ -2400,8 +2400,8 @@ namespace Microsoft.Office.Core.Fakes
             if (observer != null)
             {
                 // Index is passed unchanged to the observer and the handler.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IMsoSeries)this).Points);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost, Index);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IMsoSeries)this).Points);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, Index);
             }
             var stub = this.PointsObject;
             if (stub != null)
@@ -2423,8 +2423,8 @@ namespace Microsoft.Office.Core.Fakes
             if (observer != null)
             {
                 // The cast is needed because the field Select shares the name.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Select);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((IMsoSeries)this).Select);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
             }
             var stub = this.Select;
             if (stub != null)
@@ -2446,8 +2446,8 @@ namespace Microsoft.Office.Core.Fakes
             if (observer != null)
             {
                 // Index is passed unchanged.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IMsoSeries)this).Trendlines);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost, Index);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IMsoSeries)this).Trendlines);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, Index);
             }
             var stub = this.TrendlinesObject;
             if (stub != null)
@@ -2470,9 +2470,9 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The shorter overload has its own delegate and its own handler field. Setting the
                 // ten-argument handler does not cover this method.
-                var __ghost = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object>(((IMsoSeries)this)._ApplyDataLabels);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlDataLabelsType, object, object, object, object>(((IMsoSeries)this)._ApplyDataLabels);
                 // Four arguments are passed as an array, in order.
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost, new object[] {
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, new object[] {
                             Type,
                             IMsoLegendKey,
                             AutoText,
