@@ -25,7 +25,7 @@ namespace Microsoft.Office.Core.Fakes {
             {
                 // The observer is read on every call. Recording stays off at no cost until a test
                 // attaches one.
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 // The delegate is built only when someone is recording, so unobserved calls skip
                 // the reflection in StubRuntime.BindProperty.
                 if ((object)observer != null)
@@ -40,7 +40,7 @@ namespace Microsoft.Office.Core.Fakes {
                 }
                 // A test-supplied delegate always wins. Only when the field is null does the
                 // instance behaviour decide the result, keyed by the full member name.
-                return ApplicationGet != null ? ApplicationGet() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, object>(this, "Microsoft.Office.Core.PickerFields.get_Application");
+                return ApplicationGet != null ? ApplicationGet() : (object)((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, object>(this, "Microsoft.Office.Core.PickerFields.get_Application");
             }
         }
         /// <summary>Sets the stub of _IMsoDispObj.Application()</summary>
@@ -53,7 +53,7 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
@@ -61,7 +61,7 @@ namespace Microsoft.Office.Core.Fakes {
                 }
                 // The key string names _IMsoDispObj, not PickerFields, so a behaviour can answer
                 // the two Application getters differently.
-                return ApplicationGet01 != null ? ApplicationGet01() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return ApplicationGet01 != null ? ApplicationGet01() : (object)((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         /// <summary>Sets the stub of PickerFields.Count()</summary>
@@ -74,7 +74,7 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerFields), "Count", true, typeof(int));
@@ -82,7 +82,7 @@ namespace Microsoft.Office.Core.Fakes {
                 }
                 // Count and the indexer are stubbed apart. A test that sets CountGet to 3 must
                 // also set ItemGetInt32 if code loops from 1 to Count.
-                return CountGet != null ? CountGet() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core.PickerFields.get_Count");
+                return CountGet != null ? CountGet() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core.PickerFields.get_Count");
             }
         }
         /// <summary>Sets the stub of PickerFields.Creator()</summary>
@@ -95,13 +95,13 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerFields), "Creator", true, typeof(int));
                     observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)_default_);
                 }
-                return CreatorGet != null ? CreatorGet() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core.PickerFields.get_Creator");
+                return CreatorGet != null ? CreatorGet() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core.PickerFields.get_Creator");
             }
         }
         /// <summary>Sets the stub of _IMsoDispObj.Creator()</summary>
@@ -110,13 +110,13 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
                     observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
                 }
-                return CreatorGet01 != null ? CreatorGet01() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                return CreatorGet01 != null ? CreatorGet01() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         /// <summary>Sets the stub of PickerFields.Item(Int32 Index)</summary>
@@ -129,7 +129,7 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     // BindIndexer takes the index parameter types after the return type. Here that
@@ -141,7 +141,7 @@ namespace Microsoft.Office.Core.Fakes {
                 }
                 // The fallback key has no index in it. Every Index gets the same answer from the
                 // behaviour unless ItemGetInt32 is set.
-                return ItemGetInt32 != null ? ItemGetInt32(Index) : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, Microsoft.Office.Core.PickerField>(this, "Microsoft.Office.Core.PickerFields.get_Item");
+                return ItemGetInt32 != null ? ItemGetInt32(Index) : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, Microsoft.Office.Core.PickerField>(this, "Microsoft.Office.Core.PickerFields.get_Item");
             }
         }
         /// <summary>Sets the stub of PickerFields.GetEnumerator()</summary>
@@ -152,15 +152,15 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         System.Collections.IEnumerator PickerFields.GetEnumerator()
         {
-            IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
                 // The observer's delegate points back at this method through an interface cast,
                 // not at a bound property.
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerFields)(object)(IStub)this).GetEnumerator);
+                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerFields)this).GetEnumerator);
                 observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)_default_);
             }
-            return GetEnumerator != null ? GetEnumerator() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.PickerFields.GetEnumerator");
+            return GetEnumerator != null ? GetEnumerator() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.PickerFields.GetEnumerator");
         }
         /// <summary>Sets the stub of IEnumerable.GetEnumerator()</summary>
         public FakesDelegates.Func<System.Collections.IEnumerator> GetEnumerator01;
@@ -170,15 +170,15 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         System.Collections.IEnumerator IEnumerable.GetEnumerator()
         {
-            IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)(object)(IStub)this).GetEnumerator);
+                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)this).GetEnumerator);
                 observer.Enter((Type)typeof(System.Collections.IEnumerable), (Delegate)_default_);
             }
             // The key string uses the System.Collections interface name, so a behaviour can tell
             // it apart from PickerFields.GetEnumerator.
-            return GetEnumerator01 != null ? GetEnumerator01() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
+            return GetEnumerator01 != null ? GetEnumerator01() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
     }
 }
