@@ -18,13 +18,13 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
                     observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
                 }
-                return ApplicationGet != null ? ApplicationGet() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return ApplicationGet != null ? ApplicationGet() : (object)((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         /// <summary>Sets the stub of PickerProperties.Application()</summary>
@@ -33,13 +33,13 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.PickerProperties), "Application", true, typeof(object));
                     observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
                 }
-                return ApplicationGet01 != null ? ApplicationGet01() : (object)((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core.PickerProperties.get_Application");
+                return ApplicationGet01 != null ? ApplicationGet01() : (object)((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core.PickerProperties.get_Application");
             }
         }
         /// <summary>Sets the stub of PickerProperties.Count()</summary>
@@ -52,7 +52,7 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerProperties), "Count", true, typeof(int));
@@ -60,7 +60,7 @@ namespace Microsoft.Office.Core.Fakes {
                 }
                 // When CountGet is null, the instance behaviour supplies the int. The value
                 // depends on the behaviour the test installed.
-                return CountGet != null ? CountGet() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core.PickerProperties.get_Count");
+                return CountGet != null ? CountGet() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core.PickerProperties.get_Count");
             }
         }
         /// <summary>Sets the stub of PickerProperties.Creator()</summary>
@@ -69,13 +69,13 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerProperties), "Creator", true, typeof(int));
                     observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
                 }
-                return CreatorGet != null ? CreatorGet() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core.PickerProperties.get_Creator");
+                return CreatorGet != null ? CreatorGet() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core.PickerProperties.get_Creator");
             }
         }
         /// <summary>Sets the stub of _IMsoDispObj.Creator()</summary>
@@ -84,13 +84,13 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
                     observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
                 }
-                return CreatorGet01 != null ? CreatorGet01() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                return CreatorGet01 != null ? CreatorGet01() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         /// <summary>Sets the stub of PickerProperties.Item(Int32 Index)</summary>
@@ -102,7 +102,7 @@ namespace Microsoft.Office.Core.Fakes {
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
                     FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty> _default_ = (FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty>)(object)StubRuntime.BindIndexer((Type)typeof(FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty>), this, typeof(Microsoft.Office.Core.PickerProperties), "Item", true, typeof(Microsoft.Office.Core.PickerProperty), typeof(int));
@@ -110,7 +110,7 @@ namespace Microsoft.Office.Core.Fakes {
                 }
                 // The fallback key does not include Index, so an unset indexer gives the same
                 // behaviour result for every position.
-                return ItemGetInt32 != null ? ItemGetInt32(Index) : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, Microsoft.Office.Core.PickerProperty>(this, "Microsoft.Office.Core.PickerProperties.get_Item");
+                return ItemGetInt32 != null ? ItemGetInt32(Index) : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, Microsoft.Office.Core.PickerProperty>(this, "Microsoft.Office.Core.PickerProperties.get_Item");
             }
         }
         /// <summary>Sets the stub of PickerProperties.Add(String Id, String Value, MsoPickerField Type)</summary>
@@ -121,19 +121,19 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         Microsoft.Office.Core.PickerProperty PickerProperties.Add(string Id, string Value, Microsoft.Office.Core.MsoPickerField Type)
         {
-            IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
                 // The recorded delegate is this Add method itself, reached through the interface,
                 // so a replay goes through the stub again.
-                FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty> _default_ = new FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty>(((PickerProperties)(object)(IStub)this).Add);
+                FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty> _default_ = new FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty>(((PickerProperties)this).Add);
                 // All three arguments are boxed in declaration order. An observer reading them by
                 // position sees Id, then Value, then Type.
                 observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_, (object)Id, (object)Value, (object)Type);
             }
             // Nothing is stored. A stubbed Add does not change Count, the indexer or the
             // enumerators unless the test's own delegates share state.
-            return AddStringStringMsoPickerField != null ? AddStringStringMsoPickerField(Id, Value, Type) : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, Microsoft.Office.Core.PickerProperty>(this, "Microsoft.Office.Core.PickerProperties.Add");
+            return AddStringStringMsoPickerField != null ? AddStringStringMsoPickerField(Id, Value, Type) : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, Microsoft.Office.Core.PickerProperty>(this, "Microsoft.Office.Core.PickerProperties.Add");
         }
         /// <summary>Sets the stub of PickerProperties.GetEnumerator()</summary>
         public FakesDelegates.Func<System.Collections.IEnumerator> GetEnumerator;
@@ -143,13 +143,13 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         System.Collections.IEnumerator PickerProperties.GetEnumerator()
         {
-            IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerProperties)(object)(IStub)this).GetEnumerator);
+                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerProperties)this).GetEnumerator);
                 observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
             }
-            return GetEnumerator != null ? GetEnumerator() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.PickerProperties.GetEnumerator");
+            return GetEnumerator != null ? GetEnumerator() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.PickerProperties.GetEnumerator");
         }
         /// <summary>Sets the stub of IEnumerable.GetEnumerator()</summary>
         public FakesDelegates.Func<System.Collections.IEnumerator> GetEnumerator01;
@@ -159,13 +159,13 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         System.Collections.IEnumerator IEnumerable.GetEnumerator()
         {
-            IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)(object)(IStub)this).GetEnumerator);
+                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)this).GetEnumerator);
                 observer.Enter((Type)typeof(System.Collections.IEnumerable), (Delegate)_default_);
             }
-            return GetEnumerator01 != null ? GetEnumerator01() : ((IStub)(IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
+            return GetEnumerator01 != null ? GetEnumerator01() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
         /// <summary>Sets the stub of PickerProperties.Remove(String Id)</summary>
         public FakesDelegates.Action<string> RemoveString;
@@ -174,10 +174,10 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         void PickerProperties.Remove(string Id)
         {
-            IStubObserver observer = ((IStubObservable)(IStub)this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> _default_ = new FakesDelegates.Action<string>(((PickerProperties)(object)(IStub)this).Remove);
+                FakesDelegates.Action<string> _default_ = new FakesDelegates.Action<string>(((PickerProperties)this).Remove);
                 // Id is recorded before anything else runs, so the observer sees the call even if
                 // the delegate or the behaviour throws.
                 observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_, (object)Id);
@@ -187,7 +187,7 @@ namespace Microsoft.Office.Core.Fakes {
             if (RemoveString != null)
                 RemoveString(Id);
             else
-                ((IStub)(IStub)this).InstanceBehavior.VoidResult<Microsoft.Office.Core.Fakes.StubPickerProperties>(this, "Microsoft.Office.Core.PickerProperties.Remove");
+                ((IStub)this).InstanceBehavior.VoidResult<Microsoft.Office.Core.Fakes.StubPickerProperties>(this, "Microsoft.Office.Core.PickerProperties.Remove");
         }
     }
 }
