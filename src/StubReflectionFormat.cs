@@ -22,7 +22,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of ReflectionFormat.Blur()</summary>
         public FakesDelegates.Func<float> BlurGet;
         
-        /// <summary>Sets the stub of _IMsoDispObj.Creator()</summary>
+        /// <summary>Sets the stub of ReflectionFormat.Creator()</summary>
         public FakesDelegates.Func<int> CreatorGet;
         
         /// <summary>Sets the stub of _IMsoDispObj.Creator()</summary>
@@ -66,8 +66,8 @@ namespace Microsoft.Office.Core.Fakes
                     // The bound delegate names the property on ReflectionFormat, with true marking
                     // a getter. The observer therefore records which interface and accessor was
                     // called, not just the name "Application".
-                    FakesDelegates.Func<object> escapedard = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Application", true, typeof(object))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Application", true, typeof(object))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate);
                 }
                 // A test-supplied handler takes priority over the behaviour. The behaviour is
                 // asked only when ApplicationGet is null.
@@ -76,10 +76,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The behaviour decides what an unhandled read does. It may return a default or
                 // throw, depending on how InstanceBehavior is configured.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
                 // The method name string tells the behaviour which interface member was called.
                 // Here it separates this Application from the _IMsoDispObj one.
-                return ((object)(escapedbehavior.Result<StubReflectionFormat, object>(this, "Microsoft.Office.Core.ReflectionFormat.get_Application")));
+                return ((object)(behavior.Result<StubReflectionFormat, object>(this, "Microsoft.Office.Core.ReflectionFormat.get_Application")));
             }
         }
         
@@ -90,98 +90,98 @@ namespace Microsoft.Office.Core.Fakes
                 if ((this.InstanceObserver != null)) {
                     // ReflectionFormat and _IMsoDispObj each declare Application. The observer
                     // entry here names _IMsoDispObj, so the two are recorded as separate calls.
-                    FakesDelegates.Func<object> escapedard = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), escapedard);
+                    FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), boundDelegate);
                 }
                 // This getter uses ApplicationGet01, not ApplicationGet. A handler set for one
                 // interface does not answer reads made through the other.
                 if ((this.ApplicationGet01 != null)) {
                     return this.ApplicationGet01();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((object)(escapedbehavior.Result<StubReflectionFormat, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((object)(behavior.Result<StubReflectionFormat, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application")));
             }
         }
         
         /// <summary>Attaches delegates to emulate ReflectionFormat.Blur as a property with a backing field.</summary>
         public void AttachBackingFieldToBlur() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior0 = this.InstanceBehavior;
-            float escapedbackingField;
+            float backingField;
             // Attaching only happens when both Blur handlers are null. If a test has set even one
             // of them, both are left alone. That way a custom getter is never paired with a stored
             // setter, or the other way round.
             if (((this.BlurSetSingle == null) 
                         && ((this.BlurGet == null) 
-                        && (instanceBehavior0.TryGetValue(this, out escapedbackingField) == true)))) {
+                        && (instanceBehavior0.TryGetValue(this, out backingField) == true)))) {
                 // The getter and setter both come from the same holder, so a value written through
                 // BlurSetSingle is the one BlurGet returns next. For example, setting Blur to 4.5
                 // and then reading it gives 4.5.
-                StubValueHolder<float> escapedkeyValue = new StubValueHolder<float>(escapedbackingField);
+                StubValueHolder<float> holder = new StubValueHolder<float>(backingField);
                 // Once these handlers are assigned, later calls to AttachBackingFieldToBlur skip
                 // the block. The starting value is therefore read from the behaviour only once per
                 // instance, unless a test clears both handlers again.
-                this.BlurGet = escapedkeyValue.GetGetter();
-                this.BlurSetSingle = escapedkeyValue.GetSetter();
+                this.BlurGet = holder.GetGetter();
+                this.BlurSetSingle = holder.GetSetter();
             }
         }
         
         /// <summary>Attaches delegates to emulate ReflectionFormat.Offset as a property with a backing field.</summary>
         public void AttachBackingFieldToOffset() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior0 = this.InstanceBehavior;
-            float escapedbackingField;
+            float backingField;
             // This follows the same rule as Blur. Both Offset handlers must be null and the
             // behaviour must agree before a shared stored value is attached.
             if (((this.OffsetSetSingle == null) 
                         && ((this.OffsetGet == null) 
-                        && (instanceBehavior0.TryGetValue(this, out escapedbackingField) == true)))) {
-                StubValueHolder<float> escapedkeyValue = new StubValueHolder<float>(escapedbackingField);
-                this.OffsetGet = escapedkeyValue.GetGetter();
-                this.OffsetSetSingle = escapedkeyValue.GetSetter();
+                        && (instanceBehavior0.TryGetValue(this, out backingField) == true)))) {
+                StubValueHolder<float> holder = new StubValueHolder<float>(backingField);
+                this.OffsetGet = holder.GetGetter();
+                this.OffsetSetSingle = holder.GetSetter();
             }
         }
         
         /// <summary>Attaches delegates to emulate ReflectionFormat.Size as a property with a backing field.</summary>
         public void AttachBackingFieldToSize() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior0 = this.InstanceBehavior;
-            float escapedbackingField;
+            float backingField;
             // This follows the same rule as Blur. A backing field for Size is only created when
             // neither Size handler has been set and TryGetValue succeeds.
             if (((this.SizeSetSingle == null) 
                         && ((this.SizeGet == null) 
-                        && (instanceBehavior0.TryGetValue(this, out escapedbackingField) == true)))) {
-                StubValueHolder<float> escapedkeyValue = new StubValueHolder<float>(escapedbackingField);
-                this.SizeGet = escapedkeyValue.GetGetter();
-                this.SizeSetSingle = escapedkeyValue.GetSetter();
+                        && (instanceBehavior0.TryGetValue(this, out backingField) == true)))) {
+                StubValueHolder<float> holder = new StubValueHolder<float>(backingField);
+                this.SizeGet = holder.GetGetter();
+                this.SizeSetSingle = holder.GetSetter();
             }
         }
         
         /// <summary>Attaches delegates to emulate ReflectionFormat.Transparency as a property with a backing field.</summary>
         public void AttachBackingFieldToTransparency() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior0 = this.InstanceBehavior;
-            float escapedbackingField;
+            float backingField;
             // This follows the same rule as Blur. Any Transparency handler set by a test, whether
             // getter or setter, stops the backing field from being attached.
             if (((this.TransparencySetSingle == null) 
                         && ((this.TransparencyGet == null) 
-                        && (instanceBehavior0.TryGetValue(this, out escapedbackingField) == true)))) {
-                StubValueHolder<float> escapedkeyValue = new StubValueHolder<float>(escapedbackingField);
-                this.TransparencyGet = escapedkeyValue.GetGetter();
-                this.TransparencySetSingle = escapedkeyValue.GetSetter();
+                        && (instanceBehavior0.TryGetValue(this, out backingField) == true)))) {
+                StubValueHolder<float> holder = new StubValueHolder<float>(backingField);
+                this.TransparencyGet = holder.GetGetter();
+                this.TransparencySetSingle = holder.GetSetter();
             }
         }
         
         /// <summary>Attaches delegates to emulate ReflectionFormat.Type as a property with a backing field.</summary>
         public void AttachBackingFieldToType() {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior0 = this.InstanceBehavior;
-            global::Microsoft.Office.Core.MsoReflectionType escapedbackingField;
+            global::Microsoft.Office.Core.MsoReflectionType backingField;
             // This follows the same rule for the enum-typed Type property. The starting
             // MsoReflectionType comes from the behaviour's TryGetValue.
             if (((this.TypeSetMsoReflectionType == null) 
                         && ((this.TypeGet == null) 
-                        && (instanceBehavior0.TryGetValue(this, out escapedbackingField) == true)))) {
-                StubValueHolder<global::Microsoft.Office.Core.MsoReflectionType> escapedkeyValue = new StubValueHolder<global::Microsoft.Office.Core.MsoReflectionType>(escapedbackingField);
-                this.TypeGet = escapedkeyValue.GetGetter();
-                this.TypeSetMsoReflectionType = escapedkeyValue.GetSetter();
+                        && (instanceBehavior0.TryGetValue(this, out backingField) == true)))) {
+                StubValueHolder<global::Microsoft.Office.Core.MsoReflectionType> holder = new StubValueHolder<global::Microsoft.Office.Core.MsoReflectionType>(backingField);
+                this.TypeGet = holder.GetGetter();
+                this.TypeSetMsoReflectionType = holder.GetSetter();
             }
         }
         
@@ -194,14 +194,14 @@ namespace Microsoft.Office.Core.Fakes
                 // BlurGet instead of the behaviour.
                 this.AttachBackingFieldToBlur();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Func<float> escapedard = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Blur", true, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard);
+                    FakesDelegates.Func<float> boundDelegate = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Blur", true, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate);
                 }
                 if ((this.BlurGet != null)) {
                     return this.BlurGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((float)(escapedbehavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Blur")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((float)(behavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Blur")));
             }
             set {
                 // The setter attaches as well, so a write can be the first access that creates the
@@ -211,8 +211,8 @@ namespace Microsoft.Office.Core.Fakes
                 if ((this.InstanceObserver != null)) {
                     // false marks the bound delegate as a setter. The written value is passed to
                     // the observer along with it.
-                    FakesDelegates.Action<float> escapedard = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Blur", false, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard, value);
+                    FakesDelegates.Action<float> boundDelegate = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Blur", false, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate, value);
                 }
                 // When no setter handler exists and no backing field was attached, the write goes
                 // to the behaviour's VoidResult. The value is then not kept.
@@ -220,8 +220,8 @@ namespace Microsoft.Office.Core.Fakes
                     this.BlurSetSingle(value);
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                    escapedbehavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Blur");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Blur");
                 }
             }
         }
@@ -233,14 +233,14 @@ namespace Microsoft.Office.Core.Fakes
                 if ((this.InstanceObserver != null)) {
                     // Reads of Creator through ReflectionFormat are recorded under that interface
                     // and answered by CreatorGet.
-                    FakesDelegates.Func<int> escapedard = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Creator", true, typeof(int))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard);
+                    FakesDelegates.Func<int> boundDelegate = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Creator", true, typeof(int))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate);
                 }
                 if ((this.CreatorGet != null)) {
                     return this.CreatorGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((int)(escapedbehavior.Result<StubReflectionFormat, int>(this, "Microsoft.Office.Core.ReflectionFormat.get_Creator")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((int)(behavior.Result<StubReflectionFormat, int>(this, "Microsoft.Office.Core.ReflectionFormat.get_Creator")));
             }
         }
         
@@ -249,16 +249,16 @@ namespace Microsoft.Office.Core.Fakes
         int Microsoft.Office.Core._IMsoDispObj.Creator {
             get {
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Func<int> escapedard = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), escapedard);
+                    FakesDelegates.Func<int> boundDelegate = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), boundDelegate);
                 }
                 // Reads through _IMsoDispObj use CreatorGet01. A test that only sets CreatorGet
                 // still gets the behaviour's result here.
                 if ((this.CreatorGet01 != null)) {
                     return this.CreatorGet01();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((int)(escapedbehavior.Result<StubReflectionFormat, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((int)(behavior.Result<StubReflectionFormat, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator")));
             }
         }
         
@@ -270,22 +270,22 @@ namespace Microsoft.Office.Core.Fakes
                 // value through a new stored field.
                 this.AttachBackingFieldToOffset();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Func<float> escapedard = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Offset", true, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard);
+                    FakesDelegates.Func<float> boundDelegate = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Offset", true, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate);
                 }
                 if ((this.OffsetGet != null)) {
                     return this.OffsetGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((float)(escapedbehavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Offset")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((float)(behavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Offset")));
             }
             set {
                 // A first write may create the Offset field, and the write then replaces its
                 // starting value.
                 this.AttachBackingFieldToOffset();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Action<float> escapedard = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Offset", false, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard, value);
+                    FakesDelegates.Action<float> boundDelegate = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Offset", false, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate, value);
                 }
                 // Without a handler or a stored field, the written Offset goes to VoidResult and
                 // is not kept.
@@ -293,8 +293,8 @@ namespace Microsoft.Office.Core.Fakes
                     this.OffsetSetSingle(value);
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                    escapedbehavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Offset");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Offset");
                 }
             }
         }
@@ -307,29 +307,29 @@ namespace Microsoft.Office.Core.Fakes
                 // once TryGetValue has succeeded.
                 this.AttachBackingFieldToSize();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Func<float> escapedard = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Size", true, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard);
+                    FakesDelegates.Func<float> boundDelegate = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Size", true, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate);
                 }
                 if ((this.SizeGet != null)) {
                     return this.SizeGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((float)(escapedbehavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Size")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((float)(behavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Size")));
             }
             set {
                 // A first write can attach a stored Size field, and the value written is then kept
                 // in it.
                 this.AttachBackingFieldToSize();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Action<float> escapedard = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Size", false, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard, value);
+                    FakesDelegates.Action<float> boundDelegate = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Size", false, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate, value);
                 }
                 if ((this.SizeSetSingle != null)) {
                     this.SizeSetSingle(value);
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                    escapedbehavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Size");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Size");
                 }
             }
         }
@@ -342,28 +342,28 @@ namespace Microsoft.Office.Core.Fakes
                 // behaviour offers one.
                 this.AttachBackingFieldToTransparency();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Func<float> escapedard = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Transparency", true, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard);
+                    FakesDelegates.Func<float> boundDelegate = ((FakesDelegates.Func<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Transparency", true, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate);
                 }
                 if ((this.TransparencyGet != null)) {
                     return this.TransparencyGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((float)(escapedbehavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Transparency")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((float)(behavior.Result<StubReflectionFormat, float>(this, "Microsoft.Office.Core.ReflectionFormat.get_Transparency")));
             }
             set {
                 // A first write can attach the Transparency field before the value is stored.
                 this.AttachBackingFieldToTransparency();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Action<float> escapedard = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Transparency", false, typeof(float))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard, value);
+                    FakesDelegates.Action<float> boundDelegate = ((FakesDelegates.Action<float>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Transparency", false, typeof(float))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate, value);
                 }
                 if ((this.TransparencySetSingle != null)) {
                     this.TransparencySetSingle(value);
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                    escapedbehavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Transparency");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Transparency");
                 }
             }
         }
@@ -376,22 +376,22 @@ namespace Microsoft.Office.Core.Fakes
                 // behaviour order as the float properties.
                 this.AttachBackingFieldToType();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Func<global::Microsoft.Office.Core.MsoReflectionType> escapedard = ((FakesDelegates.Func<global::Microsoft.Office.Core.MsoReflectionType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoReflectionType>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Type", true, typeof(global::Microsoft.Office.Core.MsoReflectionType))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard);
+                    FakesDelegates.Func<global::Microsoft.Office.Core.MsoReflectionType> boundDelegate = ((FakesDelegates.Func<global::Microsoft.Office.Core.MsoReflectionType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoReflectionType>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Type", true, typeof(global::Microsoft.Office.Core.MsoReflectionType))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate);
                 }
                 if ((this.TypeGet != null)) {
                     return this.TypeGet();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                return ((global::Microsoft.Office.Core.MsoReflectionType)(escapedbehavior.Result<StubReflectionFormat, global::Microsoft.Office.Core.MsoReflectionType>(this, "Microsoft.Office.Core.ReflectionFormat.get_Type")));
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                return ((global::Microsoft.Office.Core.MsoReflectionType)(behavior.Result<StubReflectionFormat, global::Microsoft.Office.Core.MsoReflectionType>(this, "Microsoft.Office.Core.ReflectionFormat.get_Type")));
             }
             set {
                 // A first write of Type can attach a stored field, so later reads return the value
                 // that was written.
                 this.AttachBackingFieldToType();
                 if ((this.InstanceObserver != null)) {
-                    FakesDelegates.Action<global::Microsoft.Office.Core.MsoReflectionType> escapedard = ((FakesDelegates.Action<global::Microsoft.Office.Core.MsoReflectionType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoReflectionType>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Type", false, typeof(global::Microsoft.Office.Core.MsoReflectionType))));
-                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), escapedard, value);
+                    FakesDelegates.Action<global::Microsoft.Office.Core.MsoReflectionType> boundDelegate = ((FakesDelegates.Action<global::Microsoft.Office.Core.MsoReflectionType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoReflectionType>), this, typeof(global::Microsoft.Office.Core.ReflectionFormat), "Type", false, typeof(global::Microsoft.Office.Core.MsoReflectionType))));
+                    this.InstanceObserver.Enter(typeof(global::Microsoft.Office.Core.ReflectionFormat), boundDelegate, value);
                 }
                 // Without a TypeSetMsoReflectionType handler or stored field, the write goes to
                 // VoidResult and is discarded.
@@ -399,8 +399,8 @@ namespace Microsoft.Office.Core.Fakes
                     this.TypeSetMsoReflectionType(value);
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior escapedbehavior = this.InstanceBehavior;
-                    escapedbehavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Type");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = this.InstanceBehavior;
+                    behavior.VoidResult<StubReflectionFormat>(this, "Microsoft.Office.Core.ReflectionFormat.set_Type");
                 }
             }
         }
