@@ -51,8 +51,8 @@ namespace Microsoft.Office.Core.Fakes
         // With no delegate, the configured behaviour decides the result. The string names the
         // member so the behaviour can tell calls apart, and it must match the interface member
         // exactly.
-        object __ret__h2 = (object)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, object>(this, "Microsoft.Office.Core.ShadowFormat.get_Application");
-        return (object)__ret__h2;
+        object result = (object)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, object>(this, "Microsoft.Office.Core.ShadowFormat.get_Application");
+        return (object)result;
       }
     }
     
@@ -81,8 +81,8 @@ namespace Microsoft.Office.Core.Fakes
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // The name differs from the ShadowFormat version, so the behaviour sees the two
         // Application reads as distinct members.
-        object __ret__h2 = (object)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
-        return (object)__ret__h2;
+        object result = (object)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+        return (object)result;
       }
     }
     /// <summary>Attaches delegates to emulate ShadowFormat.Blur as a field</summary>
@@ -296,8 +296,8 @@ namespace Microsoft.Office.Core.Fakes
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // This is reached only when no delegate is set and no backing field could be attached.
-        float __ret__h4 = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Blur");
-        return (float)__ret__h4;
+        float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Blur");
+        return (float)result;
       }
       set
       {
@@ -358,8 +358,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn1();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        int __ret__h2 = (int)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, int>(this, "Microsoft.Office.Core.ShadowFormat.get_Creator");
-        return (int)__ret__h2;
+        int result = (int)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, int>(this, "Microsoft.Office.Core.ShadowFormat.get_Creator");
+        return (int)result;
       }
     }
     
@@ -388,8 +388,8 @@ namespace Microsoft.Office.Core.Fakes
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // The behaviour key names _IMsoDispObj, so a behaviour that keys on member names treats
         // this separately.
-        int __ret__h2 = (int)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
-        return (int)__ret__h2;
+        int result = (int)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+        return (int)result;
       }
     }
     
@@ -422,8 +422,8 @@ namespace Microsoft.Office.Core.Fakes
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // Without a delegate or field, the ColorFormat comes from the behaviour. Whether it is
         // null depends on that behaviour.
-        global::Microsoft.Office.Core.ColorFormat __ret__h4 = (global::Microsoft.Office.Core.ColorFormat)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.ColorFormat>(this, "Microsoft.Office.Core.ShadowFormat.get_ForeColor");
-        return (global::Microsoft.Office.Core.ColorFormat)__ret__h4;
+        global::Microsoft.Office.Core.ColorFormat result = (global::Microsoft.Office.Core.ColorFormat)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.ColorFormat>(this, "Microsoft.Office.Core.ShadowFormat.get_ForeColor");
+        return (global::Microsoft.Office.Core.ColorFormat)result;
       }
       set
       {
@@ -540,8 +540,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        global::Microsoft.Office.Core.MsoTriState __ret__h4 = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_Obscured");
-        return (global::Microsoft.Office.Core.MsoTriState)__ret__h4;
+        global::Microsoft.Office.Core.MsoTriState result = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_Obscured");
+        return (global::Microsoft.Office.Core.MsoTriState)result;
       }
       set
       {
@@ -595,8 +595,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        float __ret__h4 = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_OffsetX");
-        return (float)__ret__h4;
+        float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_OffsetX");
+        return (float)result;
       }
       set
       {
@@ -650,8 +650,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        float __ret__h4 = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_OffsetY");
-        return (float)__ret__h4;
+        float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_OffsetY");
+        return (float)result;
       }
       set
       {
@@ -701,8 +701,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn1();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        object __ret__h2 = (object)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, object>(this, "Microsoft.Office.Core.ShadowFormat.get_Parent");
-        return (object)__ret__h2;
+        object result = (object)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, object>(this, "Microsoft.Office.Core.ShadowFormat.get_Parent");
+        return (object)result;
       }
     }
     
@@ -733,8 +733,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        global::Microsoft.Office.Core.MsoTriState __ret__h4 = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_RotateWithShape");
-        return (global::Microsoft.Office.Core.MsoTriState)__ret__h4;
+        global::Microsoft.Office.Core.MsoTriState result = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_RotateWithShape");
+        return (global::Microsoft.Office.Core.MsoTriState)result;
       }
       set
       {
@@ -788,8 +788,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        float __ret__h4 = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Size");
-        return (float)__ret__h4;
+        float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Size");
+        return (float)result;
       }
       set
       {
@@ -842,8 +842,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        global::Microsoft.Office.Core.MsoShadowStyle __ret__h4 = (global::Microsoft.Office.Core.MsoShadowStyle)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoShadowStyle>(this, "Microsoft.Office.Core.ShadowFormat.get_Style");
-        return (global::Microsoft.Office.Core.MsoShadowStyle)__ret__h4;
+        global::Microsoft.Office.Core.MsoShadowStyle result = (global::Microsoft.Office.Core.MsoShadowStyle)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoShadowStyle>(this, "Microsoft.Office.Core.ShadowFormat.get_Style");
+        return (global::Microsoft.Office.Core.MsoShadowStyle)result;
       }
       set
       {
@@ -896,8 +896,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        float __ret__h4 = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Transparency");
-        return (float)__ret__h4;
+        float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Transparency");
+        return (float)result;
       }
       set
       {
@@ -950,8 +950,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        global::Microsoft.Office.Core.MsoShadowType __ret__h4 = (global::Microsoft.Office.Core.MsoShadowType)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoShadowType>(this, "Microsoft.Office.Core.ShadowFormat.get_Type");
-        return (global::Microsoft.Office.Core.MsoShadowType)__ret__h4;
+        global::Microsoft.Office.Core.MsoShadowType result = (global::Microsoft.Office.Core.MsoShadowType)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoShadowType>(this, "Microsoft.Office.Core.ShadowFormat.get_Type");
+        return (global::Microsoft.Office.Core.MsoShadowType)result;
       }
       set
       {
@@ -1004,8 +1004,8 @@ namespace Microsoft.Office.Core.Fakes
           return __fn2();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-        global::Microsoft.Office.Core.MsoTriState __ret__h4 = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_Visible");
-        return (global::Microsoft.Office.Core.MsoTriState)__ret__h4;
+        global::Microsoft.Office.Core.MsoTriState result = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_Visible");
+        return (global::Microsoft.Office.Core.MsoTriState)result;
       }
       set
       {
