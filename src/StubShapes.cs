@@ -34,12 +34,12 @@ namespace Microsoft.Office.Core.Fakes
                     var _Delegate = (FakesDelegates.Func<object>)Stb.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
                     _Observer.Enter(typeof(_IMsoDispObj), _Delegate);
                 }
-                var _imtdINSTANCE = ApplicationGet01;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
+                var handler = ApplicationGet01;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
                 // Property getters are named with the get_ prefix, matching the accessor method
                 // name the runtime sees.
-                return _sbINSTANCE.Result<StubShapes, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return behavior.Result<StubShapes, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         /// <summary>getter of Application</summary>
@@ -56,10 +56,10 @@ namespace Microsoft.Office.Core.Fakes
                     var _Delegate = (FakesDelegates.Func<object>)Stb.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Shapes), "Application", true, typeof(object));
                     _Observer.Enter(typeof(Shapes), _Delegate);
                 }
-                var _imtdINSTANCE = ApplicationGet;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                return _sbINSTANCE.Result<StubShapes, object>(this, "Microsoft.Office.Core.Shapes.get_Application");
+                var handler = ApplicationGet;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShapes, object>(this, "Microsoft.Office.Core.Shapes.get_Application");
             }
         }
         /// <summary>getter of Background</summary>
@@ -77,10 +77,10 @@ namespace Microsoft.Office.Core.Fakes
                     var _Delegate = (FakesDelegates.Func<Shape>)Stb.BindProperty(typeof(FakesDelegates.Func<Shape>), this, typeof(Shapes), "Background", true, typeof(Shape));
                     _Observer.Enter(typeof(Shapes), _Delegate);
                 }
-                var _imtdINSTANCE = BackgroundGet;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.get_Background");
+                var handler = BackgroundGet;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.get_Background");
             }
         }
         /// <summary>getter of Count</summary>
@@ -101,10 +101,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // No default count is kept. Each read calls CountGet again, so a handler may
                 // return a different number on each call.
-                var _imtdINSTANCE = CountGet;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                return _sbINSTANCE.Result<StubShapes, int>(this, "Microsoft.Office.Core.Shapes.get_Count");
+                var handler = CountGet;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShapes, int>(this, "Microsoft.Office.Core.Shapes.get_Count");
             }
         }
         /// <summary>getter of Creator</summary>
@@ -124,10 +124,10 @@ namespace Microsoft.Office.Core.Fakes
                     var _Delegate = (FakesDelegates.Func<int>)Stb.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
                     _Observer.Enter(typeof(_IMsoDispObj), _Delegate);
                 }
-                var _imtdINSTANCE = CreatorGet01;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                return _sbINSTANCE.Result<StubShapes, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                var handler = CreatorGet01;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShapes, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         /// <summary>getter of Creator</summary>
@@ -143,10 +143,10 @@ namespace Microsoft.Office.Core.Fakes
                     var _Delegate = (FakesDelegates.Func<int>)Stb.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Shapes), "Creator", true, typeof(int));
                     _Observer.Enter(typeof(Shapes), _Delegate);
                 }
-                var _imtdINSTANCE = CreatorGet;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                return _sbINSTANCE.Result<StubShapes, int>(this, "Microsoft.Office.Core.Shapes.get_Creator");
+                var handler = CreatorGet;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShapes, int>(this, "Microsoft.Office.Core.Shapes.get_Creator");
             }
         }
         /// <summary>getter of Default</summary>
@@ -164,10 +164,10 @@ namespace Microsoft.Office.Core.Fakes
                     var _Delegate = (FakesDelegates.Func<Shape>)Stb.BindProperty(typeof(FakesDelegates.Func<Shape>), this, typeof(Shapes), "Default", true, typeof(Shape));
                     _Observer.Enter(typeof(Shapes), _Delegate);
                 }
-                var _imtdINSTANCE = DefaultGet;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.get_Default");
+                var handler = DefaultGet;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.get_Default");
             }
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddCallout(Microsoft.Office.Core.MsoCalloutType, System.Single, System.Single, System.Single, System.Single)</summary>
@@ -189,14 +189,14 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The field is read once into a local, so a handler cleared or replaced by another
             // thread between the null check and the call cannot cause a null invocation.
-            var _imtdINSTANCE = AddCalloutMsoCalloutTypeSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Type, Left, Top, Width, Height);
+            var handler = AddCalloutMsoCalloutTypeSingleSingleSingleSingle;
+            if (handler != null) return handler(Type, Left, Top, Width, Height);
             // With no handler assigned, the stub's configured behaviour decides the outcome.
             // Depending on that behaviour it may return a default value or throw. The name string
             // identifies the member to that behaviour and must stay in step with the interface
             // member.
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddCallout");
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddCallout");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddCanvas(System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<float, float, float, float, Shape> AddCanvasSingleSingleSingleSingle;
@@ -211,10 +211,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<float, float, float, float, Shape>)((Shapes)this).AddCanvas;
                 _Observer.Enter(typeof(Shapes), _Delegate, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddCanvasSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddCanvas");
+            var handler = AddCanvasSingleSingleSingleSingle;
+            if (handler != null) return handler(Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddCanvas");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddChart(Microsoft.Office.Core.XlChartType, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<XlChartType, float, float, float, float, Shape> AddChartXlChartTypeSingleSingleSingleSingle;
@@ -228,10 +228,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<XlChartType, float, float, float, float, Shape>)((Shapes)this).AddChart;
                 _Observer.Enter(typeof(Shapes), _Delegate, Type, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddChartXlChartTypeSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Type, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddChart");
+            var handler = AddChartXlChartTypeSingleSingleSingleSingle;
+            if (handler != null) return handler(Type, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddChart");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddChart2(System.Int32, Microsoft.Office.Core.XlChartType, System.Single, System.Single, System.Single, System.Single, System.Boolean)</summary>
         public FakesDelegates.Func<int, XlChartType, float, float, float, float, bool, Shape> AddChart2Int32XlChartTypeSingleSingleSingleSingleBoolean;
@@ -246,10 +246,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<int, XlChartType, float, float, float, float, bool, Shape>)((Shapes)this).AddChart2;
                 _Observer.Enter(typeof(Shapes), _Delegate, Style, Type, Left, Top, Width, Height, NewLayout);
             }
-            var _imtdINSTANCE = AddChart2Int32XlChartTypeSingleSingleSingleSingleBoolean;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Style, Type, Left, Top, Width, Height, NewLayout);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddChart2");
+            var handler = AddChart2Int32XlChartTypeSingleSingleSingleSingleBoolean;
+            if (handler != null) return handler(Style, Type, Left, Top, Width, Height, NewLayout);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddChart2");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddConnector(Microsoft.Office.Core.MsoConnectorType, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<MsoConnectorType, float, float, float, float, Shape> AddConnectorMsoConnectorTypeSingleSingleSingleSingle;
@@ -264,10 +264,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<MsoConnectorType, float, float, float, float, Shape>)((Shapes)this).AddConnector;
                 _Observer.Enter(typeof(Shapes), _Delegate, Type, BeginX, BeginY, EndX, EndY);
             }
-            var _imtdINSTANCE = AddConnectorMsoConnectorTypeSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Type, BeginX, BeginY, EndX, EndY);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddConnector");
+            var handler = AddConnectorMsoConnectorTypeSingleSingleSingleSingle;
+            if (handler != null) return handler(Type, BeginX, BeginY, EndX, EndY);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddConnector");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddCurve(System.Object)</summary>
         public FakesDelegates.Func<object, Shape> AddCurveObject;
@@ -283,10 +283,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<object, Shape>)((Shapes)this).AddCurve;
                 _Observer.Enter(typeof(Shapes), _Delegate, SafeArrayOfPoints);
             }
-            var _imtdINSTANCE = AddCurveObject;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(SafeArrayOfPoints);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddCurve");
+            var handler = AddCurveObject;
+            if (handler != null) return handler(SafeArrayOfPoints);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddCurve");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddDiagram(Microsoft.Office.Core.MsoDiagramType, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<MsoDiagramType, float, float, float, float, Shape> AddDiagramMsoDiagramTypeSingleSingleSingleSingle;
@@ -300,10 +300,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<MsoDiagramType, float, float, float, float, Shape>)((Shapes)this).AddDiagram;
                 _Observer.Enter(typeof(Shapes), _Delegate, Type, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddDiagramMsoDiagramTypeSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Type, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddDiagram");
+            var handler = AddDiagramMsoDiagramTypeSingleSingleSingleSingle;
+            if (handler != null) return handler(Type, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddDiagram");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddLabel(Microsoft.Office.Core.MsoTextOrientation, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<MsoTextOrientation, float, float, float, float, Shape> AddLabelMsoTextOrientationSingleSingleSingleSingle;
@@ -317,10 +317,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<MsoTextOrientation, float, float, float, float, Shape>)((Shapes)this).AddLabel;
                 _Observer.Enter(typeof(Shapes), _Delegate, Orientation, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddLabelMsoTextOrientationSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Orientation, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddLabel");
+            var handler = AddLabelMsoTextOrientationSingleSingleSingleSingle;
+            if (handler != null) return handler(Orientation, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddLabel");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddLine(System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<float, float, float, float, Shape> AddLineSingleSingleSingleSingle;
@@ -334,10 +334,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<float, float, float, float, Shape>)((Shapes)this).AddLine;
                 _Observer.Enter(typeof(Shapes), _Delegate, BeginX, BeginY, EndX, EndY);
             }
-            var _imtdINSTANCE = AddLineSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(BeginX, BeginY, EndX, EndY);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddLine");
+            var handler = AddLineSingleSingleSingleSingle;
+            if (handler != null) return handler(BeginX, BeginY, EndX, EndY);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddLine");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddPicture(System.String, Microsoft.Office.Core.MsoTriState, Microsoft.Office.Core.MsoTriState, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<string, MsoTriState, MsoTriState, float, float, float, float, Shape> AddPictureStringMsoTriStateMsoTriStateSingleSingleSingleSingle;
@@ -352,10 +352,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<string, MsoTriState, MsoTriState, float, float, float, float, Shape>)((Shapes)this).AddPicture;
                 _Observer.Enter(typeof(Shapes), _Delegate, FileName, LinkToFile, SaveWithDocument, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddPictureStringMsoTriStateMsoTriStateSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(FileName, LinkToFile, SaveWithDocument, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddPicture");
+            var handler = AddPictureStringMsoTriStateMsoTriStateSingleSingleSingleSingle;
+            if (handler != null) return handler(FileName, LinkToFile, SaveWithDocument, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddPicture");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddPicture2(System.String, Microsoft.Office.Core.MsoTriState, Microsoft.Office.Core.MsoTriState, System.Single, System.Single, System.Single, System.Single, Microsoft.Office.Core.MsoPictureCompress)</summary>
         public FakesDelegates.Func<string, MsoTriState, MsoTriState, float, float, float, float, MsoPictureCompress, Shape> AddPicture2StringMsoTriStateMsoTriStateSingleSingleSingleSingleMsoPictureCompress;
@@ -370,10 +370,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<string, MsoTriState, MsoTriState, float, float, float, float, MsoPictureCompress, Shape>)((Shapes)this).AddPicture2;
                 _Observer.Enter(typeof(Shapes), _Delegate, FileName, LinkToFile, SaveWithDocument, Left, Top, Width, Height, Compress);
             }
-            var _imtdINSTANCE = AddPicture2StringMsoTriStateMsoTriStateSingleSingleSingleSingleMsoPictureCompress;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(FileName, LinkToFile, SaveWithDocument, Left, Top, Width, Height, Compress);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddPicture2");
+            var handler = AddPicture2StringMsoTriStateMsoTriStateSingleSingleSingleSingleMsoPictureCompress;
+            if (handler != null) return handler(FileName, LinkToFile, SaveWithDocument, Left, Top, Width, Height, Compress);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddPicture2");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddPolyline(System.Object)</summary>
         public FakesDelegates.Func<object, Shape> AddPolylineObject;
@@ -387,10 +387,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<object, Shape>)((Shapes)this).AddPolyline;
                 _Observer.Enter(typeof(Shapes), _Delegate, SafeArrayOfPoints);
             }
-            var _imtdINSTANCE = AddPolylineObject;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(SafeArrayOfPoints);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddPolyline");
+            var handler = AddPolylineObject;
+            if (handler != null) return handler(SafeArrayOfPoints);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddPolyline");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddShape(Microsoft.Office.Core.MsoAutoShapeType, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<MsoAutoShapeType, float, float, float, float, Shape> AddShapeMsoAutoShapeTypeSingleSingleSingleSingle;
@@ -404,10 +404,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<MsoAutoShapeType, float, float, float, float, Shape>)((Shapes)this).AddShape;
                 _Observer.Enter(typeof(Shapes), _Delegate, Type, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddShapeMsoAutoShapeTypeSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Type, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddShape");
+            var handler = AddShapeMsoAutoShapeTypeSingleSingleSingleSingle;
+            if (handler != null) return handler(Type, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddShape");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddSmartArt(Microsoft.Office.Core.SmartArtLayout, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<SmartArtLayout, float, float, float, float, Shape> AddSmartArtSmartArtLayoutSingleSingleSingleSingle;
@@ -421,10 +421,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<SmartArtLayout, float, float, float, float, Shape>)((Shapes)this).AddSmartArt;
                 _Observer.Enter(typeof(Shapes), _Delegate, Layout, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddSmartArtSmartArtLayoutSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Layout, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddSmartArt");
+            var handler = AddSmartArtSmartArtLayoutSingleSingleSingleSingle;
+            if (handler != null) return handler(Layout, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddSmartArt");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddTable(System.Int32, System.Int32, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<int, int, float, float, float, float, Shape> AddTableInt32Int32SingleSingleSingleSingle;
@@ -439,10 +439,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<int, int, float, float, float, float, Shape>)((Shapes)this).AddTable;
                 _Observer.Enter(typeof(Shapes), _Delegate, NumRows, NumColumns, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddTableInt32Int32SingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(NumRows, NumColumns, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddTable");
+            var handler = AddTableInt32Int32SingleSingleSingleSingle;
+            if (handler != null) return handler(NumRows, NumColumns, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddTable");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddTextEffect(Microsoft.Office.Core.MsoPresetTextEffect, System.String, System.String, System.Single, Microsoft.Office.Core.MsoTriState, Microsoft.Office.Core.MsoTriState, System.Single, System.Single)</summary>
         public FakesDelegates.Func<MsoPresetTextEffect, string, string, float, MsoTriState, MsoTriState, float, float, Shape> AddTextEffectMsoPresetTextEffectStringStringSingleMsoTriStateMsoTriStateSingleSingle;
@@ -456,10 +456,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<MsoPresetTextEffect, string, string, float, MsoTriState, MsoTriState, float, float, Shape>)((Shapes)this).AddTextEffect;
                 _Observer.Enter(typeof(Shapes), _Delegate, PresetTextEffect, Text, FontName, FontSize, FontBold, FontItalic, Left, Top);
             }
-            var _imtdINSTANCE = AddTextEffectMsoPresetTextEffectStringStringSingleMsoTriStateMsoTriStateSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(PresetTextEffect, Text, FontName, FontSize, FontBold, FontItalic, Left, Top);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddTextEffect");
+            var handler = AddTextEffectMsoPresetTextEffectStringStringSingleMsoTriStateMsoTriStateSingleSingle;
+            if (handler != null) return handler(PresetTextEffect, Text, FontName, FontSize, FontBold, FontItalic, Left, Top);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddTextEffect");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.AddTextbox(Microsoft.Office.Core.MsoTextOrientation, System.Single, System.Single, System.Single, System.Single)</summary>
         public FakesDelegates.Func<MsoTextOrientation, float, float, float, float, Shape> AddTextboxMsoTextOrientationSingleSingleSingleSingle;
@@ -474,10 +474,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<MsoTextOrientation, float, float, float, float, Shape>)((Shapes)this).AddTextbox;
                 _Observer.Enter(typeof(Shapes), _Delegate, Orientation, Left, Top, Width, Height);
             }
-            var _imtdINSTANCE = AddTextboxMsoTextOrientationSingleSingleSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Orientation, Left, Top, Width, Height);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddTextbox");
+            var handler = AddTextboxMsoTextOrientationSingleSingleSingleSingle;
+            if (handler != null) return handler(Orientation, Left, Top, Width, Height);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.AddTextbox");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.BuildFreeform(Microsoft.Office.Core.MsoEditingType, System.Single, System.Single)</summary>
         public FakesDelegates.Func<MsoEditingType, float, float, FreeformBuilder> BuildFreeformMsoEditingTypeSingleSingle;
@@ -492,10 +492,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<MsoEditingType, float, float, FreeformBuilder>)((Shapes)this).BuildFreeform;
                 _Observer.Enter(typeof(Shapes), _Delegate, EditingType, X1, Y1);
             }
-            var _imtdINSTANCE = BuildFreeformMsoEditingTypeSingleSingle;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(EditingType, X1, Y1);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, FreeformBuilder>(this, "Microsoft.Office.Core.Shapes.BuildFreeform");
+            var handler = BuildFreeformMsoEditingTypeSingleSingle;
+            if (handler != null) return handler(EditingType, X1, Y1);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, FreeformBuilder>(this, "Microsoft.Office.Core.Shapes.BuildFreeform");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.GetEnumerator()</summary>
         public FakesDelegates.Func<IEnumerator> GetEnumerator;
@@ -513,10 +513,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<IEnumerator>)((Shapes)this).GetEnumerator;
                 _Observer.Enter(typeof(Shapes), _Delegate);
             }
-            var _imtdINSTANCE = GetEnumerator;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE();
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, IEnumerator>(this, "Microsoft.Office.Core.Shapes.GetEnumerator");
+            var handler = GetEnumerator;
+            if (handler != null) return handler();
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, IEnumerator>(this, "Microsoft.Office.Core.Shapes.GetEnumerator");
         }
         /// <summary>sets an implementation for System.Collections.IEnumerable.GetEnumerator()</summary>
         public FakesDelegates.Func<IEnumerator> GetEnumerator01;
@@ -533,10 +533,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<object, Shape>)((Shapes)this).Item;
                 _Observer.Enter(typeof(Shapes), _Delegate, Index);
             }
-            var _imtdINSTANCE = ItemObject;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Index);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.Item");
+            var handler = ItemObject;
+            if (handler != null) return handler(Index);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, Shape>(this, "Microsoft.Office.Core.Shapes.Item");
         }
         /// <summary>getter of Parent</summary>
         public FakesDelegates.Func<object> ParentGet;
@@ -553,10 +553,10 @@ namespace Microsoft.Office.Core.Fakes
                     var _Delegate = (FakesDelegates.Func<object>)Stb.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Shapes), "Parent", true, typeof(object));
                     _Observer.Enter(typeof(Shapes), _Delegate);
                 }
-                var _imtdINSTANCE = ParentGet;
-                if (_imtdINSTANCE != null) return _imtdINSTANCE();
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                return _sbINSTANCE.Result<StubShapes, object>(this, "Microsoft.Office.Core.Shapes.get_Parent");
+                var handler = ParentGet;
+                if (handler != null) return handler();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShapes, object>(this, "Microsoft.Office.Core.Shapes.get_Parent");
             }
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.Range(System.Object)</summary>
@@ -571,10 +571,10 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<object, ShapeRange>)((Shapes)this).Range;
                 _Observer.Enter(typeof(Shapes), _Delegate, Index);
             }
-            var _imtdINSTANCE = RangeObject;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE(Index);
-            var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-            return _sbINSTANCE.Result<StubShapes, ShapeRange>(this, "Microsoft.Office.Core.Shapes.Range");
+            var handler = RangeObject;
+            if (handler != null) return handler(Index);
+            var behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShapes, ShapeRange>(this, "Microsoft.Office.Core.Shapes.Range");
         }
         /// <summary>sets an implementation for Microsoft.Office.Core.Shapes.SelectAll()</summary>
         public FakesDelegates.Action SelectAll;
@@ -593,12 +593,12 @@ namespace Microsoft.Office.Core.Fakes
             }
             // SelectAll returns nothing, so with no handler the default behaviour is asked only to
             // act, through VoidResult, and no value is produced.
-            var _imtdINSTANCE = SelectAll;
-            if (_imtdINSTANCE != null) _imtdINSTANCE();
+            var handler = SelectAll;
+            if (handler != null) handler();
             else
             {
-                var _sbINSTANCE = ((IStub)this).InstanceBehavior;
-                _sbINSTANCE.VoidResult<StubShapes>(this, "Microsoft.Office.Core.Shapes.SelectAll");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShapes>(this, "Microsoft.Office.Core.Shapes.SelectAll");
             }
         }
         /// <summary>Initializes a new instance</summary>
@@ -619,12 +619,12 @@ namespace Microsoft.Office.Core.Fakes
                 var _Delegate = (FakesDelegates.Func<IEnumerator>)((IEnumerable)this).GetEnumerator;
                 _Observer.Enter(typeof(IEnumerable), _Delegate);
             }
-            var _imtdINSTANCE = GetEnumerator01;
-            if (_imtdINSTANCE != null) return _imtdINSTANCE();
-            var _sbINSTANCE = ((IStub) this).InstanceBehavior;
+            var handler = GetEnumerator01;
+            if (handler != null) return handler();
+            var behavior = ((IStub) this).InstanceBehavior;
             // The member name given to the default behaviour is the IEnumerable one. This lets a
             // behaviour tell the two enumerators apart.
-            return _sbINSTANCE.Result<StubShapes, IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
+            return behavior.Result<StubShapes, IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
     }
 }
