@@ -10,7 +10,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Stub of SharedWorkspaceLinks.Application</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet;
 
-        /// <summary>Stub of SharedWorkspaceLinks.Application</summary>
+        /// <summary>Stub of _IMsoDispObj.Application</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet01;
 
         /// <summary>Stub of SharedWorkspaceLinks.Count</summary>
@@ -19,7 +19,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Stub of SharedWorkspaceLinks.Creator</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet;
 
-        /// <summary>Stub of SharedWorkspaceLinks.Creator</summary>
+        /// <summary>Stub of _IMsoDispObj.Creator</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet01;
 
         /// <summary>Stub of SharedWorkspaceLinks.Add</summary>
@@ -28,7 +28,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Stub of SharedWorkspaceLinks.GetEnumerator</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> GetEnumerator;
 
-        /// <summary>Stub of SharedWorkspaceLinks.GetEnumerator</summary>
+        /// <summary>Stub of IEnumerable.GetEnumerator</summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> GetEnumerator01;
 
         /// <summary>Stub of SharedWorkspaceLinks.Item</summary>
