@@ -29,8 +29,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundTestDelegate28 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), fkBoundTestDelegate28);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), fkBoundDelegate);
                 }
 
                 // When ApplicationGet01 is null, the value comes from the instance behavior, keyed
@@ -59,8 +59,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundTestDelegate29 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Application", true, typeof(object));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate29);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Application", true, typeof(object));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.ApplicationGet != null)
@@ -113,8 +113,8 @@ namespace Microsoft.Office.Core.Fakes
                     // The bound delegate passed to the observer names the interface property and
                     // marks it as a getter with the true flag. The recorded call is tied to
                     // SharedWorkspaceTask.AssignedTo rather than to the public field.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundTestDelegate30 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "AssignedTo", true, typeof(string));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate30);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "AssignedTo", true, typeof(string));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 // A delegate set by the test, or attached by the backing-field step, wins over the
@@ -136,10 +136,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fkBoundTestDelegate31 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "AssignedTo", false, typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "AssignedTo", false, typeof(string));
                     // The observer sees the incoming value before any delegate runs. The call is
                     // recorded even if the test's setter throws.
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate31, value);
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate, value);
                 }
 
                 if (this.AssignedToSetString != null)
@@ -169,8 +169,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundTestDelegate32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "CreatedBy", true, typeof(string));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate32);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "CreatedBy", true, typeof(string));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.CreatedByGet != null)
@@ -197,8 +197,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundTestDelegate33 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "CreatedDate", true, typeof(object));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate33);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "CreatedDate", true, typeof(object));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.CreatedDateGet != null)
@@ -225,8 +225,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fkBoundTestDelegate34 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), fkBoundTestDelegate34);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), fkBoundDelegate);
                 }
 
                 if (this.CreatorGet01 != null)
@@ -255,8 +255,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fkBoundTestDelegate35 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Creator", true, typeof(int));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate35);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Creator", true, typeof(int));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.CreatorGet != null)
@@ -300,8 +300,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundTestDelegate36 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Description", true, typeof(string));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate36);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Description", true, typeof(string));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.DescriptionGet != null)
@@ -320,8 +320,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fkBoundTestDelegate37 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Description", false, typeof(string));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate37, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Description", false, typeof(string));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate, value);
                 }
 
                 if (this.DescriptionSetString != null)
@@ -366,8 +366,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundTestDelegate38 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "DueDate", true, typeof(object));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate38);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "DueDate", true, typeof(object));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.DueDateGet != null)
@@ -386,8 +386,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fkBoundTestDelegate39 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "DueDate", false, typeof(object));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate39, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "DueDate", false, typeof(object));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate, value);
                 }
 
                 if (this.DueDateSetObject != null)
@@ -418,8 +418,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The observer delegate is built from the interface method, reached through the
                 // cast, so the recorded call names SharedWorkspaceTask.Delete and not the field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fkBoundTestDelegate40 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.SharedWorkspaceTask)this).Delete);
-                fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate40);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fkBoundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.SharedWorkspaceTask)this).Delete);
+                fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
             }
 
             // A null Delete field sends the call to the behavior's VoidResult. Whether that does
@@ -446,8 +446,8 @@ namespace Microsoft.Office.Core.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)fkInstanceObserver != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fkBoundTestDelegate41 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.SharedWorkspaceTask)this).Save);
-                fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate41);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fkBoundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.SharedWorkspaceTask)this).Save);
+                fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
             }
 
             // The test's Save delegate runs in place of the behavior, never in addition to it.
@@ -475,8 +475,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundTestDelegate42 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "ModifiedBy", true, typeof(string));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate42);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "ModifiedBy", true, typeof(string));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.ModifiedByGet != null)
@@ -503,8 +503,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundTestDelegate43 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "ModifiedDate", true, typeof(object));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate43);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "ModifiedDate", true, typeof(object));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.ModifiedDateGet != null)
@@ -531,8 +531,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundTestDelegate44 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Parent", true, typeof(object));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate44);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Parent", true, typeof(object));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.ParentGet != null)
@@ -576,8 +576,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority> fkBoundTestDelegate45 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Priority", true, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate45);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Priority", true, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.PriorityGet != null)
@@ -597,8 +597,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority> fkBoundTestDelegate46 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Priority", false, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate46, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Priority", false, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskPriority));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate, value);
                 }
 
                 if (this.PrioritySetMsoSharedWorkspaceTaskPriority != null)
@@ -643,8 +643,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus> fkBoundTestDelegate47 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Status", true, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate47);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Status", true, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.StatusGet != null)
@@ -663,8 +663,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus> fkBoundTestDelegate48 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Status", false, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate48, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Status", false, typeof(global::Microsoft.Office.Core.MsoSharedWorkspaceTaskStatus));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate, value);
                 }
 
                 if (this.StatusSetMsoSharedWorkspaceTaskStatus != null)
@@ -709,8 +709,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundTestDelegate49 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Title", true, typeof(string));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate49);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Title", true, typeof(string));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate);
                 }
 
                 if (this.TitleGet != null)
@@ -729,8 +729,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver fkInstanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)fkInstanceObserver != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fkBoundTestDelegate50 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Title", false, typeof(string));
-                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundTestDelegate50, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> fkBoundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), "Title", false, typeof(string));
+                    fkInstanceObserver.Enter(typeof(global::Microsoft.Office.Core.SharedWorkspaceTask), fkBoundDelegate, value);
                 }
 
                 if (this.TitleSetString != null)
