@@ -45,12 +45,12 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return (object)this.ApplicationGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The string passed here is the member key the behaviour sees. It must stay in
                 // step with the interface and accessor name, or behaviours keyed on it will not
                 // match.
-                return ((object)(@__bevavior.Result<StubSmartArtColor, object>(this, "Microsoft.Office.Core.SmartArtColor.get_Application")));
+                return ((object)(behavior.Result<StubSmartArtColor, object>(this, "Microsoft.Office.Core.SmartArtColor.get_Application")));
             }
         }
         
@@ -80,11 +80,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return (object)this.ApplicationGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key carries the _IMsoDispObj prefix. A behaviour configured for the
                 // SmartArtColor getter does not answer this one.
-                return ((object)(@__bevavior.Result<StubSmartArtColor, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application")));
+                return ((object)(behavior.Result<StubSmartArtColor, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application")));
             }
         }
         
@@ -111,11 +111,11 @@ namespace Microsoft.Office.Core.Fakes
                     // Whatever the delegate returns, including null, is passed back unchanged.
                     return this.CategoryGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Without a delegate, the behaviour alone decides the string. The stub does not
                 // substitute a default of its own.
-                return ((string)(@__bevavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Category")));
+                return ((string)(behavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Category")));
             }
         }
         
@@ -142,11 +142,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.CreatorGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behaviour result is unboxed to int. A behaviour that answers with a non-int
                 // object makes this cast throw.
-                return ((int)(@__bevavior.Result<StubSmartArtColor, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator")));
+                return ((int)(behavior.Result<StubSmartArtColor, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator")));
             }
         }
         
@@ -172,11 +172,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.CreatorGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key names SmartArtColor.get_Creator, which keeps it distinct from the
                 // _IMsoDispObj key used above.
-                return ((int)(@__bevavior.Result<StubSmartArtColor, int>(this, "Microsoft.Office.Core.SmartArtColor.get_Creator")));
+                return ((int)(behavior.Result<StubSmartArtColor, int>(this, "Microsoft.Office.Core.SmartArtColor.get_Creator")));
             }
         }
         
@@ -202,9 +202,9 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.DescriptionGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return ((string)(@__bevavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Description")));
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return ((string)(behavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Description")));
             }
         }
         
@@ -230,11 +230,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.IdGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key for Id is the full interface-qualified getter name, as with every other
                 // member here.
-                return ((string)(@__bevavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Id")));
+                return ((string)(behavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Id")));
             }
         }
         
@@ -260,9 +260,9 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.NameGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return ((string)(@__bevavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Name")));
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return ((string)(behavior.Result<StubSmartArtColor, string>(this, "Microsoft.Office.Core.SmartArtColor.get_Name")));
             }
         }
         
@@ -288,11 +288,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return (object)this.ParentGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The object result is returned as the behaviour gives it, with no further
                 // conversion.
-                return ((object)(@__bevavior.Result<StubSmartArtColor, object>(this, "Microsoft.Office.Core.SmartArtColor.get_Parent")));
+                return ((object)(behavior.Result<StubSmartArtColor, object>(this, "Microsoft.Office.Core.SmartArtColor.get_Parent")));
             }
         }
     }
