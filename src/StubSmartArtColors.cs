@@ -38,11 +38,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return (object)this.ApplicationGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // This key is prefixed SmartArtColors, not SmartArtColor. Behaviours keyed for the
                 // item stub do not apply here.
-                return ((object)(@__bevavior.Result<StubSmartArtColors, object>(this, "Microsoft.Office.Core.SmartArtColors.get_Application")));
+                return ((object)(behavior.Result<StubSmartArtColors, object>(this, "Microsoft.Office.Core.SmartArtColors.get_Application")));
             }
         }
         
@@ -68,11 +68,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return (object)this.ApplicationGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The _IMsoDispObj key is shared in text with the item stub. Each stub still holds
                 // its own behaviour instance.
-                return ((object)(@__bevavior.Result<StubSmartArtColors, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application")));
+                return ((object)(behavior.Result<StubSmartArtColors, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application")));
             }
         }
         
@@ -98,11 +98,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.CountGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behaviour result is unboxed to int, so the behaviour must answer with an int
                 // or the cast throws.
-                return ((int)(@__bevavior.Result<StubSmartArtColors, int>(this, "Microsoft.Office.Core.SmartArtColors.get_Count")));
+                return ((int)(behavior.Result<StubSmartArtColors, int>(this, "Microsoft.Office.Core.SmartArtColors.get_Count")));
             }
         }
         
@@ -127,9 +127,9 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.CreatorGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return ((int)(@__bevavior.Result<StubSmartArtColors, int>(this, "Microsoft.Office.Core.SmartArtColors.get_Creator")));
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return ((int)(behavior.Result<StubSmartArtColors, int>(this, "Microsoft.Office.Core.SmartArtColors.get_Creator")));
             }
         }
         
@@ -155,11 +155,11 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.CreatorGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key is prefixed _IMsoDispObj, which keeps it apart from the SmartArtColors
                 // Creator key.
-                return ((int)(@__bevavior.Result<StubSmartArtColors, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator")));
+                return ((int)(behavior.Result<StubSmartArtColors, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator")));
             }
         }
         
@@ -193,11 +193,11 @@ namespace Microsoft.Office.Core.Fakes
                     // before the lookup.
                     return this.ItemGetObject(Index);
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behaviour key get_Item does not include the index. A behaviour therefore
                 // returns the same kind of answer for every Index.
-                return ((Microsoft.Office.Core.SmartArtColor)(@__bevavior.Result<StubSmartArtColors, Microsoft.Office.Core.SmartArtColor>(this, "Microsoft.Office.Core.SmartArtColors.get_Item")));
+                return ((Microsoft.Office.Core.SmartArtColor)(behavior.Result<StubSmartArtColors, Microsoft.Office.Core.SmartArtColor>(this, "Microsoft.Office.Core.SmartArtColors.get_Item")));
             }
         }
         
@@ -225,11 +225,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 return this.GetEnumerator();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-            @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Without a delegate, the behaviour decides what comes back, which may be an
             // enumerator or null. Callers that foreach over the result depend on that choice.
-            return ((System.Collections.IEnumerator)(@__bevavior.Result<StubSmartArtColors, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.SmartArtColors.GetEnumerator")));
+            return ((System.Collections.IEnumerator)(behavior.Result<StubSmartArtColors, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.SmartArtColors.GetEnumerator")));
         }
         
         /// <summary>Stub method for property Parent in interface SmartArtColors </summary>
@@ -254,10 +254,10 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return (object)this.ParentGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-                @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+                behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key for the collection Parent is SmartArtColors.get_Parent.
-                return ((object)(@__bevavior.Result<StubSmartArtColors, object>(this, "Microsoft.Office.Core.SmartArtColors.get_Parent")));
+                return ((object)(behavior.Result<StubSmartArtColors, object>(this, "Microsoft.Office.Core.SmartArtColors.get_Parent")));
             }
         }
         
@@ -284,11 +284,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 return this.GetEnumerator01();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior @__bevavior;
-            @__bevavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior;
+            behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The behaviour key is the IEnumerable name, with no Office prefix. It differs from
             // the SmartArtColors enumerator key.
-            return ((System.Collections.IEnumerator)(@__bevavior.Result<StubSmartArtColors, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator")));
+            return ((System.Collections.IEnumerator)(behavior.Result<StubSmartArtColors, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator")));
         }
     }
 }
