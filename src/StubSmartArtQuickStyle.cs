@@ -46,20 +46,20 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The observer gets a delegate bound to the SmartArtQuickStyle view of
                     // Application.
-                    FakesDelegates.Func<object> t011 = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<object>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Application", true, (Type)(typeof(object)));
-                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), t011);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<object>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Application", true, (Type)(typeof(object)));
+                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), observerDelegate);
                 }
                 // This view reads ApplicationGet; the _IMsoDispObj view below reads
                 // ApplicationGet01, so each view is stubbed separately.
-                FakesDelegates.Func<object> t010 = ApplicationGet;
+                FakesDelegates.Func<object> func = ApplicationGet;
                 // The field is read once into a local, so the null check and the call use the same
                 // delegate.
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The name string picks what the default behaviour answers; it names the
                 // interface, so the two Application views are told apart.
-                return t012.Result<StubSmartArtQuickStyle, object>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Application");
+                return behavior.Result<StubSmartArtQuickStyle, object>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Application");
             }
         }
         
@@ -71,16 +71,16 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver test_observer = ((IStubObservable)this).InstanceObserver;
                 if (test_observer != null)
                 {
-                    FakesDelegates.Func<object> t011 = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<object>)), (object)(this), (Type)(typeof(_IMsoDispObj)), "Application", true, (Type)(typeof(object)));
-                    test_observer.Enter((Type)(typeof(_IMsoDispObj)), t011);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<object>)), (object)(this), (Type)(typeof(_IMsoDispObj)), "Application", true, (Type)(typeof(object)));
+                    test_observer.Enter((Type)(typeof(_IMsoDispObj)), observerDelegate);
                 }
                 // Here the _IMsoDispObj view reads ApplicationGet01; setting only ApplicationGet
                 // leaves this read to the default behaviour.
-                FakesDelegates.Func<object> t010 = ApplicationGet01;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
-                return t012.Result<StubSmartArtQuickStyle, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                FakesDelegates.Func<object> func = ApplicationGet01;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubSmartArtQuickStyle, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         
@@ -94,16 +94,16 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // Category is bound as a string getter, the same shape as the CategoryGet
                     // field.
-                    FakesDelegates.Func<string> t011 = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Category", true, (Type)(typeof(string)));
-                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), t011);
+                    FakesDelegates.Func<string> observerDelegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Category", true, (Type)(typeof(string)));
+                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), observerDelegate);
                 }
-                FakesDelegates.Func<string> t010 = CategoryGet;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
+                FakesDelegates.Func<string> func = CategoryGet;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // With no delegate the behaviour decides the string; it may be null, which callers
                 // reading Category must allow for.
-                return t012.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Category");
+                return behavior.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Category");
             }
         }
         
@@ -115,15 +115,15 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver test_observer = ((IStubObservable)this).InstanceObserver;
                 if (test_observer != null)
                 {
-                    FakesDelegates.Func<int> t011 = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<int>)), (object)(this), (Type)(typeof(_IMsoDispObj)), "Creator", true, (Type)(typeof(int)));
-                    test_observer.Enter((Type)(typeof(_IMsoDispObj)), t011);
+                    FakesDelegates.Func<int> observerDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<int>)), (object)(this), (Type)(typeof(_IMsoDispObj)), "Creator", true, (Type)(typeof(int)));
+                    test_observer.Enter((Type)(typeof(_IMsoDispObj)), observerDelegate);
                 }
                 // The _IMsoDispObj view of Creator reads CreatorGet01.
-                FakesDelegates.Func<int> t010 = CreatorGet01;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
-                return t012.Result<StubSmartArtQuickStyle, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                FakesDelegates.Func<int> func = CreatorGet01;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubSmartArtQuickStyle, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         
@@ -135,16 +135,16 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver test_observer = ((IStubObservable)this).InstanceObserver;
                 if (test_observer != null)
                 {
-                    FakesDelegates.Func<int> t011 = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<int>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Creator", true, (Type)(typeof(int)));
-                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), t011);
+                    FakesDelegates.Func<int> observerDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<int>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Creator", true, (Type)(typeof(int)));
+                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), observerDelegate);
                 }
                 // The SmartArtQuickStyle view reads CreatorGet, kept apart from CreatorGet01 in
                 // the same way as Application.
-                FakesDelegates.Func<int> t010 = CreatorGet;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
-                return t012.Result<StubSmartArtQuickStyle, int>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Creator");
+                FakesDelegates.Func<int> func = CreatorGet;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubSmartArtQuickStyle, int>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Creator");
             }
         }
         
@@ -156,16 +156,16 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver test_observer = ((IStubObservable)this).InstanceObserver;
                 if (test_observer != null)
                 {
-                    FakesDelegates.Func<string> t011 = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Description", true, (Type)(typeof(string)));
-                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), t011);
+                    FakesDelegates.Func<string> observerDelegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Description", true, (Type)(typeof(string)));
+                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), observerDelegate);
                 }
                 // DescriptionGet is read fresh on every call, so a test may swap it between reads
                 // to return changing values.
-                FakesDelegates.Func<string> t010 = DescriptionGet;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
-                return t012.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Description");
+                FakesDelegates.Func<string> func = DescriptionGet;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Description");
             }
         }
         
@@ -177,16 +177,16 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver test_observer = ((IStubObservable)this).InstanceObserver;
                 if (test_observer != null)
                 {
-                    FakesDelegates.Func<string> t011 = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Id", true, (Type)(typeof(string)));
-                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), t011);
+                    FakesDelegates.Func<string> observerDelegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Id", true, (Type)(typeof(string)));
+                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), observerDelegate);
                 }
                 // Id has only this one view, so IdGet alone answers it.
-                FakesDelegates.Func<string> t010 = IdGet;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
+                FakesDelegates.Func<string> func = IdGet;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // With no IdGet set, every Id read goes to the behaviour under this name.
-                return t012.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Id");
+                return behavior.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Id");
             }
         }
         
@@ -198,16 +198,16 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver test_observer = ((IStubObservable)this).InstanceObserver;
                 if (test_observer != null)
                 {
-                    FakesDelegates.Func<string> t011 = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Name", true, (Type)(typeof(string)));
-                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), t011);
+                    FakesDelegates.Func<string> observerDelegate = (FakesDelegates.Func<string>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<string>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Name", true, (Type)(typeof(string)));
+                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), observerDelegate);
                 }
                 // NameGet is called once per read; a delegate with side effects runs each time
                 // Name is read.
-                FakesDelegates.Func<string> t010 = NameGet;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
-                return t012.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Name");
+                FakesDelegates.Func<string> func = NameGet;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubSmartArtQuickStyle, string>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Name");
             }
         }
         
@@ -219,18 +219,18 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver test_observer = ((IStubObservable)this).InstanceObserver;
                 if (test_observer != null)
                 {
-                    FakesDelegates.Func<object> t011 = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<object>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Parent", true, (Type)(typeof(object)));
-                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), t011);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)(typeof(FakesDelegates.Func<object>)), (object)(this), (Type)(typeof(SmartArtQuickStyle)), "Parent", true, (Type)(typeof(object)));
+                    test_observer.Enter((Type)(typeof(SmartArtQuickStyle)), observerDelegate);
                 }
                 // ParentGet is the only field for Parent, since _IMsoDispObj has no Parent member
                 // here.
-                FakesDelegates.Func<object> t010 = ParentGet;
-                if ((object)(t010) != null)
-                    return t010();
-                IStubBehavior t012 = ((IStub)(this)).InstanceBehavior;
+                FakesDelegates.Func<object> func = ParentGet;
+                if ((object)(func) != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The behaviour's Parent answer is typed object, so any value it returns passes
                 // with no cast check.
-                return t012.Result<StubSmartArtQuickStyle, object>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Parent");
+                return behavior.Result<StubSmartArtQuickStyle, object>(this, "Microsoft.Office.Core.SmartArtQuickStyle.get_Parent");
             }
         }
     }
