@@ -38,17 +38,17 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The bound delegate only identifies the getter for the observer and is not
                     // invoked here.
-                    FakesDelegates.Func<object> behaviorGetNull = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFontScheme), "Application", true, typeof(object));
-                    observer.Enter(typeof(ThemeFontScheme), behaviorGetNull);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFontScheme), "Application", true, typeof(object));
+                    observer.Enter(typeof(ThemeFontScheme), observerDelegate);
                 }
                 // The delegate field is read once into a local so a test that clears it from
                 // another thread between check and call cannot cause a null invocation.
-                FakesDelegates.Func<object> default_ = (this).ApplicationGet;
-                if (default_ != null)
+                FakesDelegates.Func<object> dlgt = (this).ApplicationGet;
+                if (dlgt != null)
                 {
                     // A test-supplied delegate always wins over the instance behaviour, and its
                     // result is returned unchanged.
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -70,15 +70,15 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<object> behaviorGetNull = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
-                    observer.Enter(typeof(_IMsoDispObj), behaviorGetNull);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
                 // This getter reads ApplicationGet01, not ApplicationGet, so a test must set both
                 // fields for both interface views to return the same value.
-                FakesDelegates.Func<object> default_ = (this).ApplicationGet01;
-                if (default_ != null)
+                FakesDelegates.Func<object> dlgt = (this).ApplicationGet01;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -100,15 +100,15 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> behaviorGetNull = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
-                    observer.Enter(typeof(_IMsoDispObj), behaviorGetNull);
+                    FakesDelegates.Func<int> observerDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
                 // As with Application, the _IMsoDispObj view uses the 01 field, and CreatorGet
                 // alone leaves this getter on the default behaviour.
-                FakesDelegates.Func<int> default_ = (this).CreatorGet01;
-                if (default_ != null)
+                FakesDelegates.Func<int> dlgt = (this).CreatorGet01;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -124,14 +124,14 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> behaviorGetNull = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ThemeFontScheme), "Creator", true, typeof(int));
-                    observer.Enter(typeof(ThemeFontScheme), behaviorGetNull);
+                    FakesDelegates.Func<int> observerDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ThemeFontScheme), "Creator", true, typeof(int));
+                    observer.Enter(typeof(ThemeFontScheme), observerDelegate);
                 }
                 // CreatorGet serves only the ThemeFontScheme view of Creator.
-                FakesDelegates.Func<int> default_ = (this).CreatorGet;
-                if (default_ != null)
+                FakesDelegates.Func<int> dlgt = (this).CreatorGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -150,15 +150,15 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<ThemeFonts> behaviorGetNull = (FakesDelegates.Func<ThemeFonts>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ThemeFonts>), this, typeof(ThemeFontScheme), "MajorFont", true, typeof(ThemeFonts));
-                    observer.Enter(typeof(ThemeFontScheme), behaviorGetNull);
+                    FakesDelegates.Func<ThemeFonts> observerDelegate = (FakesDelegates.Func<ThemeFonts>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ThemeFonts>), this, typeof(ThemeFontScheme), "MajorFont", true, typeof(ThemeFonts));
+                    observer.Enter(typeof(ThemeFontScheme), observerDelegate);
                 }
                 // MajorFont and MinorFont have separate fields, so setting one leaves the other on
                 // the default behaviour.
-                FakesDelegates.Func<ThemeFonts> default_ = (this).MajorFontGet;
-                if (default_ != null)
+                FakesDelegates.Func<ThemeFonts> dlgt = (this).MajorFontGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -179,9 +179,9 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                // Calling fooDeleg would re-enter this method and notify the observer again.
-                FakesDelegates.Action<string> fooDeleg = new FakesDelegates.Action<string>(((ThemeFontScheme)this).Load);
-                observer.Enter(typeof(ThemeFontScheme), fooDeleg, FileName);
+                // Calling observerDelegate would re-enter this method and notify the observer again.
+                FakesDelegates.Action<string> observerDelegate = new FakesDelegates.Action<string>(((ThemeFontScheme)this).Load);
+                observer.Enter(typeof(ThemeFontScheme), observerDelegate, FileName);
             }
             FakesDelegates.Action<string> dlgt = (this).LoadString;
             if (dlgt != null)
@@ -210,8 +210,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Save reports to the observer the same way Load does, with its own method
                 // delegate and the file name.
-                FakesDelegates.Action<string> fooDeleg = new FakesDelegates.Action<string>(((ThemeFontScheme)this).Save);
-                observer.Enter(typeof(ThemeFontScheme), fooDeleg, FileName);
+                FakesDelegates.Action<string> observerDelegate = new FakesDelegates.Action<string>(((ThemeFontScheme)this).Save);
+                observer.Enter(typeof(ThemeFontScheme), observerDelegate, FileName);
             }
             FakesDelegates.Action<string> dlgt = (this).SaveString;
             if (dlgt != null)
@@ -239,13 +239,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<ThemeFonts> behaviorGetNull = (FakesDelegates.Func<ThemeFonts>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ThemeFonts>), this, typeof(ThemeFontScheme), "MinorFont", true, typeof(ThemeFonts));
-                    observer.Enter(typeof(ThemeFontScheme), behaviorGetNull);
+                    FakesDelegates.Func<ThemeFonts> observerDelegate = (FakesDelegates.Func<ThemeFonts>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ThemeFonts>), this, typeof(ThemeFontScheme), "MinorFont", true, typeof(ThemeFonts));
+                    observer.Enter(typeof(ThemeFontScheme), observerDelegate);
                 }
-                FakesDelegates.Func<ThemeFonts> default_ = (this).MinorFontGet;
-                if (default_ != null)
+                FakesDelegates.Func<ThemeFonts> dlgt = (this).MinorFontGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -266,13 +266,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<object> behaviorGetNull = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFontScheme), "Parent", true, typeof(object));
-                    observer.Enter(typeof(ThemeFontScheme), behaviorGetNull);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFontScheme), "Parent", true, typeof(object));
+                    observer.Enter(typeof(ThemeFontScheme), observerDelegate);
                 }
-                FakesDelegates.Func<object> default_ = (this).ParentGet;
-                if (default_ != null)
+                FakesDelegates.Func<object> dlgt = (this).ParentGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
