@@ -39,13 +39,13 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // Same observer-then-delegate-then-default order as the scheme stub: the
                     // observer is told first, before any behaviour runs.
-                    FakesDelegates.Func<object> behaviorGetNull = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFonts), "Application", true, typeof(object));
-                    observer.Enter(typeof(ThemeFonts), behaviorGetNull);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFonts), "Application", true, typeof(object));
+                    observer.Enter(typeof(ThemeFonts), observerDelegate);
                 }
-                FakesDelegates.Func<object> default_ = (this).ApplicationGet;
-                if (default_ != null)
+                FakesDelegates.Func<object> dlgt = (this).ApplicationGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -61,15 +61,15 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<object> behaviorGetNull = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
-                    observer.Enter(typeof(_IMsoDispObj), behaviorGetNull);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
                 // The _IMsoDispObj view reads ApplicationGet01, so ApplicationGet alone does not
                 // cover a caller holding this interface.
-                FakesDelegates.Func<object> default_ = (this).ApplicationGet01;
-                if (default_ != null)
+                FakesDelegates.Func<object> dlgt = (this).ApplicationGet01;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -88,15 +88,15 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> behaviorGetNull = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ThemeFonts), "Count", true, typeof(int));
-                    observer.Enter(typeof(ThemeFonts), behaviorGetNull);
+                    FakesDelegates.Func<int> observerDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ThemeFonts), "Count", true, typeof(int));
+                    observer.Enter(typeof(ThemeFonts), observerDelegate);
                 }
                 // Count is independent of GetEnumerator and Item; a test that fakes the collection
                 // must keep the three consistent itself.
-                FakesDelegates.Func<int> default_ = (this).CountGet;
-                if (default_ != null)
+                FakesDelegates.Func<int> dlgt = (this).CountGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -118,15 +118,15 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> behaviorGetNull = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
-                    observer.Enter(typeof(_IMsoDispObj), behaviorGetNull);
+                    FakesDelegates.Func<int> observerDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
                 // CreatorGet01 feeds only the _IMsoDispObj view; CreatorGet feeds the ThemeFonts
                 // view below.
-                FakesDelegates.Func<int> default_ = (this).CreatorGet01;
-                if (default_ != null)
+                FakesDelegates.Func<int> dlgt = (this).CreatorGet01;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -142,13 +142,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<int> behaviorGetNull = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ThemeFonts), "Creator", true, typeof(int));
-                    observer.Enter(typeof(ThemeFonts), behaviorGetNull);
+                    FakesDelegates.Func<int> observerDelegate = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(ThemeFonts), "Creator", true, typeof(int));
+                    observer.Enter(typeof(ThemeFonts), observerDelegate);
                 }
-                FakesDelegates.Func<int> default_ = (this).CreatorGet;
-                if (default_ != null)
+                FakesDelegates.Func<int> dlgt = (this).CreatorGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -171,8 +171,8 @@ namespace Microsoft.Office.Core.Fakes
                 // The field named GetEnumerator hides the method name inside the class, so the
                 // cast to ThemeFonts is what binds this delegate to the interface method rather
                 // than to the field.
-                FakesDelegates.Func<IEnumerator> fooDeleg = new FakesDelegates.Func<IEnumerator>(((ThemeFonts)this).GetEnumerator);
-                observer.Enter(typeof(ThemeFonts), fooDeleg);
+                FakesDelegates.Func<IEnumerator> observerDelegate = new FakesDelegates.Func<IEnumerator>(((ThemeFonts)this).GetEnumerator);
+                observer.Enter(typeof(ThemeFonts), observerDelegate);
             }
             // This reads the field, not the method, because a field of this name shadows the
             // method within the class.
@@ -201,8 +201,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The Index argument is handed to the observer along with the method delegate so a
                 // recorded call keeps its language index.
-                FakesDelegates.Func<MsoFontLanguageIndex, ThemeFont> fooDeleg = new FakesDelegates.Func<MsoFontLanguageIndex, ThemeFont>(((ThemeFonts)this).Item);
-                observer.Enter(typeof(ThemeFonts), fooDeleg, Index);
+                FakesDelegates.Func<MsoFontLanguageIndex, ThemeFont> observerDelegate = new FakesDelegates.Func<MsoFontLanguageIndex, ThemeFont>(((ThemeFonts)this).Item);
+                observer.Enter(typeof(ThemeFonts), observerDelegate, Index);
             }
             FakesDelegates.Func<MsoFontLanguageIndex, ThemeFont> dlgt = (this).ItemMsoFontLanguageIndex;
             if (dlgt != null)
@@ -231,13 +231,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    FakesDelegates.Func<object> behaviorGetNull = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFonts), "Parent", true, typeof(object));
-                    observer.Enter(typeof(ThemeFonts), behaviorGetNull);
+                    FakesDelegates.Func<object> observerDelegate = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(ThemeFonts), "Parent", true, typeof(object));
+                    observer.Enter(typeof(ThemeFonts), observerDelegate);
                 }
-                FakesDelegates.Func<object> default_ = (this).ParentGet;
-                if (default_ != null)
+                FakesDelegates.Func<object> dlgt = (this).ParentGet;
+                if (dlgt != null)
                 {
-                    return default_();
+                    return dlgt();
                 }
                 else
                 {
@@ -253,8 +253,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The non-generic IEnumerable view is reported under typeof(IEnumerable), so
                 // observers see it as a different call from ThemeFonts.GetEnumerator.
-                FakesDelegates.Func<IEnumerator> fooDeleg = new FakesDelegates.Func<IEnumerator>(((System.Collections.IEnumerable)this).GetEnumerator);
-                observer.Enter(typeof(System.Collections.IEnumerable), fooDeleg);
+                FakesDelegates.Func<IEnumerator> observerDelegate = new FakesDelegates.Func<IEnumerator>(((System.Collections.IEnumerable)this).GetEnumerator);
+                observer.Enter(typeof(System.Collections.IEnumerable), observerDelegate);
             }
             // foreach over the stub reaches this path and uses GetEnumerator01; setting only the
             // GetEnumerator field leaves foreach on the default behaviour.
