@@ -24,21 +24,21 @@ namespace Microsoft.Office.Core.Fakes
                 // through the cast to _CommandBarActiveX, not to the Reserved3 delegate property.
                 // This lets the observer record which interface member was entered, even when no
                 // user delegate is assigned.
-                FakesDelegates.Action ___instanceAction1448 = ((_CommandBarActiveX)this).Reserved3;
+                FakesDelegates.Action observerDelegate = ((_CommandBarActiveX)this).Reserved3;
                 // The observer is notified before the user delegate runs. A call is therefore
                 // recorded even when the delegate throws or returns early. Moving this below the
                 // delegate branch would hide every call that a test has stubbed.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1448);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate);
             }
             // The delegate property is copied into a local before the null check. If the property
             // is cleared between the check and the call, the local copy still keeps the call from
             // hitting a null delegate.
-            FakesDelegates.Action ___shimAction1448 = this.Reserved3;
-            if ((___shimAction1448 != null))
+            FakesDelegates.Action userDelegate = this.Reserved3;
+            if ((userDelegate != null))
             {
                 // When a user delegate is set, it fully replaces the default. The instance
                 // behavior below is never consulted on this path.
-                ___shimAction1448();
+                userDelegate();
                 return;
             }
             // This path is reached only when no user delegate is assigned. The outcome, whether
@@ -59,13 +59,13 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Same pattern as Reserved3. The observer sees the interface member, and the user
                 // delegate is the Reserved4 property.
-                FakesDelegates.Action ___instanceAction1449 = ((_CommandBarActiveX)this).Reserved4;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1449);
+                FakesDelegates.Action observerDelegate = ((_CommandBarActiveX)this).Reserved4;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate);
             }
-            FakesDelegates.Action ___shimAction1449 = this.Reserved4;
-            if ((___shimAction1449 != null))
+            FakesDelegates.Action userDelegate = this.Reserved4;
+            if ((userDelegate != null))
             {
-                ___shimAction1449();
+                userDelegate();
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -79,13 +79,13 @@ namespace Microsoft.Office.Core.Fakes
             if ((___instanceObserver != null))
             {
                 // Same pattern as Reserved3, applied to Reserved5.
-                FakesDelegates.Action ___instanceAction1450 = ((_CommandBarActiveX)this).Reserved5;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1450);
+                FakesDelegates.Action observerDelegate = ((_CommandBarActiveX)this).Reserved5;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate);
             }
-            FakesDelegates.Action ___shimAction1450 = this.Reserved5;
-            if ((___shimAction1450 != null))
+            FakesDelegates.Action userDelegate = this.Reserved5;
+            if ((userDelegate != null))
             {
-                ___shimAction1450();
+                userDelegate();
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -99,13 +99,13 @@ namespace Microsoft.Office.Core.Fakes
             if ((___instanceObserver != null))
             {
                 // Same pattern as Reserved3, applied to Reserved6.
-                FakesDelegates.Action ___instanceAction1451 = ((_CommandBarActiveX)this).Reserved6;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1451);
+                FakesDelegates.Action observerDelegate = ((_CommandBarActiveX)this).Reserved6;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate);
             }
-            FakesDelegates.Action ___shimAction1451 = this.Reserved6;
-            if ((___shimAction1451 != null))
+            FakesDelegates.Action userDelegate = this.Reserved6;
+            if ((userDelegate != null))
             {
-                ___shimAction1451();
+                userDelegate();
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -119,13 +119,13 @@ namespace Microsoft.Office.Core.Fakes
             if ((___instanceObserver != null))
             {
                 // Same pattern as Reserved3, applied to Reserved7.
-                FakesDelegates.Action ___instanceAction1452 = ((_CommandBarActiveX)this).Reserved7;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1452);
+                FakesDelegates.Action observerDelegate = ((_CommandBarActiveX)this).Reserved7;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate);
             }
-            FakesDelegates.Action ___shimAction1452 = this.Reserved7;
-            if ((___shimAction1452 != null))
+            FakesDelegates.Action userDelegate = this.Reserved7;
+            if ((userDelegate != null))
             {
-                ___shimAction1452();
+                userDelegate();
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -140,13 +140,13 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Same pattern as Reserved3. Reset is only the interface member here; it does not
                 // clear any stub state or delegates.
-                FakesDelegates.Action ___instanceAction1453 = ((_CommandBarActiveX)this).Reset;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1453);
+                FakesDelegates.Action observerDelegate = ((_CommandBarActiveX)this).Reset;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate);
             }
-            FakesDelegates.Action ___shimAction1453 = this.Reset;
-            if ((___shimAction1453 != null))
+            FakesDelegates.Action userDelegate = this.Reset;
+            if ((userDelegate != null))
             {
-                ___shimAction1453();
+                userDelegate();
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -160,13 +160,13 @@ namespace Microsoft.Office.Core.Fakes
             if ((___instanceObserver != null))
             {
                 // Same pattern as Reserved3, applied to SetFocus.
-                FakesDelegates.Action ___instanceAction1454 = ((_CommandBarActiveX)this).SetFocus;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1454);
+                FakesDelegates.Action observerDelegate = ((_CommandBarActiveX)this).SetFocus;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate);
             }
-            FakesDelegates.Action ___shimAction1454 = this.SetFocus;
-            if ((___shimAction1454 != null))
+            FakesDelegates.Action userDelegate = this.SetFocus;
+            if ((userDelegate != null))
             {
-                ___shimAction1454();
+                userDelegate();
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -181,18 +181,18 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Action<System.Object> ___instanceAction1455 = ((_CommandBarActiveX)this).SetInnerObjectFactory;
+                FakesDelegates.Action<System.Object> observerDelegate = ((_CommandBarActiveX)this).SetInnerObjectFactory;
                 // The argument is forwarded to the observer unchanged, including when it is null.
                 // No argument is checked anywhere in this stub.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1455, pUnk);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, pUnk);
             }
             // The delegate property name carries a parameter-type suffix ("Object"), unlike the
             // parameterless Reserved members. Each stubbed member therefore gets its own distinct
             // property name.
-            FakesDelegates.Action<Object> ___shimAction1455 = this.SetInnerObjectFactoryObject;
-            if ((___shimAction1455 != null))
+            FakesDelegates.Action<Object> userDelegate = this.SetInnerObjectFactoryObject;
+            if ((userDelegate != null))
             {
-                ___shimAction1455(pUnk);
+                userDelegate(pUnk);
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -209,15 +209,15 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Action<object> ___instanceAction1456 = ((_CommandBarActiveX)this).accDoDefaultAction;
+                FakesDelegates.Action<object> observerDelegate = ((_CommandBarActiveX)this).accDoDefaultAction;
                 // varChild is passed through to the observer and the delegate as given, with no
                 // conversion or null check.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1456, varChild);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Action<Object> ___shimAction1456 = this.AccDoDefaultActionObject;
-            if ((___shimAction1456 != null))
+            FakesDelegates.Action<Object> userDelegate = this.AccDoDefaultActionObject;
+            if ((userDelegate != null))
             {
-                ___shimAction1456(varChild);
+                userDelegate(varChild);
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -237,16 +237,16 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<int, int, object> ___instanceFunc1457 = ((_CommandBarActiveX)this).accHitTest;
+                FakesDelegates.Func<int, int, object> observerDelegate = ((_CommandBarActiveX)this).accHitTest;
                 // Both coordinates go to the observer in declaration order, xLeft then yTop.
                 // Swapping them here would misattribute the recorded arguments.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1457, xLeft, yTop);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, xLeft, yTop);
             }
-            FakesDelegates.Func<Int32, Int32, Object> ___shimFunc1457 = this.AccHitTestInt32Int32;
-            if ((___shimFunc1457 != null))
+            FakesDelegates.Func<Int32, Int32, Object> userDelegate = this.AccHitTestInt32Int32;
+            if ((userDelegate != null))
             {
                 // The delegate's return value is returned as is, and may be null.
-                return ___shimFunc1457(xLeft, yTop);
+                return userDelegate(xLeft, yTop);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             // With no delegate set, the return value comes entirely from the behavior for type
@@ -264,12 +264,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The out parameters cannot be read before they are assigned. The observer
                 // therefore gets an explicit argument array rather than the parameters themselves.
-                Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> ___instanceAction1458 = ((_CommandBarActiveX)this).accLocation;
+                Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> observerDelegate = ((_CommandBarActiveX)this).accLocation;
                 // The four leading nulls stand in for the out slots pxLeft, pyTop, pcxWidth and
                 // pcyHeight, which have no value yet. varChild sits in the fifth position,
                 // matching its position in the signature. The array length and order must stay in
                 // step with the signature.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1458, new object[] {
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, new object[] {
                             null,
                             null,
                             null,
@@ -279,13 +279,13 @@ namespace Microsoft.Office.Core.Fakes
             // This custom delegate type exists because the standard Action types cannot declare
             // out parameters. Its type arguments follow the signature: four Int32 outs, then the
             // Object input.
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> ___shimAction1458 = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject;
-            if ((___shimAction1458 != null))
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> userDelegate = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject;
+            if ((userDelegate != null))
             {
                 // The out parameters are passed straight through to the delegate. C# requires the
                 // delegate to assign all four before it returns, so each of them is set when
                 // control comes back here.
-                ___shimAction1458(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                userDelegate(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             // C# requires every out parameter to be assigned before the method returns. The four
@@ -313,14 +313,14 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<int, object, object> ___instanceFunc1459 = ((_CommandBarActiveX)this).accNavigate;
+                FakesDelegates.Func<int, object, object> observerDelegate = ((_CommandBarActiveX)this).accNavigate;
                 // navDir and varStart are forwarded to the observer in declaration order.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1459, navDir, varStart);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, navDir, varStart);
             }
-            FakesDelegates.Func<Int32, Object, Object> ___shimFunc1459 = this.AccNavigateInt32Object;
-            if ((___shimFunc1459 != null))
+            FakesDelegates.Func<Int32, Object, Object> userDelegate = this.AccNavigateInt32Object;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1459(navDir, varStart);
+                return userDelegate(navDir, varStart);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             // varStart and navDir do not affect the default result; only the member name is used
@@ -336,16 +336,16 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Action<int, object> ___instanceAction1460 = ((_CommandBarActiveX)this).accSelect;
+                FakesDelegates.Action<int, object> observerDelegate = ((_CommandBarActiveX)this).accSelect;
                 // flagsSelect is forwarded as a raw Int32. The stub puts no restriction on its
                 // value, so any bit combination, including zero, reaches the observer and the
                 // delegate.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1460, flagsSelect, varChild);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, flagsSelect, varChild);
             }
-            FakesDelegates.Action<Int32, Object> ___shimAction1460 = this.AccSelectInt32Object;
-            if ((___shimAction1460 != null))
+            FakesDelegates.Action<Int32, Object> userDelegate = this.AccSelectInt32Object;
+            if ((userDelegate != null))
             {
-                ___shimAction1460(flagsSelect, varChild);
+                userDelegate(flagsSelect, varChild);
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
@@ -361,17 +361,17 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<string, object> ___instanceFunc1461 = ((_CommandBarActiveX)this).get_QueryControlInterface;
+                FakesDelegates.Func<string, object> observerDelegate = ((_CommandBarActiveX)this).get_QueryControlInterface;
                 // bstrIid is forwarded without parsing. An empty, null or malformed value is not
                 // rejected here.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1461, bstrIid);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, bstrIid);
             }
             // "QueryControlInterfaceGetString" shows that this property stubs the getter of an
             // indexed property. It is not a plain method.
-            FakesDelegates.Func<String, Object> ___shimFunc1461 = this.QueryControlInterfaceGetString;
-            if ((___shimFunc1461 != null))
+            FakesDelegates.Func<String, Object> userDelegate = this.QueryControlInterfaceGetString;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1461(bstrIid);
+                return userDelegate(bstrIid);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             // The default result is keyed by the member name only, so every bstrIid gets the same
@@ -388,15 +388,15 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, object> ___instanceFunc1462 = ((_CommandBarActiveX)this).get_accChild;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1462, varChild);
+                FakesDelegates.Func<object, object> observerDelegate = ((_CommandBarActiveX)this).get_accChild;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
             // The property name takes the "Get" infix because get_accChild is a property getter
             // with a parameter.
-            FakesDelegates.Func<Object, Object> ___shimFunc1462 = this.AccChildGetObject;
-            if ((___shimFunc1462 != null))
+            FakesDelegates.Func<Object, Object> userDelegate = this.AccChildGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1462(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             // All get_acc* getters below fall back the same way. Each is keyed by its own member
@@ -413,13 +413,13 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, string> ___instanceFunc1463 = ((_CommandBarActiveX)this).get_accDefaultAction;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1463, varChild);
+                FakesDelegates.Func<object, string> observerDelegate = ((_CommandBarActiveX)this).get_accDefaultAction;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, String> ___shimFunc1463 = this.AccDefaultActionGetObject;
-            if ((___shimFunc1463 != null))
+            FakesDelegates.Func<Object, String> userDelegate = this.AccDefaultActionGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1463(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             // The result type given to the behavior is String here, against Object for accChild. A
@@ -437,13 +437,13 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, string> ___instanceFunc1464 = ((_CommandBarActiveX)this).get_accDescription;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1464, varChild);
+                FakesDelegates.Func<object, string> observerDelegate = ((_CommandBarActiveX)this).get_accDescription;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, String> ___shimFunc1464 = this.AccDescriptionGetObject;
-            if ((___shimFunc1464 != null))
+            FakesDelegates.Func<Object, String> userDelegate = this.AccDescriptionGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1464(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             return ___innerBehavior.Result<Stub_CommandBarActiveX, String>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accDescription");
@@ -458,13 +458,13 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, string> ___instanceFunc1465 = ((_CommandBarActiveX)this).get_accHelp;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1465, varChild);
+                FakesDelegates.Func<object, string> observerDelegate = ((_CommandBarActiveX)this).get_accHelp;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, String> ___shimFunc1465 = this.AccHelpGetObject;
-            if ((___shimFunc1465 != null))
+            FakesDelegates.Func<Object, String> userDelegate = this.AccHelpGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1465(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             return ___innerBehavior.Result<Stub_CommandBarActiveX, String>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accHelp");
@@ -481,19 +481,19 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Out0Func3 has the out string first, then the Object input, then the Int32
                 // result. This order mirrors the method signature.
-                Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> ___instanceFunc1466 = ((_CommandBarActiveX)this).get_accHelpTopic;
+                Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> observerDelegate = ((_CommandBarActiveX)this).get_accHelpTopic;
                 // The null is the placeholder for the still-unassigned out parameter pszHelpFile,
                 // and varChild follows in its signature position.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1466, new object[] {
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, new object[] {
                             null,
                             varChild});
             }
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<String, Object, Int32> ___shimFunc1466 = this.AccHelpTopicGetStringOutObject;
-            if ((___shimFunc1466 != null))
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<String, Object, Int32> userDelegate = this.AccHelpTopicGetStringOutObject;
+            if ((userDelegate != null))
             {
                 // The delegate must assign pszHelpFile itself; C# enforces this for any delegate
                 // with an out parameter.
-                return ___shimFunc1466(out pszHelpFile, varChild);
+                return userDelegate(out pszHelpFile, varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             // pszHelpFile is assigned from the behavior before the return value is requested, so
@@ -515,13 +515,13 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, string> ___instanceFunc1467 = ((_CommandBarActiveX)this).get_accKeyboardShortcut;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1467, varChild);
+                FakesDelegates.Func<object, string> observerDelegate = ((_CommandBarActiveX)this).get_accKeyboardShortcut;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, String> ___shimFunc1467 = this.AccKeyboardShortcutGetObject;
-            if ((___shimFunc1467 != null))
+            FakesDelegates.Func<Object, String> userDelegate = this.AccKeyboardShortcutGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1467(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             return ___innerBehavior.Result<Stub_CommandBarActiveX, String>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accKeyboardShortcut");
@@ -536,13 +536,13 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, string> ___instanceFunc1468 = ((_CommandBarActiveX)this).get_accName;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1468, varChild);
+                FakesDelegates.Func<object, string> observerDelegate = ((_CommandBarActiveX)this).get_accName;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, String> ___shimFunc1468 = this.AccNameGetObject;
-            if ((___shimFunc1468 != null))
+            FakesDelegates.Func<Object, String> userDelegate = this.AccNameGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1468(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             return ___innerBehavior.Result<Stub_CommandBarActiveX, String>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accName");
@@ -557,15 +557,15 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, object> ___instanceFunc1469 = ((_CommandBarActiveX)this).get_accRole;
+                FakesDelegates.Func<object, object> observerDelegate = ((_CommandBarActiveX)this).get_accRole;
                 // The role comes back as Object rather than a numeric type. The default therefore
                 // depends on what the behavior yields for Object.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1469, varChild);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, Object> ___shimFunc1469 = this.AccRoleGetObject;
-            if ((___shimFunc1469 != null))
+            FakesDelegates.Func<Object, Object> userDelegate = this.AccRoleGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1469(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             return ___innerBehavior.Result<Stub_CommandBarActiveX, Object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accRole");
@@ -580,15 +580,15 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, object> ___instanceFunc1470 = ((_CommandBarActiveX)this).get_accState;
+                FakesDelegates.Func<object, object> observerDelegate = ((_CommandBarActiveX)this).get_accState;
                 // The state is likewise returned as Object. The default comes from the behavior
                 // for type Object.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1470, varChild);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, Object> ___shimFunc1470 = this.AccStateGetObject;
-            if ((___shimFunc1470 != null))
+            FakesDelegates.Func<Object, Object> userDelegate = this.AccStateGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1470(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             return ___innerBehavior.Result<Stub_CommandBarActiveX, Object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accState");
@@ -603,13 +603,13 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Func<object, string> ___instanceFunc1471 = ((_CommandBarActiveX)this).get_accValue;
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceFunc1471, varChild);
+                FakesDelegates.Func<object, string> observerDelegate = ((_CommandBarActiveX)this).get_accValue;
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild);
             }
-            FakesDelegates.Func<Object, String> ___shimFunc1471 = this.AccValueGetObject;
-            if ((___shimFunc1471 != null))
+            FakesDelegates.Func<Object, String> userDelegate = this.AccValueGetObject;
+            if ((userDelegate != null))
             {
-                return ___shimFunc1471(varChild);
+                return userDelegate(varChild);
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
             return ___innerBehavior.Result<Stub_CommandBarActiveX, String>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accValue");
@@ -623,18 +623,18 @@ namespace Microsoft.Office.Core.Fakes
             var ___instanceObserver = (this as IStubObservable).InstanceObserver;
             if ((___instanceObserver != null))
             {
-                FakesDelegates.Action<object, string> ___instanceAction1472 = ((_CommandBarActiveX)this).set_accName;
+                FakesDelegates.Action<object, string> observerDelegate = ((_CommandBarActiveX)this).set_accName;
                 // The arguments are forwarded in declaration order, varChild then pszName. A null
                 // pszName is forwarded as is.
-                ___instanceObserver.Enter(typeof(_CommandBarActiveX), ___instanceAction1472, varChild, pszName);
+                ___instanceObserver.Enter(typeof(_CommandBarActiveX), observerDelegate, varChild, pszName);
             }
             // The "Set" infix and the two-type suffix mark this as the setter of the indexed
             // accName property, separate from AccNameGetObject. Setting one delegate does not
             // affect the other.
-            FakesDelegates.Action<Object, String> ___shimAction1472 = this.AccNameSetObjectString;
-            if ((___shimAction1472 != null))
+            FakesDelegates.Action<Object, String> userDelegate = this.AccNameSetObjectString;
+            if ((userDelegate != null))
             {
-                ___shimAction1472(varChild, pszName);
+                userDelegate(varChild, pszName);
                 return;
             }
             var ___innerBehavior = (this as IStub).InstanceBehavior;
