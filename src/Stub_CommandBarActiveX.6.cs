@@ -20,8 +20,8 @@ namespace Microsoft.Office.Core.Fakes {
             // is built only when an observer is attached.
             if ((observer != null))
             {
-                var href0=new FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._CommandBarActiveX)this).set_accValue);
-                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarActiveX), href0, varChild, pszValue);
+                var observerDelegate=new FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._CommandBarActiveX)this).set_accValue);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarActiveX), observerDelegate, varChild, pszValue);
             }
             // A delegate set by the test replaces the default behavior entirely, and the behavior
             // is never consulted for this call.
@@ -45,8 +45,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href1=new FakesDelegates.Action<object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accDoDefaultAction);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href1, varChild);
+                var observerDelegate=new FakesDelegates.Action<object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accDoDefaultAction);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccDoDefaultActionObject02 != null))
             {
@@ -67,8 +67,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href2=new FakesDelegates.Func<int, int, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accHitTest);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href2, xLeft, yTop);
+                var observerDelegate=new FakesDelegates.Func<int, int, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accHitTest);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, xLeft, yTop);
             }
             if ((this.AccHitTestInt32Int3202 != null))
             {
@@ -89,10 +89,10 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href3=new OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accLocation);
+                var observerDelegate=new OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accLocation);
                 // The four out slots are passed to the observer as null because they hold no value
                 // on entry. Only varChild, in the fifth slot, is a real argument.
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href3, new object[] {
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, new object[] {
                             null,
                             null,
                             null,
@@ -123,8 +123,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href4=new FakesDelegates.Func<int, object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accNavigate);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href4, navDir, varStart);
+                var observerDelegate=new FakesDelegates.Func<int, object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accNavigate);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, navDir, varStart);
             }
             if ((this.AccNavigateInt32Object02 != null))
             {
@@ -142,8 +142,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href5=new FakesDelegates.Action<int, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accSelect);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href5, flagsSelect, varChild);
+                var observerDelegate=new FakesDelegates.Action<int, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accSelect);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, flagsSelect, varChild);
             }
             if ((this.AccSelectInt32Object02 != null))
             {
@@ -162,8 +162,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href6=new FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accChild);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href6, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccChildGetObject02 != null))
             {
@@ -177,8 +177,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href7=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accDefaultAction);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href7, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accDefaultAction);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccDefaultActionGetObject02 != null))
             {
@@ -192,8 +192,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href8=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accDescription);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href8, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accDescription);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccDescriptionGetObject02 != null))
             {
@@ -207,8 +207,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href9=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accHelp);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href9, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accHelp);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccHelpGetObject02 != null))
             {
@@ -226,8 +226,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href10=new OfficeDelegates.Out0Func3<string, object, int>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accHelpTopic);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href10, null, varChild);
+                var observerDelegate=new OfficeDelegates.Out0Func3<string, object, int>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accHelpTopic);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, null, varChild);
             }
             if ((this.AccHelpTopicGetStringOutObject02 != null))
             {
@@ -244,8 +244,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href11=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accKeyboardShortcut);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href11, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accKeyboardShortcut);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccKeyboardShortcutGetObject02 != null))
             {
@@ -259,8 +259,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href12=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accName);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href12, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accName);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccNameGetObject02 != null))
             {
@@ -278,8 +278,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href13=new FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accRole);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href13, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accRole);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccRoleGetObject02 != null))
             {
@@ -293,8 +293,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href14=new FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accState);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href14, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accState);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccStateGetObject02 != null))
             {
@@ -308,8 +308,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href15=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accValue);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href15, varChild);
+                var observerDelegate=new FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accValue);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild);
             }
             if ((this.AccValueGetObject02 != null))
             {
@@ -327,8 +327,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href16=new FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).set_accName);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href16, varChild, pszName);
+                var observerDelegate=new FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).set_accName);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild, pszName);
             }
             if ((this.AccNameSetObjectString02 != null))
             {
@@ -349,8 +349,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                var href17=new FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).set_accValue);
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), href17, varChild, pszValue);
+                var observerDelegate=new FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).set_accValue);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate, varChild, pszValue);
             }
             if ((this.AccValueSetObjectString02 != null))
             {
@@ -379,8 +379,8 @@ namespace Microsoft.Office.Core.Fakes {
                     // BindProperty takes true here to bind the getter. The setter below passes
                     // false. Swapping the flag hands the observer a delegate of the wrong shape
                     // for the Func cast.
-                    var href18=((FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarActiveX), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarActiveX), href18);
+                    var observerDelegate=((FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarActiveX), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarActiveX), observerDelegate);
                 }
                 if ((this.OLEUsageGet != null))
                 {
@@ -398,8 +398,8 @@ namespace Microsoft.Office.Core.Fakes {
                 {
                     // The setter is reported with the incoming value as its single argument. That
                     // value is passed before the delegate can see it.
-                    var href19=((FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarActiveX), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarActiveX), href19, value);
+                    var observerDelegate=((FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core._CommandBarActiveX), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarActiveX), observerDelegate, value);
                 }
                 // When a setter delegate is present, the new value goes only to that delegate. No
                 // default behavior records it, so a later get returns whatever OLEUsageGet or the
@@ -423,8 +423,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    var href20=((FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), href20);
+                    var observerDelegate=((FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", true, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 if ((this.OLEUsageGet01 != null))
                 {
@@ -440,8 +440,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    var href21=((FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), href21, value);
+                    var observerDelegate=((FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "OLEUsage", false, typeof(global::Microsoft.Office.Core.MsoControlOLEUsage))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate, value);
                 }
                 // OLEUsageSetMsoControlOLEUsage01 handles only writes made through
                 // CommandBarControl.
