@@ -16,13 +16,13 @@ namespace Microsoft.Office.Core.Fakes {
                 // Every accessor follows the same order: notify the observer, then try the test's
                 // delegate, then fall back to the instance behaviour. The observer comes first so
                 // the access is recorded even when a delegate answers and returns early.
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
                     // The flag true binds the getter and false binds the setter. The interface
                     // type passed here must match the one named in Enter so the observer can tell
                     // apart the same-named members of different interfaces.
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BuiltIn", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback);
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "BuiltIn", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 // The delegate is read into a local once, so a test that clears the field while
                 // this runs cannot cause a null call between the check and the invocation.
@@ -44,10 +44,10 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         bool global::Microsoft.Office.Core._CommandBarButton.BuiltIn {
             get {
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "BuiltIn", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "BuiltIn", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate);
                 }
                 var @__callback = BuiltInGet;
                 if (@__callback != null) {
@@ -68,10 +68,10 @@ namespace Microsoft.Office.Core.Fakes {
         bool global::Microsoft.Office.Core._CommandBarButton.BuiltInFace {
             get {
                 AttachBackingFieldToBuiltInFace();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "BuiltInFace", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "BuiltInFace", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate);
                 }
                 var @__callback = BuiltInFaceGet;
                 if (@__callback != null) {
@@ -84,10 +84,10 @@ namespace Microsoft.Office.Core.Fakes {
             // the test assigned.
             set {
                 AttachBackingFieldToBuiltInFace();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "BuiltInFace", false, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback, value);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "BuiltInFace", false, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate, value);
                 }
                 // When a test supplies a setter delegate, it alone handles the value and the
                 // behaviour is not consulted. A fake that should also remember the value must
@@ -114,10 +114,10 @@ namespace Microsoft.Office.Core.Fakes {
         string global::Microsoft.Office.Core.CommandBarControl.Caption {
             get {
                 AttachBackingFieldToCaption01();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var @__callback = CaptionGet01;
                 if (@__callback != null) {
@@ -128,10 +128,10 @@ namespace Microsoft.Office.Core.Fakes {
             }
             set {
                 AttachBackingFieldToCaption01();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback, value);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Caption", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate, value);
                 }
                 var @__callback = CaptionSetString01;
                 if (@__callback != null) {
@@ -150,10 +150,10 @@ namespace Microsoft.Office.Core.Fakes {
         string global::Microsoft.Office.Core._CommandBarButton.Caption {
             get {
                 AttachBackingFieldToCaption();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Caption", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Caption", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate);
                 }
                 var @__callback = CaptionGet;
                 if (@__callback != null) {
@@ -164,10 +164,10 @@ namespace Microsoft.Office.Core.Fakes {
             }
             set {
                 AttachBackingFieldToCaption();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Caption", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback, value);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Caption", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate, value);
                 }
                 var @__callback = CaptionSetString;
                 if (@__callback != null) {
@@ -186,10 +186,10 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         object global::Microsoft.Office.Core.CommandBarControl.Control {
             get {
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Control", true, typeof(object)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Control", true, typeof(object)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var @__callback = ControlGet01;
                 if (@__callback != null) {
@@ -202,10 +202,10 @@ namespace Microsoft.Office.Core.Fakes {
 
         object global::Microsoft.Office.Core._CommandBarButton.Control {
             get {
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Control", true, typeof(object)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Control", true, typeof(object)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate);
                 }
                 var @__callback = ControlGet;
                 if (@__callback != null) {
@@ -224,10 +224,10 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         int global::Microsoft.Office.Core._CommandBarButton.Creator {
             get {
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Creator", true, typeof(int)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Creator", true, typeof(int)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate);
                 }
                 var @__callback = CreatorGet;
                 if (@__callback != null) {
@@ -240,10 +240,10 @@ namespace Microsoft.Office.Core.Fakes {
 
         int global::Microsoft.Office.Core.CommandBarControl.Creator {
             get {
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Creator", true, typeof(int)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Creator", true, typeof(int)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var @__callback = CreatorGet01;
                 if (@__callback != null) {
@@ -260,10 +260,10 @@ namespace Microsoft.Office.Core.Fakes {
         /// </summary>
         int global::Microsoft.Office.Core._IMsoOleAccDispObj.Creator {
             get {
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), "Creator", true, typeof(int)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), "Creator", true, typeof(int)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), observerDelegate);
                 }
                 var @__callback = CreatorGet02;
                 if (@__callback != null) {
@@ -282,10 +282,10 @@ namespace Microsoft.Office.Core.Fakes {
         string global::Microsoft.Office.Core._CommandBarButton.DescriptionText {
             get {
                 AttachBackingFieldToDescriptionText();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "DescriptionText", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "DescriptionText", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate);
                 }
                 var @__callback = DescriptionTextGet;
                 if (@__callback != null) {
@@ -296,10 +296,10 @@ namespace Microsoft.Office.Core.Fakes {
             }
             set {
                 AttachBackingFieldToDescriptionText();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "DescriptionText", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback, value);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "DescriptionText", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate, value);
                 }
                 var @__callback = DescriptionTextSetString;
                 if (@__callback != null) {
@@ -319,10 +319,10 @@ namespace Microsoft.Office.Core.Fakes {
         string global::Microsoft.Office.Core.CommandBarControl.DescriptionText {
             get {
                 AttachBackingFieldToDescriptionText01();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", true, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var @__callback = DescriptionTextGet01;
                 if (@__callback != null) {
@@ -333,10 +333,10 @@ namespace Microsoft.Office.Core.Fakes {
             }
             set {
                 AttachBackingFieldToDescriptionText01();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback, value);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "DescriptionText", false, typeof(string)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate, value);
                 }
                 var @__callback = DescriptionTextSetString01;
                 if (@__callback != null) {
@@ -357,10 +357,10 @@ namespace Microsoft.Office.Core.Fakes {
         bool global::Microsoft.Office.Core.CommandBarControl.Enabled {
             get {
                 AttachBackingFieldToEnabled01();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var @__callback = EnabledGet01;
                 if (@__callback != null) {
@@ -371,10 +371,10 @@ namespace Microsoft.Office.Core.Fakes {
             }
             set {
                 AttachBackingFieldToEnabled01();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", false, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), __ostub_callback, value);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Enabled", false, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate, value);
                 }
                 // Returning right after the delegate keeps a set from being handled twice, once by
                 // the test and once by the behaviour.
@@ -395,10 +395,10 @@ namespace Microsoft.Office.Core.Fakes {
         bool global::Microsoft.Office.Core._CommandBarButton.Enabled {
             get {
                 AttachBackingFieldToEnabled();
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Enabled", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Enabled", true, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate);
                 }
                 var @__callback = EnabledGet;
                 if (@__callback != null) {
@@ -411,10 +411,10 @@ namespace Microsoft.Office.Core.Fakes {
                 AttachBackingFieldToEnabled();
                 // The observer is told of the set before the delegate runs. An exception thrown by
                 // the delegate therefore still leaves the attempt recorded.
-                var @__stub = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
-                if (@__stub != null) {
-                    var __ostub_callback = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Enabled", false, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>;
-                    @__stub.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), __ostub_callback, value);
+                var observer = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
+                if (observer != null) {
+                    var observerDelegate = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBarButton), "Enabled", false, typeof(bool)) as global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>;
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), observerDelegate, value);
                 }
                 var @__callback = EnabledSetBoolean;
                 if (@__callback != null) {
