@@ -11,17 +11,17 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToBuiltInFace()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool __bfv0;
+            bool backingFieldValue;
             // The holder is attached only when neither the getter nor the setter delegate has been
             // assigned. A test that supplied either callback keeps full control of both
             // directions. The behavior is consulted last because the `&&` chain short-circuits: if
             // a delegate is already present, `TryGetValue` is never called.
-            if (BuiltInFaceSetBoolean == null && (this.BuiltInFaceGet == null && instanceBehavior.TryGetValue(this, out __bfv0)))
+            if (BuiltInFaceSetBoolean == null && (this.BuiltInFaceGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
                 // The getter and setter below come from this one holder, so a value written
                 // through the setter is what the getter returns next. The initial value is
                 // whatever the instance behavior produced for a bool.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__bfv0);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
                 this.BuiltInFaceGet = value_holder.GetGetter();
                 // Both delegates are assigned together. Because the guard needs both to be null,
                 // calling this method again after a successful attach never replaces the holder or
@@ -34,15 +34,15 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToCaption()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv1;
+            string backingFieldValue;
             // This uses the same guard as the other attach methods. It checks the unsuffixed
             // Caption delegates, which are separate from the `01` pair, so each pair gets its own
             // holder and its own stored string.
-            if (CaptionSetString == null && (this.CaptionGet == null && instanceBehavior.TryGetValue(this, out __bfv1)))
+            if (CaptionSetString == null && (this.CaptionGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
                 // A string holder may start as null if that is what the behavior returned. The
                 // getter then returns that null until something is written.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv1);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.CaptionGet = value_holder.GetGetter();
                 this.CaptionSetString = value_holder.GetSetter();
             }
@@ -52,13 +52,13 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToCaption01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv2;
+            string backingFieldValue;
             // The `01` pair is independent of `CaptionGet`/`CaptionSetString`. Attaching one pair
             // leaves the other untouched, so the two Caption members can hold different values
             // unless a test links them.
-            if (CaptionSetString01 == null && (this.CaptionGet01 == null && instanceBehavior.TryGetValue(this, out __bfv2)))
+            if (CaptionSetString01 == null && (this.CaptionGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv2);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.CaptionGet01 = value_holder.GetGetter();
                 this.CaptionSetString01 = value_holder.GetSetter();
             }
@@ -68,12 +68,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToDescriptionText()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv3;
+            string backingFieldValue;
             // This follows the same rule as the other attach methods: an existing DescriptionText
             // getter or setter suppresses the backing field entirely.
-            if (DescriptionTextSetString == null && (this.DescriptionTextGet == null && instanceBehavior.TryGetValue(this, out __bfv3)))
+            if (DescriptionTextSetString == null && (this.DescriptionTextGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv3);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.DescriptionTextGet = value_holder.GetGetter();
                 this.DescriptionTextSetString = value_holder.GetSetter();
             }
@@ -83,12 +83,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToDescriptionText01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv4;
+            string backingFieldValue;
             // This is the `01` DescriptionText pair. It is guarded and stored separately from the
             // unsuffixed pair above.
-            if (DescriptionTextSetString01 == null && (this.DescriptionTextGet01 == null && instanceBehavior.TryGetValue(this, out __bfv4)))
+            if (DescriptionTextSetString01 == null && (this.DescriptionTextGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv4);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.DescriptionTextGet01 = value_holder.GetGetter();
                 this.DescriptionTextSetString01 = value_holder.GetSetter();
             }
@@ -98,13 +98,13 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToEnabled()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool __bfv5;
+            bool backingFieldValue;
             // A value is stored only when the instance behavior yields one. If `TryGetValue`
             // returns false, both delegates stay null and accessors fall through to the behavior's
             // result on each call.
-            if (EnabledSetBoolean == null && (this.EnabledGet == null && instanceBehavior.TryGetValue(this, out __bfv5)))
+            if (EnabledSetBoolean == null && (this.EnabledGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__bfv5);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
                 this.EnabledGet = value_holder.GetGetter();
                 this.EnabledSetBoolean = value_holder.GetSetter();
             }
@@ -114,12 +114,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToEnabled01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool __bfv6;
+            bool backingFieldValue;
             // The `01` Enabled pair is checked and filled independently of the unsuffixed Enabled
             // pair.
-            if (EnabledSetBoolean01 == null && (this.EnabledGet01 == null && instanceBehavior.TryGetValue(this, out __bfv6)))
+            if (EnabledSetBoolean01 == null && (this.EnabledGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__bfv6);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
                 this.EnabledGet01 = value_holder.GetGetter();
                 this.EnabledSetBoolean01 = value_holder.GetSetter();
             }
@@ -129,12 +129,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToFaceId()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv7;
+            int backingFieldValue;
             // FaceId has a single attach method here, unlike the paired members. Its one holder
             // serves `FaceIdGet` and `FaceIdSetInt32`.
-            if (FaceIdSetInt32 == null && (this.FaceIdGet == null && instanceBehavior.TryGetValue(this, out __bfv7)))
+            if (FaceIdSetInt32 == null && (this.FaceIdGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv7);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.FaceIdGet = value_holder.GetGetter();
                 this.FaceIdSetInt32 = value_holder.GetSetter();
             }
@@ -144,12 +144,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHeight()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv8;
+            int backingFieldValue;
             // The Height holder is created only once. Later calls see non-null delegates and leave
             // the stored int as the test last set it.
-            if (HeightSetInt32 == null && (this.HeightGet == null && instanceBehavior.TryGetValue(this, out __bfv8)))
+            if (HeightSetInt32 == null && (this.HeightGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv8);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.HeightGet = value_holder.GetGetter();
                 this.HeightSetInt32 = value_holder.GetSetter();
             }
@@ -159,12 +159,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHeight01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv9;
+            int backingFieldValue;
             // The `01` Height pair keeps its own int. Writing through `HeightSetInt3201` does not
             // change what `HeightGet` returns.
-            if (HeightSetInt3201 == null && (this.HeightGet01 == null && instanceBehavior.TryGetValue(this, out __bfv9)))
+            if (HeightSetInt3201 == null && (this.HeightGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv9);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.HeightGet01 = value_holder.GetGetter();
                 this.HeightSetInt3201 = value_holder.GetSetter();
             }
@@ -174,12 +174,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHelpContextId()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv10;
+            int backingFieldValue;
             // The guard prevents a test-supplied HelpContextId callback from being overwritten by
             // a plain stored value.
-            if (HelpContextIdSetInt32 == null && (this.HelpContextIdGet == null && instanceBehavior.TryGetValue(this, out __bfv10)))
+            if (HelpContextIdSetInt32 == null && (this.HelpContextIdGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv10);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.HelpContextIdGet = value_holder.GetGetter();
                 this.HelpContextIdSetInt32 = value_holder.GetSetter();
             }
@@ -189,11 +189,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHelpContextId01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv11;
+            int backingFieldValue;
             // The `01` HelpContextId pair is independent of the unsuffixed one.
-            if (HelpContextIdSetInt3201 == null && (this.HelpContextIdGet01 == null && instanceBehavior.TryGetValue(this, out __bfv11)))
+            if (HelpContextIdSetInt3201 == null && (this.HelpContextIdGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv11);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.HelpContextIdGet01 = value_holder.GetGetter();
                 this.HelpContextIdSetInt3201 = value_holder.GetSetter();
             }
@@ -203,12 +203,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHelpFile()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv12;
+            string backingFieldValue;
             // The HelpFile string holder is attached only if no HelpFile delegate is set and the
             // behavior supplies a value.
-            if (HelpFileSetString == null && (this.HelpFileGet == null && instanceBehavior.TryGetValue(this, out __bfv12)))
+            if (HelpFileSetString == null && (this.HelpFileGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv12);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.HelpFileGet = value_holder.GetGetter();
                 this.HelpFileSetString = value_holder.GetSetter();
             }
@@ -218,11 +218,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHelpFile01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv13;
+            string backingFieldValue;
             // The `01` HelpFile pair has its own holder and its own starting value.
-            if (HelpFileSetString01 == null && (this.HelpFileGet01 == null && instanceBehavior.TryGetValue(this, out __bfv13)))
+            if (HelpFileSetString01 == null && (this.HelpFileGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv13);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.HelpFileGet01 = value_holder.GetGetter();
                 this.HelpFileSetString01 = value_holder.GetSetter();
             }
@@ -232,12 +232,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHyperlinkType()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType __bfv14;
+            Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType backingFieldValue;
             // The enum value taken from the behavior is stored as is, with no range check. Any
             // value the behavior returns, including ones outside the declared members, is kept.
-            if (HyperlinkTypeSetMsoCommandBarButtonHyperlinkType == null && (this.HyperlinkTypeGet == null && instanceBehavior.TryGetValue(this, out __bfv14)))
+            if (HyperlinkTypeSetMsoCommandBarButtonHyperlinkType == null && (this.HyperlinkTypeGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType>(__bfv14);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType>(backingFieldValue);
                 this.HyperlinkTypeGet = value_holder.GetGetter();
                 this.HyperlinkTypeSetMsoCommandBarButtonHyperlinkType = value_holder.GetSetter();
             }
@@ -247,12 +247,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToMask()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stdole.IPictureDisp __bfv15;
+            stdole.IPictureDisp backingFieldValue;
             // The picture reference is held, not cloned. The getter returns the same
             // `IPictureDisp` instance the holder was given or last set.
-            if (MaskSetIPictureDisp == null && (this.MaskGet == null && instanceBehavior.TryGetValue(this, out __bfv15)))
+            if (MaskSetIPictureDisp == null && (this.MaskGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp>(__bfv15);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp>(backingFieldValue);
                 this.MaskGet = value_holder.GetGetter();
                 this.MaskSetIPictureDisp = value_holder.GetSetter();
             }
@@ -262,11 +262,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToOLEUsage()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            Microsoft.Office.Core.MsoControlOLEUsage __bfv16;
+            Microsoft.Office.Core.MsoControlOLEUsage backingFieldValue;
             // The OLEUsage enum value is stored without validation, the same as HyperlinkType.
-            if (OLEUsageSetMsoControlOLEUsage == null && (this.OLEUsageGet == null && instanceBehavior.TryGetValue(this, out __bfv16)))
+            if (OLEUsageSetMsoControlOLEUsage == null && (this.OLEUsageGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage>(__bfv16);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage>(backingFieldValue);
                 this.OLEUsageGet = value_holder.GetGetter();
                 this.OLEUsageSetMsoControlOLEUsage = value_holder.GetSetter();
             }
@@ -276,11 +276,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToOLEUsage01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            Microsoft.Office.Core.MsoControlOLEUsage __bfv17;
+            Microsoft.Office.Core.MsoControlOLEUsage backingFieldValue;
             // The `01` OLEUsage pair is guarded and stored separately from the unsuffixed pair.
-            if (OLEUsageSetMsoControlOLEUsage01 == null && (this.OLEUsageGet01 == null && instanceBehavior.TryGetValue(this, out __bfv17)))
+            if (OLEUsageSetMsoControlOLEUsage01 == null && (this.OLEUsageGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage>(__bfv17);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoControlOLEUsage>(backingFieldValue);
                 this.OLEUsageGet01 = value_holder.GetGetter();
                 this.OLEUsageSetMsoControlOLEUsage01 = value_holder.GetSetter();
             }
@@ -290,11 +290,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToOnAction()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv18;
+            string backingFieldValue;
             // The OnAction string holder follows the same attach-once rule as the others.
-            if (OnActionSetString == null && (this.OnActionGet == null && instanceBehavior.TryGetValue(this, out __bfv18)))
+            if (OnActionSetString == null && (this.OnActionGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv18);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.OnActionGet = value_holder.GetGetter();
                 this.OnActionSetString = value_holder.GetSetter();
             }
@@ -304,11 +304,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToOnAction01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv19;
+            string backingFieldValue;
             // The `01` OnAction pair is independent, so the two OnAction members may diverge.
-            if (OnActionSetString01 == null && (this.OnActionGet01 == null && instanceBehavior.TryGetValue(this, out __bfv19)))
+            if (OnActionSetString01 == null && (this.OnActionGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv19);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.OnActionGet01 = value_holder.GetGetter();
                 this.OnActionSetString01 = value_holder.GetSetter();
             }
@@ -318,12 +318,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToParameter()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv20;
+            string backingFieldValue;
             // Parameter is stored only when the behavior yields a value and no Parameter delegate
             // exists.
-            if (ParameterSetString == null && (this.ParameterGet == null && instanceBehavior.TryGetValue(this, out __bfv20)))
+            if (ParameterSetString == null && (this.ParameterGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv20);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.ParameterGet = value_holder.GetGetter();
                 this.ParameterSetString = value_holder.GetSetter();
             }
@@ -333,11 +333,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToParameter01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv21;
+            string backingFieldValue;
             // The `01` Parameter pair has its own holder.
-            if (ParameterSetString01 == null && (this.ParameterGet01 == null && instanceBehavior.TryGetValue(this, out __bfv21)))
+            if (ParameterSetString01 == null && (this.ParameterGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv21);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.ParameterGet01 = value_holder.GetGetter();
                 this.ParameterSetString01 = value_holder.GetSetter();
             }
@@ -347,12 +347,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToPicture()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            stdole.IPictureDisp __bfv22;
+            stdole.IPictureDisp backingFieldValue;
             // As with Mask, the held picture is the same reference that is returned and replaced.
             // No copy is made.
-            if (PictureSetIPictureDisp == null && (this.PictureGet == null && instanceBehavior.TryGetValue(this, out __bfv22)))
+            if (PictureSetIPictureDisp == null && (this.PictureGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp>(__bfv22);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<stdole.IPictureDisp>(backingFieldValue);
                 this.PictureGet = value_holder.GetGetter();
                 this.PictureSetIPictureDisp = value_holder.GetSetter();
             }
@@ -362,11 +362,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToPriority()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv23;
+            int backingFieldValue;
             // The Priority int is kept exactly as set, and the holder enforces no bounds.
-            if (PrioritySetInt32 == null && (this.PriorityGet == null && instanceBehavior.TryGetValue(this, out __bfv23)))
+            if (PrioritySetInt32 == null && (this.PriorityGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv23);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.PriorityGet = value_holder.GetGetter();
                 this.PrioritySetInt32 = value_holder.GetSetter();
             }
@@ -376,11 +376,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToPriority01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv24;
+            int backingFieldValue;
             // The `01` Priority pair keeps a separate int from the unsuffixed pair.
-            if (PrioritySetInt3201 == null && (this.PriorityGet01 == null && instanceBehavior.TryGetValue(this, out __bfv24)))
+            if (PrioritySetInt3201 == null && (this.PriorityGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv24);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.PriorityGet01 = value_holder.GetGetter();
                 this.PrioritySetInt3201 = value_holder.GetSetter();
             }
@@ -390,12 +390,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToShortcutText()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv25;
+            string backingFieldValue;
             // ShortcutText has one attach method, so there is a single holder for its getter and
             // setter.
-            if (ShortcutTextSetString == null && (this.ShortcutTextGet == null && instanceBehavior.TryGetValue(this, out __bfv25)))
+            if (ShortcutTextSetString == null && (this.ShortcutTextGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv25);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.ShortcutTextGet = value_holder.GetGetter();
                 this.ShortcutTextSetString = value_holder.GetSetter();
             }
@@ -405,12 +405,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToState()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            Microsoft.Office.Core.MsoButtonState __bfv26;
+            Microsoft.Office.Core.MsoButtonState backingFieldValue;
             // The State enum is stored unchecked. Setting it through the setter does not affect
             // any other property's holder.
-            if (StateSetMsoButtonState == null && (this.StateGet == null && instanceBehavior.TryGetValue(this, out __bfv26)))
+            if (StateSetMsoButtonState == null && (this.StateGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonState> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonState>(__bfv26);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonState> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonState>(backingFieldValue);
                 this.StateGet = value_holder.GetGetter();
                 this.StateSetMsoButtonState = value_holder.GetSetter();
             }
@@ -420,11 +420,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToStyle()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            Microsoft.Office.Core.MsoButtonStyle __bfv27;
+            Microsoft.Office.Core.MsoButtonStyle backingFieldValue;
             // The Style enum is stored unchecked and has a single holder.
-            if (StyleSetMsoButtonStyle == null && (this.StyleGet == null && instanceBehavior.TryGetValue(this, out __bfv27)))
+            if (StyleSetMsoButtonStyle == null && (this.StyleGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonStyle> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonStyle>(__bfv27);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonStyle> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<Microsoft.Office.Core.MsoButtonStyle>(backingFieldValue);
                 this.StyleGet = value_holder.GetGetter();
                 this.StyleSetMsoButtonStyle = value_holder.GetSetter();
             }
@@ -434,12 +434,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToTag()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv28;
+            string backingFieldValue;
             // The Tag string follows the attach-once rule. A later call keeps the last value
             // written.
-            if (TagSetString == null && (this.TagGet == null && instanceBehavior.TryGetValue(this, out __bfv28)))
+            if (TagSetString == null && (this.TagGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv28);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.TagGet = value_holder.GetGetter();
                 this.TagSetString = value_holder.GetSetter();
             }
@@ -449,11 +449,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToTag01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv29;
+            string backingFieldValue;
             // The `01` Tag pair is independent of the unsuffixed Tag pair.
-            if (TagSetString01 == null && (this.TagGet01 == null && instanceBehavior.TryGetValue(this, out __bfv29)))
+            if (TagSetString01 == null && (this.TagGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv29);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.TagGet01 = value_holder.GetGetter();
                 this.TagSetString01 = value_holder.GetSetter();
             }
@@ -463,12 +463,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToTooltipText()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv30;
+            string backingFieldValue;
             // The TooltipText holder is attached only when neither TooltipText delegate is
             // present.
-            if (TooltipTextSetString == null && (this.TooltipTextGet == null && instanceBehavior.TryGetValue(this, out __bfv30)))
+            if (TooltipTextSetString == null && (this.TooltipTextGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv30);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.TooltipTextGet = value_holder.GetGetter();
                 this.TooltipTextSetString = value_holder.GetSetter();
             }
@@ -478,11 +478,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToTooltipText01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            string __bfv31;
+            string backingFieldValue;
             // The `01` TooltipText pair has its own stored string.
-            if (TooltipTextSetString01 == null && (this.TooltipTextGet01 == null && instanceBehavior.TryGetValue(this, out __bfv31)))
+            if (TooltipTextSetString01 == null && (this.TooltipTextGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(__bfv31);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<string>(backingFieldValue);
                 this.TooltipTextGet01 = value_holder.GetGetter();
                 this.TooltipTextSetString01 = value_holder.GetSetter();
             }
@@ -492,11 +492,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToVisible()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool __bfv32;
+            bool backingFieldValue;
             // Visible is stored as given. Nothing here ties it to Enabled or any other bool.
-            if (VisibleSetBoolean == null && (this.VisibleGet == null && instanceBehavior.TryGetValue(this, out __bfv32)))
+            if (VisibleSetBoolean == null && (this.VisibleGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__bfv32);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
                 this.VisibleGet = value_holder.GetGetter();
                 this.VisibleSetBoolean = value_holder.GetSetter();
             }
@@ -506,11 +506,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToVisible01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            bool __bfv33;
+            bool backingFieldValue;
             // The `01` Visible pair is separate from the unsuffixed pair.
-            if (VisibleSetBoolean01 == null && (this.VisibleGet01 == null && instanceBehavior.TryGetValue(this, out __bfv33)))
+            if (VisibleSetBoolean01 == null && (this.VisibleGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(__bfv33);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingFieldValue);
                 this.VisibleGet01 = value_holder.GetGetter();
                 this.VisibleSetBoolean01 = value_holder.GetSetter();
             }
@@ -520,11 +520,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToWidth()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv34;
+            int backingFieldValue;
             // The Width int is stored as set. Nothing links it to Height.
-            if (WidthSetInt32 == null && (this.WidthGet == null && instanceBehavior.TryGetValue(this, out __bfv34)))
+            if (WidthSetInt32 == null && (this.WidthGet == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv34);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.WidthGet = value_holder.GetGetter();
                 this.WidthSetInt32 = value_holder.GetSetter();
             }
@@ -534,11 +534,11 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToWidth01()
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            int __bfv35;
+            int backingFieldValue;
             // The `01` Width pair keeps its own int, apart from the unsuffixed Width.
-            if (WidthSetInt3201 == null && (this.WidthGet01 == null && instanceBehavior.TryGetValue(this, out __bfv35)))
+            if (WidthSetInt3201 == null && (this.WidthGet01 == null && instanceBehavior.TryGetValue(this, out backingFieldValue)))
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(__bfv35);
+                Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> value_holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingFieldValue);
                 this.WidthGet01 = value_holder.GetGetter();
                 this.WidthSetInt3201 = value_holder.GetSetter();
             }
