@@ -920,14 +920,14 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBar> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBar>(((global::Microsoft.Office.Core._CommandBars)(this)).Add);
                 // The four arguments are packed in parameter order so the observer can match each
                 // one to its parameter.
-                object[] ctorArgs3 = new object[4] {
+                object[] arguments = new object[4] {
                         Name,
                         Position,
                         MenuBar,
                         Temporary};
                 // Add is recorded with all its arguments before the delegate or the behavior is
                 // consulted.
-                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, ctorArgs3);
+                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBar> t0 = this.AddObjectObjectObjectObject;
             if ((t0 != null))
@@ -950,13 +950,13 @@ namespace Microsoft.Office.Core.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, object, global::Microsoft.Office.Core.CommandBar> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, object, global::Microsoft.Office.Core.CommandBar>(((global::Microsoft.Office.Core._CommandBars)(this)).AddEx);
                 // Five entries, in parameter order, including TbtrProtection as the last one.
-                object[] ctorArgs4 = new object[5] {
+                object[] arguments = new object[5] {
                         TbidOrName,
                         Position,
                         MenuBar,
                         Temporary,
                         TbtrProtection};
-                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, ctorArgs4);
+                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, object, global::Microsoft.Office.Core.CommandBar> t0 = this.AddExObjectObjectObjectObjectObject;
             if ((t0 != null))
@@ -1029,12 +1029,12 @@ namespace Microsoft.Office.Core.Fakes
                 // _CommandBars method.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControl> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControl>(((global::Microsoft.Office.Core._CommandBars)(this)).FindControl);
                 // The four search criteria are packed in parameter order.
-                object[] ctorArgs5 = new object[4] {
+                object[] arguments = new object[4] {
                         Type,
                         Id,
                         Tag,
                         Visible};
-                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, ctorArgs5);
+                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControl> t0 = this.FindControlObjectObjectObjectObject;
             if ((t0 != null))
@@ -1054,12 +1054,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControls> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControls>(((global::Microsoft.Office.Core._CommandBars)(this)).FindControls);
                 // Same argument layout as FindControl: Type, Id, Tag, Visible.
-                object[] ctorArgs6 = new object[4] {
+                object[] arguments = new object[4] {
                         Type,
                         Id,
                         Tag,
                         Visible};
-                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, ctorArgs6);
+                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControls> t0 = this.FindControlsObjectObjectObjectObject;
             if ((t0 != null))
@@ -1130,11 +1130,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Reported through the interface method, with the three arguments packed below.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, global::stdole.IPictureDisp> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, global::stdole.IPictureDisp>(((global::Microsoft.Office.Core._CommandBars)(this)).GetImageMso);
                 // The order is idMso, Width, Height. The two ints are boxed for the observer.
-                object[] ctorArgs7 = new object[3] {
+                object[] arguments = new object[3] {
                         idMso,
                         Width,
                         Height};
-                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, ctorArgs7);
+                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, global::stdole.IPictureDisp> t0 = this.GetImageMsoStringInt32Int32;
             if ((t0 != null))
@@ -1287,10 +1287,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int>(((global::Microsoft.Office.Core._CommandBars)(this)).get_IdsString);
                 // The out slot is given default(string), since the real value is not yet known
                 // when the observer is notified.
-                object[] ctorArgs8 = new object[2] {
+                object[] arguments = new object[2] {
                         ids,
                         default(string)};
-                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, ctorArgs8);
+                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> t0 = this.IdsStringGetInt32StringOut;
             if ((t0 != null))
@@ -1318,10 +1318,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int>(((global::Microsoft.Office.Core._CommandBars)(this)).get_TmcGetName);
                 // As in get_IdsString, the out slot is reported as default(string).
-                object[] ctorArgs9 = new object[2] {
+                object[] arguments = new object[2] {
                         tmc,
                         default(string)};
-                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, ctorArgs9);
+                stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> t0 = this.TmcGetNameGetInt32StringOut;
             if ((t0 != null))
