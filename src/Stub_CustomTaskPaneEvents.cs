@@ -39,18 +39,18 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The field is read once into a local so a concurrent reset to null between the check
             // and the call cannot cause a null invocation.
-            FakesDelegates.Action<global::Microsoft.Office.Core.CustomTaskPane> inst1 = this.DockPositionStateChangeCustomTaskPane;
-            if ((object)inst1 != null)
+            FakesDelegates.Action<global::Microsoft.Office.Core.CustomTaskPane> handler = this.DockPositionStateChangeCustomTaskPane;
+            if ((object)handler != null)
             {
-                inst1(CustomTaskPaneInst);
+                handler(CustomTaskPaneInst);
                 // Returning here means a user handler fully replaces the default behaviour; the
                 // two never both run.
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance1 = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
             // Only reached when no handler is set; the behaviour decides whether to do nothing or
             // throw, keyed by the full member name.
-            instance1.VoidResult<Stub_CustomTaskPaneEvents>(this, "Microsoft.Office.Core._CustomTaskPaneEvents.DockPositionStateChange");
+            behavior.VoidResult<Stub_CustomTaskPaneEvents>(this, "Microsoft.Office.Core._CustomTaskPaneEvents.DockPositionStateChange");
         }
         
         void global::Microsoft.Office.Core._CustomTaskPaneEvents.VisibleStateChange(global::Microsoft.Office.Core.CustomTaskPane CustomTaskPaneInst)
@@ -63,14 +63,14 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer1 = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver;
                 observer1.Enter(typeof(global::Microsoft.Office.Core._CustomTaskPaneEvents), d, CustomTaskPaneInst);
             }
-            FakesDelegates.Action<global::Microsoft.Office.Core.CustomTaskPane> inst1 = this.VisibleStateChangeCustomTaskPane;
-            if ((object)inst1 != null)
+            FakesDelegates.Action<global::Microsoft.Office.Core.CustomTaskPane> handler = this.VisibleStateChangeCustomTaskPane;
+            if ((object)handler != null)
             {
-                inst1(CustomTaskPaneInst);
+                handler(CustomTaskPaneInst);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance1 = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-            instance1.VoidResult<Stub_CustomTaskPaneEvents>(this, "Microsoft.Office.Core._CustomTaskPaneEvents.VisibleStateChange");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+            behavior.VoidResult<Stub_CustomTaskPaneEvents>(this, "Microsoft.Office.Core._CustomTaskPaneEvents.VisibleStateChange");
         }
     }
 }
