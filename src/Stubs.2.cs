@@ -25,9 +25,9 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The field is read once into a local, so a test that clears or replaces it during the
             // call does not affect this invocation.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, object, global::Microsoft.Office.Core.CustomTaskPane> behavior_0 = this.CreateCTPStringStringObject;
-            if ((object)behavior_0 != null)
-                return (global::Microsoft.Office.Core.CustomTaskPane)behavior_0.Invoke(CTPAxID, CTPTitle, CTPParentWindow);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, object, global::Microsoft.Office.Core.CustomTaskPane> callback = this.CreateCTPStringStringObject;
+            if ((object)callback != null)
+                return (global::Microsoft.Office.Core.CustomTaskPane)callback.Invoke(CTPAxID, CTPTitle, CTPParentWindow);
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Without a delegate, the result comes from the instance behaviour, keyed by the full
             // interface method name; that behaviour decides whether a default value is returned or
@@ -57,12 +57,12 @@ namespace Microsoft.Office.Core.Fakes
                 // stood on entry, not any change made later by the delegate.
                 observer.Enter(typeof(global::Microsoft.Office.Core.ICommandBarButtonEvents), call_0, Ctrl, CancelDefault);
             }
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<global::Microsoft.Office.Core.CommandBarButton, bool> behavior_0 = this.ClickCommandBarButtonBooleanRef;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Ref1Action2<global::Microsoft.Office.Core.CommandBarButton, bool> callback = this.ClickCommandBarButtonBooleanRef;
+            if ((object)callback != null)
             {
                 // CancelDefault is passed by reference, so a change the delegate makes reaches the
                 // caller; the observer saw only its value on entry.
-                behavior_0.Invoke(Ctrl, ref CancelDefault);
+                callback.Invoke(Ctrl, ref CancelDefault);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -93,10 +93,10 @@ namespace Microsoft.Office.Core.Fakes
                 // any delegate.
                 observer.Enter(typeof(global::Microsoft.Office.Core.ICommandBarComboBoxEvents), call_0, Ctrl);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.CommandBarComboBox> behavior_0 = this.ChangeCommandBarComboBox;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.CommandBarComboBox> callback = this.ChangeCommandBarComboBox;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(Ctrl);
+                callback.Invoke(Ctrl);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -129,10 +129,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The public field shares the member's name; this. refers to the field, while the
             // interface method is reached only through the cast above.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action behavior_0 = this.OnUpdate;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.OnUpdate;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke();
+                callback.Invoke();
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -174,13 +174,13 @@ namespace Microsoft.Office.Core.Fakes
                 // call lines up with the delegate signature.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverter), call_0, bstrSourcePath, bstrDestPath, bstrClass, pcap, null, pcuic);
             }
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out4Action6<string, string, string, global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> behavior_0 = this.HrExportStringStringStringIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out4Action6<string, string, string, global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> callback = this.HrExportStringStringStringIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
+            if ((object)callback != null)
             {
                 // A test delegate must assign ppcp itself, since the out argument is passed
                 // straight through; when it returns, no default behaviour runs and no VoidResult
                 // is recorded.
-                behavior_0.Invoke(bstrSourcePath, bstrDestPath, bstrClass, pcap, out ppcp, pcuic);
+                callback.Invoke(bstrSourcePath, bstrDestPath, bstrClass, pcap, out ppcp, pcuic);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -201,12 +201,12 @@ namespace Microsoft.Office.Core.Fakes
                 // has not yet been produced.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverter), call_0, hrErr, null, pcap);
             }
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out1Action3<int, string, global::Microsoft.Office.Core.IConverterApplicationPreferences> behavior_0 = this.HrGetErrorStringInt32StringOutIConverterApplicationPreferences;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out1Action3<int, string, global::Microsoft.Office.Core.IConverterApplicationPreferences> callback = this.HrGetErrorStringInt32StringOutIConverterApplicationPreferences;
+            if ((object)callback != null)
             {
                 // A test delegate is responsible for assigning pbstrErrorMsg; the default lookup
                 // is skipped entirely.
-                behavior_0.Invoke(hrErr, out pbstrErrorMsg, pcap);
+                callback.Invoke(hrErr, out pbstrErrorMsg, pcap);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -227,10 +227,10 @@ namespace Microsoft.Office.Core.Fakes
                 // them.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverter), call_0, bstrPath, null, pcap, null, pcuic);
             }
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out1Out3Action5<string, string, global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> behavior_0 = this.HrGetFormatStringStringOutIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out1Out3Action5<string, string, global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> callback = this.HrGetFormatStringStringOutIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(bstrPath, out pbstrClass, pcap, out ppcp, pcuic);
+                callback.Invoke(bstrPath, out pbstrClass, pcap, out ppcp, pcuic);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -252,10 +252,10 @@ namespace Microsoft.Office.Core.Fakes
                 // with no value yet.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverter), call_0, bstrSourcePath, bstrDestPath, pcap, null, pcuic);
             }
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out3Action5<string, string, global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> behavior_0 = this.HrImportStringStringIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out3Action5<string, string, global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> callback = this.HrImportStringStringIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(bstrSourcePath, bstrDestPath, pcap, out ppcp, pcuic);
+                callback.Invoke(bstrSourcePath, bstrDestPath, pcap, out ppcp, pcuic);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -275,10 +275,10 @@ namespace Microsoft.Office.Core.Fakes
                 // position.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverter), call_0, pcap, null, pcuic);
             }
-            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out1Action3<global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> behavior_0 = this.HrInitConverterIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out1Action3<global::Microsoft.Office.Core.IConverterApplicationPreferences, global::Microsoft.Office.Core.IConverterPreferences, global::Microsoft.Office.Core.IConverterUICallback> callback = this.HrInitConverterIConverterApplicationPreferencesIConverterPreferencesOutIConverterUICallback;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(pcap, out ppcp, pcuic);
+                callback.Invoke(pcap, out ppcp, pcuic);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -298,10 +298,10 @@ namespace Microsoft.Office.Core.Fakes
                 // and no ValueAtReturn step follows.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverter), call_0, pcuic);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.IConverterUICallback> behavior_0 = this.HrUninitConverterIConverterUICallback;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.IConverterUICallback> callback = this.HrUninitConverterIConverterUICallback;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(pcuic);
+                callback.Invoke(pcuic);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -337,10 +337,10 @@ namespace Microsoft.Office.Core.Fakes
                 // object cast makes it one null argument rather than a null argument array.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverterApplicationPreferences), call_0, (object)null);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<int> behavior_0 = this.HrCheckFormatInt32Out;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<int> callback = this.HrCheckFormatInt32Out;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(out pFormat);
+                callback.Invoke(out pFormat);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -359,10 +359,10 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<string> call_0 = ((global::Microsoft.Office.Core.IConverterApplicationPreferences)this).HrGetApplication;
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverterApplicationPreferences), call_0, (object)null);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<string> behavior_0 = this.HrGetApplicationStringOut;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<string> callback = this.HrGetApplicationStringOut;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(out pbstrApplication);
+                callback.Invoke(out pbstrApplication);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -380,10 +380,10 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<int> call_0 = ((global::Microsoft.Office.Core.IConverterApplicationPreferences)this).HrGetHwnd;
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverterApplicationPreferences), call_0, (object)null);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<int> behavior_0 = this.HrGetHwndInt32Out;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<int> callback = this.HrGetHwndInt32Out;
+            if ((object)callback != null)
             {
-                behavior_0.Invoke(out phwnd);
+                callback.Invoke(out phwnd);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -401,12 +401,12 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<uint> call_0 = ((global::Microsoft.Office.Core.IConverterApplicationPreferences)this).HrGetLcid;
                 observer.Enter(typeof(global::Microsoft.Office.Core.IConverterApplicationPreferences), call_0, (object)null);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<uint> behavior_0 = this.HrGetLcidUInt32Out;
-            if ((object)behavior_0 != null)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutAction<uint> callback = this.HrGetLcidUInt32Out;
+            if ((object)callback != null)
             {
                 // The delegate must assign plcid; once it returns, no default lookup or void
                 // result runs.
-                behavior_0.Invoke(out plcid);
+                callback.Invoke(out plcid);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
