@@ -59,21 +59,21 @@ namespace Microsoft.Office.Core.Fakes {
                 if ((observer != null)) {
                     // Binds a delegate for the interface getter so the observer sees which member
                     // was called; it is built only when an observer is present.
-                    FakesDelegates.Func<object> d_ = (FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Application", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_);
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Application", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del);
                 }
                 // Copied into a local before the null check so a concurrent reassignment of the
                 // field cannot turn the checked delegate into null between test and call.
-                FakesDelegates.Func<object> g = this.ApplicationGet;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<object> func = this.ApplicationGet;
+                if ((func != null)) {
+                    return func();
                 }
                 // Fallback when the test supplied no delegate; what is returned or thrown depends
                 // on the configured behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The string names the interface accessor so the behaviour can tell this getter
                 // apart from the _IMsoDispObj one.
-                return b.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core.BalloonLabels.get_Application");
+                return behavior.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core.BalloonLabels.get_Application");
             }
         }
         
@@ -82,19 +82,19 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<object> d_ = (FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), d_);
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
                 }
                 // _IMsoDispObj.Application has its own delegate, separate from ApplicationGet, so
                 // setting one leaves calls through the other interface on the fallback.
-                FakesDelegates.Func<object> g = this.ApplicationGet01;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<object> func = this.ApplicationGet01;
+                if ((func != null)) {
+                    return func();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // Same fallback as BalloonLabels.Application but under the _IMsoDispObj accessor
                 // name, so the behaviour sees them as separate members.
-                return b.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return behavior.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         
@@ -127,15 +127,15 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToCount();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d_ = (FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Count", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Count", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del);
                 }
-                FakesDelegates.Func<int> g = this.CountGet;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<int> func = this.CountGet;
+                if ((func != null)) {
+                    return func();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-                return b.Result<StubBalloonLabels, int>(this, "Microsoft.Office.Core.BalloonLabels.get_Count");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBalloonLabels, int>(this, "Microsoft.Office.Core.BalloonLabels.get_Count");
             }
             set {
                 // Attaching before the setter lookup means the first write lands in the stored
@@ -143,23 +143,23 @@ namespace Microsoft.Office.Core.Fakes {
                 this.AttachBackingFieldToCount();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<int> d_ = (FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Count", false, typeof(int)));
+                    FakesDelegates.Action<int> del = (FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Count", false, typeof(int)));
                     // The assigned value is passed to the observer so recorded calls include the
                     // argument.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del, value);
                 }
-                FakesDelegates.Action<int> g = this.CountSetInt32;
-                if ((g != null)) {
+                FakesDelegates.Action<int> action = this.CountSetInt32;
+                if ((action != null)) {
                     // Returns right after the test's setter so the behaviour is not also consulted
                     // for the same write.
-                    g(value);
+                    action(value);
                     return;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                     // Reached only when no setter exists even after attaching, i.e. the behaviour
                     // offered no initial value and the test set none.
-                    b.VoidResult<StubBalloonLabels>(this, "Microsoft.Office.Core.BalloonLabels.set_Count");
+                    behavior.VoidResult<StubBalloonLabels>(this, "Microsoft.Office.Core.BalloonLabels.set_Count");
                 }
             }
         }
@@ -169,15 +169,15 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d_ = (FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Creator", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Creator", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del);
                 }
-                FakesDelegates.Func<int> g = this.CreatorGet;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<int> func = this.CreatorGet;
+                if ((func != null)) {
+                    return func();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-                return b.Result<StubBalloonLabels, int>(this, "Microsoft.Office.Core.BalloonLabels.get_Creator");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBalloonLabels, int>(this, "Microsoft.Office.Core.BalloonLabels.get_Creator");
             }
         }
         
@@ -186,17 +186,17 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d_ = (FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), d_);
+                    FakesDelegates.Func<int> del = (FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
                 }
                 // Uses CreatorGet01, independent of CreatorGet; each interface's Creator must be
                 // stubbed on its own.
-                FakesDelegates.Func<int> g = this.CreatorGet01;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<int> func = this.CreatorGet01;
+                if ((func != null)) {
+                    return func();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-                return b.Result<StubBalloonLabels, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBalloonLabels, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         
@@ -205,19 +205,19 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int, object> d_ = (FakesDelegates.Func<int, object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, object>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Item", true, typeof(object), typeof(int)));
+                    FakesDelegates.Func<int, object> del = (FakesDelegates.Func<int, object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, object>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Item", true, typeof(object), typeof(int)));
                     // The index is handed to the observer and to the test delegate, but the
                     // behaviour fallback receives only the member name, not the index.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_, Index);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del, Index);
                 }
-                FakesDelegates.Func<int, object> g = this.ItemGetInt32;
-                if ((g != null)) {
+                FakesDelegates.Func<int, object> func = this.ItemGetInt32;
+                if ((func != null)) {
                     // Any index, including negative or out-of-range ones, goes straight to the
                     // test delegate; the stub itself checks no bounds.
-                    return g(Index);
+                    return func(Index);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-                return b.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core.BalloonLabels.get_Item");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core.BalloonLabels.get_Item");
             }
         }
         
@@ -228,18 +228,18 @@ namespace Microsoft.Office.Core.Fakes {
                 // Unlike the properties, the recorded delegate wraps this same interface method,
                 // so invoking it from the observer re-enters this method and notifies the observer
                 // again.
-                FakesDelegates.Func<global::System.Collections.IEnumerator> d_ = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::Microsoft.Office.Core.BalloonLabels)this).GetEnumerator);
-                observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_);
+                FakesDelegates.Func<global::System.Collections.IEnumerator> del = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::Microsoft.Office.Core.BalloonLabels)this).GetEnumerator);
+                observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del);
             }
             // This field shares its name with the method; inside the class, this.GetEnumerator
             // resolves to the delegate field because the method is only an explicit interface
             // implementation.
-            FakesDelegates.Func<global::System.Collections.IEnumerator> g = this.GetEnumerator;
-            if ((g != null)) {
-                return g();
+            FakesDelegates.Func<global::System.Collections.IEnumerator> func = this.GetEnumerator;
+            if ((func != null)) {
+                return func();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-            return b.Result<StubBalloonLabels, global::System.Collections.IEnumerator>(this, "Microsoft.Office.Core.BalloonLabels.GetEnumerator");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubBalloonLabels, global::System.Collections.IEnumerator>(this, "Microsoft.Office.Core.BalloonLabels.GetEnumerator");
         }
         
         /// <summary>Gets or sets the value of BalloonLabels.Name()</summary>
@@ -247,15 +247,15 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<string> d_ = (FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Name", true, typeof(string)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_);
+                    FakesDelegates.Func<string> del = (FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Name", true, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del);
                 }
-                FakesDelegates.Func<string> g = this.NameGet;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<string> func = this.NameGet;
+                if ((func != null)) {
+                    return func();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-                return b.Result<StubBalloonLabels, string>(this, "Microsoft.Office.Core.BalloonLabels.get_Name");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBalloonLabels, string>(this, "Microsoft.Office.Core.BalloonLabels.get_Name");
             }
         }
         
@@ -264,15 +264,15 @@ namespace Microsoft.Office.Core.Fakes {
             get {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<object> d_ = (FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Parent", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), d_);
+                    FakesDelegates.Func<object> del = (FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.BalloonLabels), "Parent", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.BalloonLabels), del);
                 }
-                FakesDelegates.Func<object> g = this.ParentGet;
-                if ((g != null)) {
-                    return g();
+                FakesDelegates.Func<object> func = this.ParentGet;
+                if ((func != null)) {
+                    return func();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-                return b.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core.BalloonLabels.get_Parent");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBalloonLabels, object>(this, "Microsoft.Office.Core.BalloonLabels.get_Parent");
             }
         }
         
@@ -282,19 +282,19 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // Built from the IEnumerable implementation, so enumerating via foreach is
                 // recorded under IEnumerable rather than BalloonLabels.
-                FakesDelegates.Func<global::System.Collections.IEnumerator> d_ = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
-                observer.Enter(typeof(global::System.Collections.IEnumerable), d_);
+                FakesDelegates.Func<global::System.Collections.IEnumerator> del = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)this).GetEnumerator);
+                observer.Enter(typeof(global::System.Collections.IEnumerable), del);
             }
             // Enumeration through IEnumerable uses GetEnumerator01, not GetEnumerator; a test that
             // sets only one leaves the other path on the behaviour.
-            FakesDelegates.Func<global::System.Collections.IEnumerator> g = this.GetEnumerator01;
-            if ((g != null)) {
-                return g();
+            FakesDelegates.Func<global::System.Collections.IEnumerator> func = this.GetEnumerator01;
+            if ((func != null)) {
+                return func();
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // Fallback key uses the System.Collections name, distinct from the
             // BalloonLabels.GetEnumerator key.
-            return b.Result<StubBalloonLabels, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
+            return behavior.Result<StubBalloonLabels, global::System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
     }
 }
