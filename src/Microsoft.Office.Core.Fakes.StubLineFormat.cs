@@ -431,8 +431,8 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The observer gets a delegate bound back to this stub's own getter (true selects
                 // the getter), not the test's callback, so replaying it re-enters the stub.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Application", true, typeof(object))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Application", true, typeof(object))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             // The field is copied to a local before the null check and call, so a concurrent reset
             // between the check and the call cannot cause a null invoke.
@@ -456,8 +456,8 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // The type and name given here are _IMsoDispObj, so observers can tell which
                 // interface was used.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.ApplicationGet01;
             if ((callback != null)) {
@@ -482,8 +482,8 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // Passing true binds the getter, so what the observer records can be replayed
                 // against this stub.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BackColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BackColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> callback = this.BackColorGet;
             if ((callback != null)) {
@@ -502,8 +502,8 @@ namespace Microsoft.Office.Core.Fakes {
             if ((observer != null)) {
                 // Passing false binds the setter. The value is passed to Enter, so the observer
                 // records the argument along with the call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BackColor", false, typeof(global::Microsoft.Office.Core.ColorFormat))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BackColor", false, typeof(global::Microsoft.Office.Core.ColorFormat))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> callback = this.BackColorSetColorFormat;
             if ((callback != null)) {
@@ -530,8 +530,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToBeginArrowheadLength();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadLength", true, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadLength", true, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength> callback = this.BeginArrowheadLengthGet;
             if ((callback != null)) {
@@ -545,8 +545,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToBeginArrowheadLength();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadLength", false, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadLength", false, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength> callback = this.BeginArrowheadLengthSetMsoArrowheadLength;
             if ((callback != null)) {
@@ -568,8 +568,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToBeginArrowheadStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadStyle", true, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadStyle", true, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle> callback = this.BeginArrowheadStyleGet;
             if ((callback != null)) {
@@ -582,8 +582,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToBeginArrowheadStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadStyle", false, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadStyle", false, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle> callback = this.BeginArrowheadStyleSetMsoArrowheadStyle;
             if ((callback != null)) {
@@ -605,8 +605,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToBeginArrowheadWidth();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadWidth", true, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadWidth", true, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth> callback = this.BeginArrowheadWidthGet;
             if ((callback != null)) {
@@ -619,8 +619,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToBeginArrowheadWidth();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadWidth", false, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "BeginArrowheadWidth", false, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth> callback = this.BeginArrowheadWidthSetMsoArrowheadWidth;
             if ((callback != null)) {
@@ -639,8 +639,8 @@ namespace Microsoft.Office.Core.Fakes {
         get {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Creator", true, typeof(int))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Creator", true, typeof(int))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = this.CreatorGet;
             if ((callback != null)) {
@@ -658,8 +658,8 @@ namespace Microsoft.Office.Core.Fakes {
         get {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
-                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = this.CreatorGet01;
             if ((callback != null)) {
@@ -682,8 +682,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToDashStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineDashStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineDashStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineDashStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "DashStyle", true, typeof(global::Microsoft.Office.Core.MsoLineDashStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineDashStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineDashStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineDashStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "DashStyle", true, typeof(global::Microsoft.Office.Core.MsoLineDashStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineDashStyle> callback = this.DashStyleGet;
             if ((callback != null)) {
@@ -696,8 +696,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToDashStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineDashStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineDashStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineDashStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "DashStyle", false, typeof(global::Microsoft.Office.Core.MsoLineDashStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineDashStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineDashStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineDashStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "DashStyle", false, typeof(global::Microsoft.Office.Core.MsoLineDashStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineDashStyle> callback = this.DashStyleSetMsoLineDashStyle;
             if ((callback != null)) {
@@ -719,8 +719,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToEndArrowheadLength();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadLength", true, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadLength", true, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadLength> callback = this.EndArrowheadLengthGet;
             if ((callback != null)) {
@@ -733,8 +733,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToEndArrowheadLength();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadLength", false, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadLength", false, typeof(global::Microsoft.Office.Core.MsoArrowheadLength))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadLength> callback = this.EndArrowheadLengthSetMsoArrowheadLength;
             if ((callback != null)) {
@@ -756,8 +756,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToEndArrowheadStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadStyle", true, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadStyle", true, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadStyle> callback = this.EndArrowheadStyleGet;
             if ((callback != null)) {
@@ -770,8 +770,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToEndArrowheadStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadStyle", false, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadStyle", false, typeof(global::Microsoft.Office.Core.MsoArrowheadStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadStyle> callback = this.EndArrowheadStyleSetMsoArrowheadStyle;
             if ((callback != null)) {
@@ -793,8 +793,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToEndArrowheadWidth();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadWidth", true, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadWidth", true, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoArrowheadWidth> callback = this.EndArrowheadWidthGet;
             if ((callback != null)) {
@@ -807,8 +807,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToEndArrowheadWidth();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadWidth", false, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth>), this, typeof(global::Microsoft.Office.Core.LineFormat), "EndArrowheadWidth", false, typeof(global::Microsoft.Office.Core.MsoArrowheadWidth))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoArrowheadWidth> callback = this.EndArrowheadWidthSetMsoArrowheadWidth;
             if ((callback != null)) {
@@ -830,8 +830,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToForeColor();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "ForeColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "ForeColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> callback = this.ForeColorGet;
             if ((callback != null)) {
@@ -844,8 +844,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToForeColor();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "ForeColor", false, typeof(global::Microsoft.Office.Core.ColorFormat))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.LineFormat), "ForeColor", false, typeof(global::Microsoft.Office.Core.ColorFormat))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> callback = this.ForeColorSetColorFormat;
             if ((callback != null)) {
@@ -867,8 +867,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToInsetPen();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "InsetPen", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "InsetPen", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> callback = this.InsetPenGet;
             if ((callback != null)) {
@@ -881,8 +881,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToInsetPen();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "InsetPen", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "InsetPen", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> callback = this.InsetPenSetMsoTriState;
             if ((callback != null)) {
@@ -901,8 +901,8 @@ namespace Microsoft.Office.Core.Fakes {
         get {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Parent", true, typeof(object))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Parent", true, typeof(object))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.ParentGet;
             if ((callback != null)) {
@@ -923,8 +923,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToPattern();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPatternType> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPatternType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPatternType>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Pattern", true, typeof(global::Microsoft.Office.Core.MsoPatternType))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPatternType> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPatternType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPatternType>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Pattern", true, typeof(global::Microsoft.Office.Core.MsoPatternType))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPatternType> callback = this.PatternGet;
             if ((callback != null)) {
@@ -937,8 +937,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToPattern();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPatternType> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPatternType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPatternType>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Pattern", false, typeof(global::Microsoft.Office.Core.MsoPatternType))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPatternType> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPatternType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPatternType>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Pattern", false, typeof(global::Microsoft.Office.Core.MsoPatternType))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPatternType> callback = this.PatternSetMsoPatternType;
             if ((callback != null)) {
@@ -960,8 +960,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Style", true, typeof(global::Microsoft.Office.Core.MsoLineStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Style", true, typeof(global::Microsoft.Office.Core.MsoLineStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLineStyle> callback = this.StyleGet;
             if ((callback != null)) {
@@ -974,8 +974,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToStyle();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineStyle> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Style", false, typeof(global::Microsoft.Office.Core.MsoLineStyle))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineStyle> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineStyle>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineStyle>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Style", false, typeof(global::Microsoft.Office.Core.MsoLineStyle))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLineStyle> callback = this.StyleSetMsoLineStyle;
             if ((callback != null)) {
@@ -998,8 +998,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToTransparency();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Transparency", true, typeof(float))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Transparency", true, typeof(float))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> callback = this.TransparencyGet;
             if ((callback != null)) {
@@ -1012,8 +1012,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToTransparency();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Transparency", false, typeof(float))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Transparency", false, typeof(float))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> callback = this.TransparencySetSingle;
             if ((callback != null)) {
@@ -1035,8 +1035,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToVisible();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Visible", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Visible", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> callback = this.VisibleGet;
             if ((callback != null)) {
@@ -1049,8 +1049,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToVisible();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Visible", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Visible", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> callback = this.VisibleSetMsoTriState;
             if ((callback != null)) {
@@ -1074,8 +1074,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToWeight();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Weight", true, typeof(float))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Weight", true, typeof(float))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> callback = this.WeightGet;
             if ((callback != null)) {
@@ -1088,8 +1088,8 @@ namespace Microsoft.Office.Core.Fakes {
             this.AttachBackingFieldToWeight();
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> behaviorCallback = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Weight", false, typeof(float))));
-                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), behaviorCallback, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> del = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.LineFormat), "Weight", false, typeof(float))));
+                observer.Enter(typeof(global::Microsoft.Office.Core.LineFormat), del, value);
             }
             // Copied to a local, as in the other accessors, before the null check and call.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> callback = this.WeightSetSingle;
