@@ -57,10 +57,10 @@ namespace Microsoft.Office.Core.Fakes
                 // ApplicationGet01 serves only the _IMsoDispObj view of Application. Setting
                 // ApplicationGet alone leaves this path on InstanceBehavior, so a test reaching
                 // the object through both interfaces needs both fields set.
-                FakesDelegates.Func<object> hookResult0 = this.ApplicationGet01;
-                if ((hookResult0 != null))
+                FakesDelegates.Func<object> func0 = this.ApplicationGet01;
+                if ((func0 != null))
                 {
-                    return hookResult0();
+                    return func0();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
                 // With no handler, the value comes from InstanceBehavior, keyed by the
@@ -83,10 +83,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // ApplicationGet serves only the PropertyTests view; ApplicationGet01 is used by
                 // the _IMsoDispObj getter above.
-                FakesDelegates.Func<object> hookResult0 = this.ApplicationGet;
-                if ((hookResult0 != null))
+                FakesDelegates.Func<object> func0 = this.ApplicationGet;
+                if ((func0 != null))
                 {
-                    return hookResult0();
+                    return func0();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
                 return behavior0.Result<StubPropertyTests, object>(this, "Microsoft.Office.Core.PropertyTests.get_Application");
@@ -107,10 +107,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Count and the indexer are separate handlers with nothing tying them together. A
                 // stub that reports a count of 3 still answers any index the ItemGetInt32 handler
                 // accepts.
-                FakesDelegates.Func<int> hookResult0 = this.CountGet;
-                if ((hookResult0 != null))
+                FakesDelegates.Func<int> func0 = this.CountGet;
+                if ((func0 != null))
                 {
-                    return hookResult0();
+                    return func0();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
                 return behavior0.Result<StubPropertyTests, int>(this, "Microsoft.Office.Core.PropertyTests.get_Count");
@@ -130,10 +130,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // CreatorGet covers only PropertyTests.Creator; the _IMsoDispObj getter below
                 // reads CreatorGet01 instead.
-                FakesDelegates.Func<int> hookResult0 = this.CreatorGet;
-                if ((hookResult0 != null))
+                FakesDelegates.Func<int> func0 = this.CreatorGet;
+                if ((func0 != null))
                 {
-                    return hookResult0();
+                    return func0();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
                 return behavior0.Result<StubPropertyTests, int>(this, "Microsoft.Office.Core.PropertyTests.get_Creator");
@@ -153,10 +153,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // CreatorGet01 covers only the _IMsoDispObj view of Creator, so the two Creator
                 // views can return different numbers if the two fields hold different delegates.
-                FakesDelegates.Func<int> hookResult0 = this.CreatorGet01;
-                if ((hookResult0 != null))
+                FakesDelegates.Func<int> func0 = this.CreatorGet01;
+                if ((func0 != null))
                 {
-                    return hookResult0();
+                    return func0();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
                 return behavior0.Result<StubPropertyTests, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -177,12 +177,12 @@ namespace Microsoft.Office.Core.Fakes
                     // was made with.
                     observer.Enter(typeof(global::Microsoft.Office.Core.PropertyTests), deleg0, Index);
                 }
-                FakesDelegates.Func<int, PropertyTest> hookResult0 = this.ItemGetInt32;
-                if ((hookResult0 != null))
+                FakesDelegates.Func<int, PropertyTest> func0 = this.ItemGetInt32;
+                if ((func0 != null))
                 {
                     // The index goes to the handler unchanged. Zero, negative or out-of-range
                     // values are only rejected if the handler itself rejects them.
-                    return hookResult0(Index);
+                    return func0(Index);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
                 return behavior0.Result<StubPropertyTests, PropertyTest>(this, "Microsoft.Office.Core.PropertyTests.get_Item");
@@ -209,12 +209,12 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The handler is read into a local before the null test, so a test that clears the
             // field on another thread cannot make the call fail between the check and the invoke.
-            FakesDelegates.Action<string, MsoCondition, object, object, MsoConnector> hookResult0 = this.AddStringMsoConditionObjectObjectMsoConnector;
-            if ((hookResult0 != null))
+            FakesDelegates.Action<string, MsoCondition, object, object, MsoConnector> action0 = this.AddStringMsoConditionObjectObjectMsoConnector;
+            if ((action0 != null))
             {
                 // The handler gets SecondValue and Connector even where a caller leaves them
                 // meaningless. Any check of those values is up to the handler.
-                hookResult0(Name, Condition, Value, SecondValue, Connector);
+                action0(Name, Condition, Value, SecondValue, Connector);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
@@ -233,10 +233,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // GetEnumerator serves PropertyTests.GetEnumerator only; foreach over the stub as a
             // plain IEnumerable goes through GetEnumerator01.
-            FakesDelegates.Func<global::System.Collections.IEnumerator> hookResult0 = this.GetEnumerator;
-            if ((hookResult0 != null))
+            FakesDelegates.Func<global::System.Collections.IEnumerator> func0 = this.GetEnumerator;
+            if ((func0 != null))
             {
-                return hookResult0();
+                return func0();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
             return behavior0.Result<StubPropertyTests, global::System.Collections.IEnumerator>(this, "Microsoft.Office.Core.PropertyTests.GetEnumerator");
@@ -253,10 +253,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Remove keeps no list of its own, so removing an index changes neither Count nor the
             // items unless the test's handlers share that state.
-            FakesDelegates.Action<int> hookResult0 = this.RemoveInt32;
-            if ((hookResult0 != null))
+            FakesDelegates.Action<int> action0 = this.RemoveInt32;
+            if ((action0 != null))
             {
-                hookResult0(Index);
+                action0(Index);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
@@ -276,10 +276,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<global::System.Collections.IEnumerator> deleg0 = new FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)(this)).GetEnumerator);
                 observer.Enter(typeof(global::System.Collections.IEnumerable), deleg0);
             }
-            FakesDelegates.Func<global::System.Collections.IEnumerator> hookResult0 = this.GetEnumerator01;
-            if ((hookResult0 != null))
+            FakesDelegates.Func<global::System.Collections.IEnumerator> func0 = this.GetEnumerator01;
+            if ((func0 != null))
             {
-                return hookResult0();
+                return func0();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = this.InstanceBehavior;
             // The lookup name here is the System.Collections one, unlike the PropertyTests
