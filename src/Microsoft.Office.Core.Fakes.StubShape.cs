@@ -23,16 +23,16 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The field is copied to a local first, so the null check and the invocation use
                 // the same delegate even if the field is reassigned in between.
-                var action = AdjustmentsGet;
+                var func = AdjustmentsGet;
                 // Comparing as object avoids any overloaded equality operator on the delegate type
                 // and tests only for a null reference.
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // When no delegate is set, the instance behavior decides the result. It is keyed
                 // by the stub and the accessor name given here, so this string must match the
                 // accessor.
-                return backingBehavior.Result<StubShape, Adjustments>(this, "Microsoft.Office.Core.Shape.get_Adjustments");
+                return behavior.Result<StubShape, Adjustments>(this, "Microsoft.Office.Core.Shape.get_Adjustments");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Adjustments> AdjustmentsGet;
         /// <summary>
@@ -46,12 +46,12 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.Shape), "AlternativeText", true, typeof(string)));
                 }
-                var action = AlternativeTextGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
+                var func = AlternativeTextGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // This line is reached only when no delegate is set and no storage was attached.
-                return backingBehavior.Result<StubShape, string>(this, "Microsoft.Office.Core.Shape.get_AlternativeText");
+                return behavior.Result<StubShape, string>(this, "Microsoft.Office.Core.Shape.get_AlternativeText");
             } set {
                 // The setter attaches storage too, so a set that comes before any get is still
                 // kept.
@@ -68,10 +68,10 @@ namespace Microsoft.Office.Core.Fakes
                     // default handling of the set.
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // With no delegate and no storage, the behavior handles the set, and the value is
                 // not kept.
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_AlternativeText");
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_AlternativeText");
             } }
         /// <summary>
         /// Assigning this before the first AlternativeText access turns off automatic storage for
@@ -89,13 +89,13 @@ namespace Microsoft.Office.Core.Fakes
                     // The observer sees _IMsoDispObj as the declaring interface here, not Shape.
                     observer.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
                 }
-                var action = ApplicationGet01;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
+                var func = ApplicationGet01;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The behavior key names _IMsoDispObj, so a behavior can tell the two Application
                 // getters apart.
-                return backingBehavior.Result<StubShape, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return behavior.Result<StubShape, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet01;
         /// <summary>
@@ -106,11 +106,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.Shape), "Application", true, typeof(object)));
                 }
-                var action = ApplicationGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, object>(this, "Microsoft.Office.Core.Shape.get_Application");
+                var func = ApplicationGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, object>(this, "Microsoft.Office.Core.Shape.get_Application");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet;
         /// <summary>
@@ -122,13 +122,13 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToAlternativeText()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
             // Both delegates must be null. If a test has set only one of them, no holder is
             // attached, and the unset side falls through to the behavior on each call. If
             // TryGetValue returns false, nothing is attached and the check runs again on the next
             // access.
-            if ((object)AlternativeTextSetString == null && (object)AlternativeTextGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)AlternativeTextSetString == null && (object)AlternativeTextGet == null && behavior.TryGetValue(this, out value))
             {
                 // The getter and setter close over this one holder, so a value written through the
                 // setter is what the getter returns. For example, setting "Logo" and then reading
@@ -145,9 +145,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToAutoShapeType()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             Microsoft.Office.Core.MsoAutoShapeType value;
-            if ((object)AutoShapeTypeSetMsoAutoShapeType == null && (object)AutoShapeTypeGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)AutoShapeTypeSetMsoAutoShapeType == null && (object)AutoShapeTypeGet == null && behavior.TryGetValue(this, out value))
             {
                 // One holder backs both delegates, so a value set through
                 // AutoShapeTypeSetMsoAutoShapeType is the value read through AutoShapeTypeGet.
@@ -162,9 +162,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToBackgroundStyle()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             Microsoft.Office.Core.MsoBackgroundStyleIndex value;
-            if ((object)BackgroundStyleSetMsoBackgroundStyleIndex == null && (object)BackgroundStyleGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)BackgroundStyleSetMsoBackgroundStyleIndex == null && (object)BackgroundStyleGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<Microsoft.Office.Core.MsoBackgroundStyleIndex>(value);
                 BackgroundStyleGet = backingField.GetGetter();
@@ -177,9 +177,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToBlackWhiteMode()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             Microsoft.Office.Core.MsoBlackWhiteMode value;
-            if ((object)BlackWhiteModeSetMsoBlackWhiteMode == null && (object)BlackWhiteModeGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)BlackWhiteModeSetMsoBlackWhiteMode == null && (object)BlackWhiteModeGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<Microsoft.Office.Core.MsoBlackWhiteMode>(value);
                 BlackWhiteModeGet = backingField.GetGetter();
@@ -192,9 +192,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToHeight()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             float value;
-            if ((object)HeightSetSingle == null && (object)HeightGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)HeightSetSingle == null && (object)HeightGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<float>(value);
                 HeightGet = backingField.GetGetter();
@@ -207,9 +207,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToLeft()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             float value;
-            if ((object)LeftSetSingle == null && (object)LeftGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)LeftSetSingle == null && (object)LeftGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<float>(value);
                 LeftGet = backingField.GetGetter();
@@ -222,9 +222,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToLockAspectRatio()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             Microsoft.Office.Core.MsoTriState value;
-            if ((object)LockAspectRatioSetMsoTriState == null && (object)LockAspectRatioGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)LockAspectRatioSetMsoTriState == null && (object)LockAspectRatioGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<Microsoft.Office.Core.MsoTriState>(value);
                 LockAspectRatioGet = backingField.GetGetter();
@@ -237,9 +237,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToName()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((object)NameSetString == null && (object)NameGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)NameSetString == null && (object)NameGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<string>(value);
                 NameGet = backingField.GetGetter();
@@ -252,9 +252,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToRotation()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             float value;
-            if ((object)RotationSetSingle == null && (object)RotationGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)RotationSetSingle == null && (object)RotationGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<float>(value);
                 RotationGet = backingField.GetGetter();
@@ -267,9 +267,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToShapeStyle()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             Microsoft.Office.Core.MsoShapeStyleIndex value;
-            if ((object)ShapeStyleSetMsoShapeStyleIndex == null && (object)ShapeStyleGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)ShapeStyleSetMsoShapeStyleIndex == null && (object)ShapeStyleGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<Microsoft.Office.Core.MsoShapeStyleIndex>(value);
                 ShapeStyleGet = backingField.GetGetter();
@@ -281,9 +281,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToTitle()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((object)TitleSetString == null && (object)TitleGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)TitleSetString == null && (object)TitleGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<string>(value);
                 TitleGet = backingField.GetGetter();
@@ -296,9 +296,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToTop()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             float value;
-            if ((object)TopSetSingle == null && (object)TopGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)TopSetSingle == null && (object)TopGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<float>(value);
                 TopGet = backingField.GetGetter();
@@ -311,9 +311,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToVisible()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             Microsoft.Office.Core.MsoTriState value;
-            if ((object)VisibleSetMsoTriState == null && (object)VisibleGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)VisibleSetMsoTriState == null && (object)VisibleGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<Microsoft.Office.Core.MsoTriState>(value);
                 VisibleGet = backingField.GetGetter();
@@ -325,9 +325,9 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToWidth()
         {
-            var backingBehavior = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             float value;
-            if ((object)WidthSetSingle == null && (object)WidthGet == null && backingBehavior.TryGetValue(this, out value))
+            if ((object)WidthSetSingle == null && (object)WidthGet == null && behavior.TryGetValue(this, out value))
             {
                 var backingField = new StubValueHolder<float>(value);
                 WidthGet = backingField.GetGetter();
@@ -345,11 +345,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoAutoShapeType>), this, typeof(Microsoft.Office.Core.Shape), "AutoShapeType", true, typeof(MsoAutoShapeType)));
                 }
-                var action = AutoShapeTypeGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoAutoShapeType>(this, "Microsoft.Office.Core.Shape.get_AutoShapeType");
+                var func = AutoShapeTypeGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoAutoShapeType>(this, "Microsoft.Office.Core.Shape.get_AutoShapeType");
             } set {
                 // A set before any get also attaches storage, so the assigned value survives to
                 // the next read.
@@ -362,8 +362,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_AutoShapeType");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_AutoShapeType");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoAutoShapeType> AutoShapeTypeGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoAutoShapeType> AutoShapeTypeSetMsoAutoShapeType;
@@ -376,11 +376,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoBackgroundStyleIndex>), this, typeof(Microsoft.Office.Core.Shape), "BackgroundStyle", true, typeof(MsoBackgroundStyleIndex)));
                 }
-                var action = BackgroundStyleGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoBackgroundStyleIndex>(this, "Microsoft.Office.Core.Shape.get_BackgroundStyle");
+                var func = BackgroundStyleGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoBackgroundStyleIndex>(this, "Microsoft.Office.Core.Shape.get_BackgroundStyle");
             } set {
                 this.AttachBackingFieldToBackgroundStyle();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
@@ -391,8 +391,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_BackgroundStyle");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_BackgroundStyle");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoBackgroundStyleIndex> BackgroundStyleGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoBackgroundStyleIndex> BackgroundStyleSetMsoBackgroundStyleIndex;
@@ -405,11 +405,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoBlackWhiteMode>), this, typeof(Microsoft.Office.Core.Shape), "BlackWhiteMode", true, typeof(MsoBlackWhiteMode)));
                 }
-                var action = BlackWhiteModeGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoBlackWhiteMode>(this, "Microsoft.Office.Core.Shape.get_BlackWhiteMode");
+                var func = BlackWhiteModeGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoBlackWhiteMode>(this, "Microsoft.Office.Core.Shape.get_BlackWhiteMode");
             } set {
                 this.AttachBackingFieldToBlackWhiteMode();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
@@ -420,8 +420,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_BlackWhiteMode");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_BlackWhiteMode");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoBlackWhiteMode> BlackWhiteModeGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoBlackWhiteMode> BlackWhiteModeSetMsoBlackWhiteMode;
@@ -433,33 +433,33 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CalloutFormat>), this, typeof(Microsoft.Office.Core.Shape), "Callout", true, typeof(CalloutFormat)));
                 }
-                var action = CalloutGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, CalloutFormat>(this, "Microsoft.Office.Core.Shape.get_Callout");
+                var func = CalloutGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, CalloutFormat>(this, "Microsoft.Office.Core.Shape.get_Callout");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CalloutFormat> CalloutGet;
         Microsoft.Office.Core.CanvasShapes Microsoft.Office.Core.Shape.CanvasItems { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CanvasShapes>), this, typeof(Microsoft.Office.Core.Shape), "CanvasItems", true, typeof(CanvasShapes)));
                 }
-                var action = CanvasItemsGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, CanvasShapes>(this, "Microsoft.Office.Core.Shape.get_CanvasItems");
+                var func = CanvasItemsGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, CanvasShapes>(this, "Microsoft.Office.Core.Shape.get_CanvasItems");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CanvasShapes> CanvasItemsGet;
         Microsoft.Office.Core.IMsoChart Microsoft.Office.Core.Shape.Chart { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IMsoChart>), this, typeof(Microsoft.Office.Core.Shape), "Chart", true, typeof(IMsoChart)));
                 }
-                var action = ChartGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, IMsoChart>(this, "Microsoft.Office.Core.Shape.get_Chart");
+                var func = ChartGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, IMsoChart>(this, "Microsoft.Office.Core.Shape.get_Chart");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IMsoChart> ChartGet;
         /// <summary>
@@ -470,11 +470,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "Child", true, typeof(MsoTriState)));
                 }
-                var action = ChildGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_Child");
+                var func = ChildGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_Child");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> ChildGet;
         /// <summary>
@@ -485,33 +485,33 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.Shape), "ConnectionSiteCount", true, typeof(int)));
                 }
-                var action = ConnectionSiteCountGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_ConnectionSiteCount");
+                var func = ConnectionSiteCountGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_ConnectionSiteCount");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ConnectionSiteCountGet;
         Microsoft.Office.Core.MsoTriState Microsoft.Office.Core.Shape.Connector { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "Connector", true, typeof(MsoTriState)));
                 }
-                var action = ConnectorGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_Connector");
+                var func = ConnectorGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_Connector");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> ConnectorGet;
         Microsoft.Office.Core.ConnectorFormat Microsoft.Office.Core.Shape.ConnectorFormat { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ConnectorFormat>), this, typeof(Microsoft.Office.Core.Shape), "ConnectorFormat", true, typeof(ConnectorFormat)));
                 }
-                var action = ConnectorFormatGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, ConnectorFormat>(this, "Microsoft.Office.Core.Shape.get_ConnectorFormat");
+                var func = ConnectorFormatGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, ConnectorFormat>(this, "Microsoft.Office.Core.Shape.get_ConnectorFormat");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ConnectorFormat> ConnectorFormatGet;
         /// <summary>
@@ -522,11 +522,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.Shape), "Creator", true, typeof(int)));
                 }
-                var action = CreatorGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_Creator");
+                var func = CreatorGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_Creator");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet;
         /// <summary>
@@ -537,110 +537,110 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
                 }
-                var action = CreatorGet01;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                var func = CreatorGet01;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet01;
         Microsoft.Office.Core.IMsoDiagram Microsoft.Office.Core.Shape.Diagram { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IMsoDiagram>), this, typeof(Microsoft.Office.Core.Shape), "Diagram", true, typeof(IMsoDiagram)));
                 }
-                var action = DiagramGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, IMsoDiagram>(this, "Microsoft.Office.Core.Shape.get_Diagram");
+                var func = DiagramGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, IMsoDiagram>(this, "Microsoft.Office.Core.Shape.get_Diagram");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IMsoDiagram> DiagramGet;
         Microsoft.Office.Core.DiagramNode Microsoft.Office.Core.Shape.DiagramNode { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DiagramNode>), this, typeof(Microsoft.Office.Core.Shape), "DiagramNode", true, typeof(DiagramNode)));
                 }
-                var action = DiagramNodeGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, DiagramNode>(this, "Microsoft.Office.Core.Shape.get_DiagramNode");
+                var func = DiagramNodeGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, DiagramNode>(this, "Microsoft.Office.Core.Shape.get_DiagramNode");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DiagramNode> DiagramNodeGet;
         Microsoft.Office.Core.FillFormat Microsoft.Office.Core.Shape.Fill { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FillFormat>), this, typeof(Microsoft.Office.Core.Shape), "Fill", true, typeof(FillFormat)));
                 }
-                var action = FillGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, FillFormat>(this, "Microsoft.Office.Core.Shape.get_Fill");
+                var func = FillGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, FillFormat>(this, "Microsoft.Office.Core.Shape.get_Fill");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<FillFormat> FillGet;
         Microsoft.Office.Core.GlowFormat Microsoft.Office.Core.Shape.Glow { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GlowFormat>), this, typeof(Microsoft.Office.Core.Shape), "Glow", true, typeof(GlowFormat)));
                 }
-                var action = GlowGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, GlowFormat>(this, "Microsoft.Office.Core.Shape.get_Glow");
+                var func = GlowGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, GlowFormat>(this, "Microsoft.Office.Core.Shape.get_Glow");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GlowFormat> GlowGet;
         Microsoft.Office.Core.GroupShapes Microsoft.Office.Core.Shape.GroupItems { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GroupShapes>), this, typeof(Microsoft.Office.Core.Shape), "GroupItems", true, typeof(GroupShapes)));
                 }
-                var action = GroupItemsGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, GroupShapes>(this, "Microsoft.Office.Core.Shape.get_GroupItems");
+                var func = GroupItemsGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, GroupShapes>(this, "Microsoft.Office.Core.Shape.get_GroupItems");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GroupShapes> GroupItemsGet;
         Microsoft.Office.Core.MsoTriState Microsoft.Office.Core.Shape.HasChart { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "HasChart", true, typeof(MsoTriState)));
                 }
-                var action = HasChartGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasChart");
+                var func = HasChartGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasChart");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> HasChartGet;
         Microsoft.Office.Core.MsoTriState Microsoft.Office.Core.Shape.HasDiagram { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "HasDiagram", true, typeof(MsoTriState)));
                 }
-                var action = HasDiagramGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasDiagram");
+                var func = HasDiagramGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasDiagram");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> HasDiagramGet;
         Microsoft.Office.Core.MsoTriState Microsoft.Office.Core.Shape.HasDiagramNode { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "HasDiagramNode", true, typeof(MsoTriState)));
                 }
-                var action = HasDiagramNodeGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasDiagramNode");
+                var func = HasDiagramNodeGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasDiagramNode");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> HasDiagramNodeGet;
         Microsoft.Office.Core.MsoTriState Microsoft.Office.Core.Shape.HasSmartArt { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "HasSmartArt", true, typeof(MsoTriState)));
                 }
-                var action = HasSmartArtGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasSmartArt");
+                var func = HasSmartArtGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HasSmartArt");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> HasSmartArtGet;
         /// <summary>
@@ -654,11 +654,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(Microsoft.Office.Core.Shape), "Height", true, typeof(float)));
                 }
-                var action = HeightGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Height");
+                var func = HeightGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Height");
             } set {
                 // A set before any get still attaches storage, so the value is kept for the next
                 // read.
@@ -671,8 +671,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Height");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Height");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> HeightGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> HeightSetSingle;
@@ -680,22 +680,22 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "HorizontalFlip", true, typeof(MsoTriState)));
                 }
-                var action = HorizontalFlipGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HorizontalFlip");
+                var func = HorizontalFlipGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_HorizontalFlip");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> HorizontalFlipGet;
         int Microsoft.Office.Core.Shape.Id { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.Shape), "Id", true, typeof(int)));
                 }
-                var action = IdGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_Id");
+                var func = IdGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_Id");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> IdGet;
         /// <summary>
@@ -716,9 +716,9 @@ namespace Microsoft.Office.Core.Fakes
                 action(Increment);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With no delegate set, the behavior handles the call, keyed by the method name.
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.IncrementLeft");
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.IncrementLeft");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> IncrementLeftSingle;
         /// <summary>
@@ -734,8 +734,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Increment);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.IncrementRotation");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.IncrementRotation");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> IncrementRotationSingle;
         /// <summary>
@@ -751,8 +751,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Increment);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.IncrementTop");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.IncrementTop");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> IncrementTopSingle;
         /// <summary>
@@ -763,11 +763,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(Microsoft.Office.Core.Shape), "Left", true, typeof(float)));
                 }
-                var action = LeftGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Left");
+                var func = LeftGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Left");
             } set {
                 // A set before any get attaches storage, so the value is kept for the next read.
                 this.AttachBackingFieldToLeft();
@@ -779,8 +779,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Left");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Left");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> LeftGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> LeftSetSingle;
@@ -788,11 +788,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LineFormat>), this, typeof(Microsoft.Office.Core.Shape), "Line", true, typeof(LineFormat)));
                 }
-                var action = LineGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, LineFormat>(this, "Microsoft.Office.Core.Shape.get_Line");
+                var func = LineGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, LineFormat>(this, "Microsoft.Office.Core.Shape.get_Line");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LineFormat> LineGet;
         /// <summary>
@@ -804,11 +804,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "LockAspectRatio", true, typeof(MsoTriState)));
                 }
-                var action = LockAspectRatioGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_LockAspectRatio");
+                var func = LockAspectRatioGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_LockAspectRatio");
             } set {
                 this.AttachBackingFieldToLockAspectRatio();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
@@ -819,8 +819,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_LockAspectRatio");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_LockAspectRatio");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> LockAspectRatioGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> LockAspectRatioSetMsoTriState;
@@ -839,8 +839,8 @@ namespace Microsoft.Office.Core.Fakes
                 action();
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Apply");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Apply");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Apply;
         /// <summary>
@@ -857,8 +857,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Increment);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropBottom");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropBottom");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> CanvasCropBottomSingle;
         void Microsoft.Office.Core.Shape.CanvasCropLeft(float Increment)
@@ -871,8 +871,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Increment);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropLeft");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropLeft");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> CanvasCropLeftSingle;
         void Microsoft.Office.Core.Shape.CanvasCropRight(float Increment)
@@ -885,8 +885,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Increment);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropRight");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropRight");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> CanvasCropRightSingle;
         void Microsoft.Office.Core.Shape.CanvasCropTop(float Increment)
@@ -899,8 +899,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Increment);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropTop");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.CanvasCropTop");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> CanvasCropTopSingle;
         /// <summary>
@@ -917,8 +917,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Layout);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ConvertTextToSmartArt");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ConvertTextToSmartArt");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SmartArtLayout> ConvertTextToSmartArtSmartArtLayout;
         /// <summary>
@@ -935,8 +935,8 @@ namespace Microsoft.Office.Core.Fakes
                 action();
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Copy");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Copy");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Copy;
         void Microsoft.Office.Core.Shape.Cut()
@@ -949,8 +949,8 @@ namespace Microsoft.Office.Core.Fakes
                 action();
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Cut");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Cut");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Cut;
         /// <summary>
@@ -966,8 +966,8 @@ namespace Microsoft.Office.Core.Fakes
                 action();
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Delete");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Delete");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Delete;
         /// <summary>
@@ -980,11 +980,11 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(Microsoft.Office.Core.Shape), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.Shape>(((Microsoft.Office.Core.Shape)this).Duplicate));
             }
             // Here Duplicate means the delegate field of type Func of Shape.
-            var action = Duplicate;
-            if ((object)action != null)
-                return action();
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            return backingBehavior.Result<StubShape, Microsoft.Office.Core.Shape>(this, "Microsoft.Office.Core.Shape.Duplicate");
+            var func = Duplicate;
+            if ((object)func != null)
+                return func();
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShape, Microsoft.Office.Core.Shape>(this, "Microsoft.Office.Core.Shape.Duplicate");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Shape> Duplicate;
         /// <summary>
@@ -1001,8 +1001,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(FlipCmd);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Flip");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Flip");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoFlipCmd> FlipMsoFlipCmd;
         void Microsoft.Office.Core.Shape.PickUp()
@@ -1015,19 +1015,19 @@ namespace Microsoft.Office.Core.Fakes
                 action();
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.PickUp");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.PickUp");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action PickUp;
         Microsoft.Office.Core.PictureFormat Microsoft.Office.Core.Shape.PictureFormat { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<PictureFormat>), this, typeof(Microsoft.Office.Core.Shape), "PictureFormat", true, typeof(PictureFormat)));
                 }
-                var action = PictureFormatGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, PictureFormat>(this, "Microsoft.Office.Core.Shape.get_PictureFormat");
+                var func = PictureFormatGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, PictureFormat>(this, "Microsoft.Office.Core.Shape.get_PictureFormat");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<PictureFormat> PictureFormatGet;
         void Microsoft.Office.Core.Shape.RerouteConnections()
@@ -1040,8 +1040,8 @@ namespace Microsoft.Office.Core.Fakes
                 action();
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.RerouteConnections");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.RerouteConnections");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action RerouteConnections;
         /// <summary>
@@ -1057,19 +1057,19 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_RTF");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_RTF");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> RTFSetString;
         Microsoft.Office.Core.ReflectionFormat Microsoft.Office.Core.Shape.Reflection { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReflectionFormat>), this, typeof(Microsoft.Office.Core.Shape), "Reflection", true, typeof(ReflectionFormat)));
                 }
-                var action = ReflectionGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, ReflectionFormat>(this, "Microsoft.Office.Core.Shape.get_Reflection");
+                var func = ReflectionGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, ReflectionFormat>(this, "Microsoft.Office.Core.Shape.get_Reflection");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ReflectionFormat> ReflectionGet;
         /// <summary>
@@ -1080,11 +1080,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(Microsoft.Office.Core.Shape), "Rotation", true, typeof(float)));
                 }
-                var action = RotationGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Rotation");
+                var func = RotationGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Rotation");
             } set {
                 // A set before any get attaches storage, so the value is kept for the next read.
                 this.AttachBackingFieldToRotation();
@@ -1096,8 +1096,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Rotation");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Rotation");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> RotationGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> RotationSetSingle;
@@ -1117,8 +1117,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Factor, RelativeToOriginalSize, fScale);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ScaleHeight");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ScaleHeight");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, MsoTriState, MsoScaleFrom> ScaleHeightSingleMsoTriStateMsoScaleFrom;
         /// <summary>
@@ -1134,19 +1134,19 @@ namespace Microsoft.Office.Core.Fakes
                 action(Factor, RelativeToOriginalSize, fScale);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ScaleWidth");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ScaleWidth");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, MsoTriState, MsoScaleFrom> ScaleWidthSingleMsoTriStateMsoScaleFrom;
         Microsoft.Office.Core.Script Microsoft.Office.Core.Shape.Script { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Script>), this, typeof(Microsoft.Office.Core.Shape), "Script", true, typeof(Script)));
                 }
-                var action = ScriptGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, Script>(this, "Microsoft.Office.Core.Shape.get_Script");
+                var func = ScriptGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, Script>(this, "Microsoft.Office.Core.Shape.get_Script");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Script> ScriptGet;
         /// <summary>
@@ -1162,8 +1162,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(Replace);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Select");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.Select");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> SelectObject;
         void Microsoft.Office.Core.Shape.SetShapesDefaultProperties()
@@ -1176,19 +1176,19 @@ namespace Microsoft.Office.Core.Fakes
                 action();
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.SetShapesDefaultProperties");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.SetShapesDefaultProperties");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action SetShapesDefaultProperties;
         Microsoft.Office.Core.ShadowFormat Microsoft.Office.Core.Shape.Shadow { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShadowFormat>), this, typeof(Microsoft.Office.Core.Shape), "Shadow", true, typeof(ShadowFormat)));
                 }
-                var action = ShadowGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, ShadowFormat>(this, "Microsoft.Office.Core.Shape.get_Shadow");
+                var func = ShadowGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, ShadowFormat>(this, "Microsoft.Office.Core.Shape.get_Shadow");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShadowFormat> ShadowGet;
         /// <summary>
@@ -1199,11 +1199,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoShapeStyleIndex>), this, typeof(Microsoft.Office.Core.Shape), "ShapeStyle", true, typeof(MsoShapeStyleIndex)));
                 }
-                var action = ShapeStyleGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoShapeStyleIndex>(this, "Microsoft.Office.Core.Shape.get_ShapeStyle");
+                var func = ShapeStyleGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoShapeStyleIndex>(this, "Microsoft.Office.Core.Shape.get_ShapeStyle");
             } set {
                 this.AttachBackingFieldToShapeStyle();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
@@ -1214,8 +1214,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_ShapeStyle");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_ShapeStyle");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoShapeStyleIndex> ShapeStyleGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoShapeStyleIndex> ShapeStyleSetMsoShapeStyleIndex;
@@ -1223,66 +1223,66 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SmartArt>), this, typeof(Microsoft.Office.Core.Shape), "SmartArt", true, typeof(SmartArt)));
                 }
-                var action = SmartArtGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, SmartArt>(this, "Microsoft.Office.Core.Shape.get_SmartArt");
+                var func = SmartArtGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, SmartArt>(this, "Microsoft.Office.Core.Shape.get_SmartArt");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SmartArt> SmartArtGet;
         Microsoft.Office.Core.SoftEdgeFormat Microsoft.Office.Core.Shape.SoftEdge { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SoftEdgeFormat>), this, typeof(Microsoft.Office.Core.Shape), "SoftEdge", true, typeof(SoftEdgeFormat)));
                 }
-                var action = SoftEdgeGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, SoftEdgeFormat>(this, "Microsoft.Office.Core.Shape.get_SoftEdge");
+                var func = SoftEdgeGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, SoftEdgeFormat>(this, "Microsoft.Office.Core.Shape.get_SoftEdge");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SoftEdgeFormat> SoftEdgeGet;
         Microsoft.Office.Core.TextEffectFormat Microsoft.Office.Core.Shape.TextEffect { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextEffectFormat>), this, typeof(Microsoft.Office.Core.Shape), "TextEffect", true, typeof(TextEffectFormat)));
                 }
-                var action = TextEffectGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, TextEffectFormat>(this, "Microsoft.Office.Core.Shape.get_TextEffect");
+                var func = TextEffectGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, TextEffectFormat>(this, "Microsoft.Office.Core.Shape.get_TextEffect");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextEffectFormat> TextEffectGet;
         Microsoft.Office.Core.TextFrame Microsoft.Office.Core.Shape.TextFrame { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextFrame>), this, typeof(Microsoft.Office.Core.Shape), "TextFrame", true, typeof(TextFrame)));
                 }
-                var action = TextFrameGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, TextFrame>(this, "Microsoft.Office.Core.Shape.get_TextFrame");
+                var func = TextFrameGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, TextFrame>(this, "Microsoft.Office.Core.Shape.get_TextFrame");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextFrame> TextFrameGet;
         Microsoft.Office.Core.TextFrame2 Microsoft.Office.Core.Shape.TextFrame2 { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextFrame2>), this, typeof(Microsoft.Office.Core.Shape), "TextFrame2", true, typeof(TextFrame2)));
                 }
-                var action = TextFrame2Get;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, TextFrame2>(this, "Microsoft.Office.Core.Shape.get_TextFrame2");
+                var func = TextFrame2Get;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, TextFrame2>(this, "Microsoft.Office.Core.Shape.get_TextFrame2");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<TextFrame2> TextFrame2Get;
         Microsoft.Office.Core.ThreeDFormat Microsoft.Office.Core.Shape.ThreeD { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ThreeDFormat>), this, typeof(Microsoft.Office.Core.Shape), "ThreeD", true, typeof(ThreeDFormat)));
                 }
-                var action = ThreeDGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, ThreeDFormat>(this, "Microsoft.Office.Core.Shape.get_ThreeD");
+                var func = ThreeDGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, ThreeDFormat>(this, "Microsoft.Office.Core.Shape.get_ThreeD");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ThreeDFormat> ThreeDGet;
         /// <summary>
@@ -1293,11 +1293,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.Shape), "Title", true, typeof(string)));
                 }
-                var action = TitleGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, string>(this, "Microsoft.Office.Core.Shape.get_Title");
+                var func = TitleGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, string>(this, "Microsoft.Office.Core.Shape.get_Title");
             } set {
                 this.AttachBackingFieldToTitle();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
@@ -1308,8 +1308,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Title");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Title");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> TitleGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TitleSetString;
@@ -1321,11 +1321,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(Microsoft.Office.Core.Shape), "Top", true, typeof(float)));
                 }
-                var action = TopGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Top");
+                var func = TopGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Top");
             } set {
                 this.AttachBackingFieldToTop();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
@@ -1336,8 +1336,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Top");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Top");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> TopGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> TopSetSingle;
@@ -1348,11 +1348,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoShapeType>), this, typeof(Microsoft.Office.Core.Shape), "Type", true, typeof(MsoShapeType)));
                 }
-                var action = TypeGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoShapeType>(this, "Microsoft.Office.Core.Shape.get_Type");
+                var func = TypeGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoShapeType>(this, "Microsoft.Office.Core.Shape.get_Type");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoShapeType> TypeGet;
         /// <summary>
@@ -1364,33 +1364,33 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                 observer.Enter(typeof(Microsoft.Office.Core.Shape), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.ShapeRange>(((Microsoft.Office.Core.Shape)this).Ungroup));
             }
-            var action = Ungroup;
-            if ((object)action != null)
-                return action();
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            return backingBehavior.Result<StubShape, Microsoft.Office.Core.ShapeRange>(this, "Microsoft.Office.Core.Shape.Ungroup");
+            var func = Ungroup;
+            if ((object)func != null)
+                return func();
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubShape, Microsoft.Office.Core.ShapeRange>(this, "Microsoft.Office.Core.Shape.Ungroup");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeRange> Ungroup;
         Microsoft.Office.Core.MsoTriState Microsoft.Office.Core.Shape.VerticalFlip { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "VerticalFlip", true, typeof(MsoTriState)));
                 }
-                var action = VerticalFlipGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_VerticalFlip");
+                var func = VerticalFlipGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_VerticalFlip");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> VerticalFlipGet;
         object Microsoft.Office.Core.Shape.Vertices { get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.Shape), "Vertices", true, typeof(object)));
                 }
-                var action = VerticesGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, object>(this, "Microsoft.Office.Core.Shape.get_Vertices");
+                var func = VerticesGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, object>(this, "Microsoft.Office.Core.Shape.get_Vertices");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> VerticesGet;
         /// <summary>
@@ -1401,11 +1401,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState>), this, typeof(Microsoft.Office.Core.Shape), "Visible", true, typeof(MsoTriState)));
                 }
-                var action = VisibleGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_Visible");
+                var func = VisibleGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, MsoTriState>(this, "Microsoft.Office.Core.Shape.get_Visible");
             } set {
                 this.AttachBackingFieldToVisible();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
@@ -1416,8 +1416,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Visible");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> VisibleGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> VisibleSetMsoTriState;
@@ -1429,11 +1429,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(Microsoft.Office.Core.Shape), "Width", true, typeof(float)));
                 }
-                var action = WidthGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Width");
+                var func = WidthGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, float>(this, "Microsoft.Office.Core.Shape.get_Width");
             } set {
                 // A set before any get attaches storage, so the value is kept for the next read.
                 this.AttachBackingFieldToWidth();
@@ -1445,8 +1445,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Width");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Width");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> WidthGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> WidthSetSingle;
@@ -1464,8 +1464,8 @@ namespace Microsoft.Office.Core.Fakes
                 action(ZOrderCmd);
                 return;
             }
-            IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-            backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ZOrder");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.ZOrder");
         }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoZOrderCmd> ZOrderMsoZOrderCmd;
         /// <summary>
@@ -1476,11 +1476,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.Shape), "Name", true, typeof(string)));
                 }
-                var action = NameGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, string>(this, "Microsoft.Office.Core.Shape.get_Name");
+                var func = NameGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, string>(this, "Microsoft.Office.Core.Shape.get_Name");
             } set {
                 // A set before any get attaches storage, so the value is kept for the next read.
                 this.AttachBackingFieldToName();
@@ -1492,8 +1492,8 @@ namespace Microsoft.Office.Core.Fakes
                     action(value);
                     return;
                 }
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                backingBehavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Name");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubShape>(this, "Microsoft.Office.Core.Shape.set_Name");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet;
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> NameSetString;
@@ -1501,11 +1501,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeNodes>), this, typeof(Microsoft.Office.Core.Shape), "Nodes", true, typeof(ShapeNodes)));
                 }
-                var action = NodesGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, ShapeNodes>(this, "Microsoft.Office.Core.Shape.get_Nodes");
+                var func = NodesGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, ShapeNodes>(this, "Microsoft.Office.Core.Shape.get_Nodes");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeNodes> NodesGet;
         /// <summary>
@@ -1515,11 +1515,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.Shape), "Parent", true, typeof(object)));
                 }
-                var action = ParentGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, object>(this, "Microsoft.Office.Core.Shape.get_Parent");
+                var func = ParentGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, object>(this, "Microsoft.Office.Core.Shape.get_Parent");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ParentGet;
         /// <summary>
@@ -1529,11 +1529,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Shape>), this, typeof(Microsoft.Office.Core.Shape), "ParentGroup", true, typeof(Shape)));
                 }
-                var action = ParentGroupGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, Shape>(this, "Microsoft.Office.Core.Shape.get_ParentGroup");
+                var func = ParentGroupGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, Shape>(this, "Microsoft.Office.Core.Shape.get_ParentGroup");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Shape> ParentGroupGet;
         /// <summary>
@@ -1543,11 +1543,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver; if ((object)observer != null) {
                     observer.Enter(typeof(Microsoft.Office.Core.Shape), (System.Delegate)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.Shape), "ZOrderPosition", true, typeof(int)));
                 }
-                var action = ZOrderPositionGet;
-                if ((object)action != null)
-                    return action();
-                IStubBehavior backingBehavior = ((IStub)this).InstanceBehavior;
-                return backingBehavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_ZOrderPosition");
+                var func = ZOrderPositionGet;
+                if ((object)func != null)
+                    return func();
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubShape, int>(this, "Microsoft.Office.Core.Shape.get_ZOrderPosition");
             } }
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ZOrderPositionGet;
     }
