@@ -16,14 +16,14 @@ namespace Microsoft.Office.Core.Fakes
             // Runs at the start of every Animation get and set. It only takes effect while neither
             // AnimationGet nor AnimationSetMsoAnimationType has been assigned, and only if the
             // instance behaviour offers a value for this stub through TryGetValue.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             MsoAnimationType backingValue;
             // Both delegates must be null. If a test has assigned either one, that delegate is
             // left in charge and no backing value is attached. If TryGetValue returns false,
             // nothing changes and the property falls through to the behaviour's Result or
             // VoidResult.
             if (this.AnimationSetMsoAnimationType == null && this.AnimationGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The getter and setter come from one holder, so a value written through the
                 // setter is what the next get returns. For example, with a backing value of A,
@@ -52,12 +52,12 @@ namespace Microsoft.Office.Core.Fakes
                 this.AttachBackingFieldToAnimation();
                 // The observer is told about the call before any fake runs. The call is therefore
                 // recorded even when the fake throws or the behaviour fallback fails.
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     // The final true flag binds the getter of Animation. The setter branch below
                     // passes false.
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoAnimationType>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoAnimationType>), this, typeof(Microsoft.Office.Core.Assistant), "Animation", true, typeof(MsoAnimationType))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 // The delegate is copied to a local so that the null test and the call use the
                 // same delegate, even if the field is reassigned in between.
@@ -75,12 +75,12 @@ namespace Microsoft.Office.Core.Fakes
                 // The setter attaches too. This means a first write on an unconfigured stub with a
                 // backing value is stored in the holder rather than passed to VoidResult.
                 this.AttachBackingFieldToAnimation();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoAnimationType>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoAnimationType>), this, typeof(Microsoft.Office.Core.Assistant), "Animation", false, typeof(MsoAnimationType))));
                     // The assigned value is passed to the observer along with the callback, so a
                     // recorded set keeps its argument.
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.AnimationSetMsoAnimationType;
                 if ((fake != null)) {
@@ -103,12 +103,12 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object _IMsoDispObj.Application {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
                     // The observer records this call under _IMsoDispObj, not Assistant, so it is
                     // kept apart from calls to Assistant.Application.
-                    __observers.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), callback);
                 }
                 // Only ApplicationGet01 is consulted here. Setting ApplicationGet alone leaves
                 // this getter on the default behaviour.
@@ -135,10 +135,10 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object Microsoft.Office.Core.Assistant.Application {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.Assistant), "Application", true, typeof(object))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 // This reads ApplicationGet, which is independent of ApplicationGet01. Configuring
                 // one interface's getter does not change the other's.
@@ -155,12 +155,12 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToAssistWithAlerts() {
             // This is the same attach rule as for Animation, applied to AssistWithAlerts: it
             // attaches once, only when both delegates are null and the behaviour supplies a bool.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             // Assigning either AssistWithAlerts delegate in a test suppresses the attach entirely.
             // A getter-only configuration then leaves the setter on VoidResult.
             if (this.AssistWithAlertsSetBoolean == null && this.AssistWithAlertsGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // One shared holder links get and set, so writing false and then reading returns
                 // false.
@@ -176,10 +176,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching first lets the holder getter answer this very read.
                 this.AttachBackingFieldToAssistWithAlerts();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "AssistWithAlerts", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.AssistWithAlertsGet;
                 if ((fake != null)) {
@@ -193,10 +193,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Attaching on write means an unconfigured stub keeps the written value when the
                 // behaviour supplies one.
                 this.AttachBackingFieldToAssistWithAlerts();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "AssistWithAlerts", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.AssistWithAlertsSetBoolean;
                 if ((fake != null)) {
@@ -213,10 +213,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToAssistWithHelp() {
             // This is the AssistWithHelp version of the attach-once rule: both delegates must be
             // null and TryGetValue must succeed.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.AssistWithHelpSetBoolean == null && this.AssistWithHelpGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder makes the set and get of AssistWithHelp round-trip.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -232,10 +232,10 @@ namespace Microsoft.Office.Core.Fakes
                 // The attach comes before the delegate read, so the first access already uses the
                 // holder.
                 this.AttachBackingFieldToAssistWithHelp();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "AssistWithHelp", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.AssistWithHelpGet;
                 if ((fake != null)) {
@@ -249,10 +249,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // Writes attach as well, so the first access may be a set.
                 this.AttachBackingFieldToAssistWithHelp();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "AssistWithHelp", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.AssistWithHelpSetBoolean;
                 if ((fake != null)) {
@@ -269,10 +269,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToAssistWithWizards() {
             // This is the AssistWithWizards version of the attach rule. It runs only while both
             // delegates are unassigned.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.AssistWithWizardsSetBoolean == null && this.AssistWithWizardsGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The holder is shared by the getter and setter, and an assigned value persists
                 // across reads.
@@ -288,10 +288,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read allows the holder to serve the first get.
                 this.AttachBackingFieldToAssistWithWizards();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "AssistWithWizards", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.AssistWithWizardsGet;
                 if ((fake != null)) {
@@ -304,10 +304,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter also attaches, so a write before any read is still stored.
                 this.AttachBackingFieldToAssistWithWizards();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "AssistWithWizards", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.AssistWithWizardsSetBoolean;
                 if ((fake != null)) {
@@ -327,10 +327,10 @@ namespace Microsoft.Office.Core.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoBalloonErrorType> BalloonErrorGet;
         Microsoft.Office.Core.MsoBalloonErrorType Microsoft.Office.Core.Assistant.BalloonError {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoBalloonErrorType>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoBalloonErrorType>), this, typeof(Microsoft.Office.Core.Assistant), "BalloonError", true, typeof(Microsoft.Office.Core.MsoBalloonErrorType))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.BalloonErrorGet;
                 if ((fake != null)) {
@@ -348,12 +348,12 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         int _IMsoDispObj.Creator {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
                     // The observer entry is keyed to _IMsoDispObj, which separates it from
                     // Assistant.Creator calls.
-                    __observers.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), callback);
                 }
                 // Only CreatorGet01 applies here. Setting CreatorGet has no effect on this getter.
                 var fake = this.CreatorGet01;
@@ -377,10 +377,10 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         int Microsoft.Office.Core.Assistant.Creator {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.Assistant), "Creator", true, typeof(int))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.CreatorGet;
                 if ((fake != null)) {
@@ -395,10 +395,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToFeatureTips() {
             // This is the FeatureTips attach. It requires both delegates null and a bool from
             // TryGetValue.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.FeatureTipsSetBoolean == null && this.FeatureTipsGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder keeps the last written FeatureTips value for later reads.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -413,10 +413,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder answer on the first access.
                 this.AttachBackingFieldToFeatureTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "FeatureTips", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.FeatureTipsGet;
                 if ((fake != null)) {
@@ -429,10 +429,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches too, so a first write is kept in the holder.
                 this.AttachBackingFieldToFeatureTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "FeatureTips", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.FeatureTipsSetBoolean;
                 if ((fake != null)) {
@@ -449,10 +449,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToFileName() {
             // This is the FileName attach. TryGetValue must yield a string for this stub, and the
             // attach happens only when both delegates are null.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string backingValue;
             if (this.FileNameSetString == null && this.FileNameGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The holder stores whatever string TryGetValue produced, and later writes replace
                 // it. A null written through the setter is what the next get returns.
@@ -468,10 +468,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder serve the first get.
                 this.AttachBackingFieldToFileName();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.Assistant), "FileName", true, typeof(string))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.FileNameGet;
                 if ((fake != null)) {
@@ -485,10 +485,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // Writes attach as well, so the first write is retained.
                 this.AttachBackingFieldToFileName();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.Assistant), "FileName", false, typeof(string))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.FileNameSetString;
                 if ((fake != null)) {
@@ -505,10 +505,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToGuessHelp() {
             // This is the GuessHelp attach, with the same rule: both delegates null and a bool
             // available.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.GuessHelpSetBoolean == null && this.GuessHelpGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder lets set and get of GuessHelp round-trip.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -523,10 +523,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // The attach runs before the delegate read.
                 this.AttachBackingFieldToGuessHelp();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "GuessHelp", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.GuessHelpGet;
                 if ((fake != null)) {
@@ -539,10 +539,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches so an early write is stored.
                 this.AttachBackingFieldToGuessHelp();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "GuessHelp", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.GuessHelpSetBoolean;
                 if ((fake != null)) {
@@ -559,10 +559,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToHighPriorityTips() {
             // This is the HighPriorityTips attach. It happens once and only when both delegates
             // are unassigned.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.HighPriorityTipsSetBoolean == null && this.HighPriorityTipsGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder keeps the written value.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -577,10 +577,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching first lets the first read use the holder.
                 this.AttachBackingFieldToHighPriorityTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "HighPriorityTips", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.HighPriorityTipsGet;
                 if ((fake != null)) {
@@ -593,10 +593,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches too.
                 this.AttachBackingFieldToHighPriorityTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "HighPriorityTips", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.HighPriorityTipsSetBoolean;
                 if ((fake != null)) {
@@ -615,10 +615,10 @@ namespace Microsoft.Office.Core.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ItemGet;
         string Microsoft.Office.Core.Assistant.Item {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.Assistant), "Item", true, typeof(string))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.ItemGet;
                 if ((fake != null)) {
@@ -634,10 +634,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToKeyboardShortcutTips() {
             // This is the KeyboardShortcutTips attach, with the both-null precondition and a bool
             // from TryGetValue.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.KeyboardShortcutTipsSetBoolean == null && this.KeyboardShortcutTipsGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder makes written values readable afterwards.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -652,10 +652,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder answer on the first access.
                 this.AttachBackingFieldToKeyboardShortcutTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "KeyboardShortcutTips", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.KeyboardShortcutTipsGet;
                 if ((fake != null)) {
@@ -668,10 +668,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches as well.
                 this.AttachBackingFieldToKeyboardShortcutTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "KeyboardShortcutTips", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.KeyboardShortcutTipsSetBoolean;
                 if ((fake != null)) {
@@ -688,10 +688,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToLeft() {
             // This is the Left attach. TryGetValue must supply an int, and the attach happens only
             // while LeftGet and LeftSetInt32 are null.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int backingValue;
             if (this.LeftSetInt32 == null && this.LeftGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The holder links get and set, so after setting Left to 40 the next read returns
                 // 40.
@@ -707,10 +707,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder answer the first get.
                 this.AttachBackingFieldToLeft();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.Assistant), "Left", true, typeof(int))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.LeftGet;
                 if ((fake != null)) {
@@ -724,10 +724,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // Writes attach too, so the first write is stored.
                 this.AttachBackingFieldToLeft();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(Microsoft.Office.Core.Assistant), "Left", false, typeof(int))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.LeftSetInt32;
                 if ((fake != null)) {
@@ -743,10 +743,10 @@ namespace Microsoft.Office.Core.Fakes
         // Attach backing field to MouseTips
         public void AttachBackingFieldToMouseTips() {
             // This is the MouseTips attach, following the same both-null, TryGetValue rule.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.MouseTipsSetBoolean == null && this.MouseTipsGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder provides the round trip.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -761,10 +761,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // The attach runs before the delegate read.
                 this.AttachBackingFieldToMouseTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "MouseTips", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.MouseTipsGet;
                 if ((fake != null)) {
@@ -777,10 +777,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches as well.
                 this.AttachBackingFieldToMouseTips();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "MouseTips", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.MouseTipsSetBoolean;
                 if ((fake != null)) {
@@ -797,10 +797,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToMoveWhenInTheWay() {
             // This is the MoveWhenInTheWay attach. It runs only when both delegates are unassigned
             // and a bool is available.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.MoveWhenInTheWaySetBoolean == null && this.MoveWhenInTheWayGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The holder is shared by the getter and setter.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -815,10 +815,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder serve the first access.
                 this.AttachBackingFieldToMoveWhenInTheWay();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "MoveWhenInTheWay", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.MoveWhenInTheWayGet;
                 if ((fake != null)) {
@@ -831,10 +831,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches too.
                 this.AttachBackingFieldToMoveWhenInTheWay();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "MoveWhenInTheWay", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.MoveWhenInTheWaySetBoolean;
                 if ((fake != null)) {
@@ -853,10 +853,10 @@ namespace Microsoft.Office.Core.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet;
         string Microsoft.Office.Core.Assistant.Name {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.Assistant), "Name", true, typeof(string))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.NameGet;
                 if ((fake != null)) {
@@ -874,10 +874,10 @@ namespace Microsoft.Office.Core.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.Balloon> NewBalloonGet;
         Microsoft.Office.Core.Balloon Microsoft.Office.Core.Assistant.NewBalloon {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.Balloon>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.Balloon>), this, typeof(Microsoft.Office.Core.Assistant), "NewBalloon", true, typeof(Microsoft.Office.Core.Balloon))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.NewBalloonGet;
                 if ((fake != null)) {
@@ -892,10 +892,10 @@ namespace Microsoft.Office.Core.Fakes
         // Attach backing field to On
         public void AttachBackingFieldToOn() {
             // This is the On attach, following the same both-null, TryGetValue rule.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.OnSetBoolean == null && this.OnGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder keeps On's written value.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -910,10 +910,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder answer the first get.
                 this.AttachBackingFieldToOn();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "On", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.OnGet;
                 if ((fake != null)) {
@@ -926,10 +926,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches as well.
                 this.AttachBackingFieldToOn();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "On", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.OnSetBoolean;
                 if ((fake != null)) {
@@ -948,10 +948,10 @@ namespace Microsoft.Office.Core.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ParentGet;
         object Microsoft.Office.Core.Assistant.Parent {
             get {
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.Assistant), "Parent", true, typeof(object))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.ParentGet;
                 if ((fake != null)) {
@@ -966,10 +966,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToReduced() {
             // This is the Reduced attach. It happens only when both delegates are null and a bool
             // is supplied.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.ReducedSetBoolean == null && this.ReducedGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder lets set then get of Reduced round-trip.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -984,10 +984,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // The attach runs before the delegate read.
                 this.AttachBackingFieldToReduced();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "Reduced", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.ReducedGet;
                 if ((fake != null)) {
@@ -1000,10 +1000,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches too.
                 this.AttachBackingFieldToReduced();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "Reduced", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.ReducedSetBoolean;
                 if ((fake != null)) {
@@ -1019,10 +1019,10 @@ namespace Microsoft.Office.Core.Fakes
         // Attach backing field to SearchWhenProgramming
         public void AttachBackingFieldToSearchWhenProgramming() {
             // This is the SearchWhenProgramming attach, following the same once-only rule.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.SearchWhenProgrammingSetBoolean == null && this.SearchWhenProgrammingGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The holder is shared between get and set.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -1037,10 +1037,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder serve the first access.
                 this.AttachBackingFieldToSearchWhenProgramming();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "SearchWhenProgramming", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.SearchWhenProgrammingGet;
                 if ((fake != null)) {
@@ -1053,10 +1053,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // Writes attach as well.
                 this.AttachBackingFieldToSearchWhenProgramming();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "SearchWhenProgramming", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.SearchWhenProgrammingSetBoolean;
                 if ((fake != null)) {
@@ -1073,10 +1073,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToSounds() {
             // This is the Sounds attach. It runs only when both delegates are null and TryGetValue
             // succeeds.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.SoundsSetBoolean == null && this.SoundsGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder keeps the written Sounds value.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -1091,10 +1091,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // The attach runs before the delegate read.
                 this.AttachBackingFieldToSounds();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "Sounds", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.SoundsGet;
                 if ((fake != null)) {
@@ -1107,10 +1107,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches too.
                 this.AttachBackingFieldToSounds();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "Sounds", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.SoundsSetBoolean;
                 if ((fake != null)) {
@@ -1126,10 +1126,10 @@ namespace Microsoft.Office.Core.Fakes
         // Attach backing field to TipOfDay
         public void AttachBackingFieldToTipOfDay() {
             // This is the TipOfDay attach, following the same both-null, TryGetValue rule.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.TipOfDaySetBoolean == null && this.TipOfDayGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The holder links the getter and setter.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -1144,10 +1144,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder answer the first get.
                 this.AttachBackingFieldToTipOfDay();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "TipOfDay", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.TipOfDayGet;
                 if ((fake != null)) {
@@ -1160,10 +1160,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches as well.
                 this.AttachBackingFieldToTipOfDay();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "TipOfDay", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.TipOfDaySetBoolean;
                 if ((fake != null)) {
@@ -1180,10 +1180,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToTop() {
             // This is the Top attach. TryGetValue must supply an int, and the attach happens only
             // while TopGet and TopSetInt32 are null.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int backingValue;
             if (this.TopSetInt32 == null && this.TopGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder means that setting Top to 25 makes the next read return 25.
                 var holder = new StubValueHolder<int>(backingValue);
@@ -1198,10 +1198,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // The attach runs before the delegate read.
                 this.AttachBackingFieldToTop();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.Assistant), "Top", true, typeof(int))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.TopGet;
                 if ((fake != null)) {
@@ -1214,10 +1214,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // The setter attaches too.
                 this.AttachBackingFieldToTop();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(Microsoft.Office.Core.Assistant), "Top", false, typeof(int))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.TopSetInt32;
                 if ((fake != null)) {
@@ -1234,10 +1234,10 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToVisible() {
             // This is the Visible attach, with the both-null precondition and a bool from
             // TryGetValue.
-            var instance = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool backingValue;
             if (this.VisibleSetBoolean == null && this.VisibleGet == null &&
-                instance.TryGetValue(this, out backingValue))
+                behavior.TryGetValue(this, out backingValue))
             {
                 // The shared holder lets set and get of Visible round-trip.
                 var holder = new StubValueHolder<bool>(backingValue);
@@ -1252,10 +1252,10 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 // Attaching before the read lets the holder serve the first access.
                 this.AttachBackingFieldToVisible();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.Assistant), "Visible", true, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
                 }
                 var fake = this.VisibleGet;
                 if ((fake != null)) {
@@ -1268,10 +1268,10 @@ namespace Microsoft.Office.Core.Fakes
             set {
                 // Writes attach as well.
                 this.AttachBackingFieldToVisible();
-                var __observers = ((IStubObservable)this).InstanceObserver;
-                if ((__observers != null)) {
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((observer != null)) {
                     var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.Assistant), "Visible", false, typeof(bool))));
-                    __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, value);
                 }
                 var fake = this.VisibleSetBoolean;
                 if ((fake != null)) {
@@ -1292,14 +1292,14 @@ namespace Microsoft.Office.Core.Fakes
         /// delegate if one is assigned, and otherwise to the behaviour.
         /// </summary>
         void Microsoft.Office.Core.Assistant.ActivateWizard(int WizardID, MsoWizardActType act, object Animation) {
-            var __observers = ((IStubObservable)this).InstanceObserver;
-            if ((__observers != null)) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The callback is the interface method itself, bound through a cast on this, so
                 // the observer records which member ran.
                 var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, MsoWizardActType, object>)(((Microsoft.Office.Core.Assistant)this).ActivateWizard));
                 // All three arguments are passed to the observer in declaration order, so recorded
                 // calls can be checked by argument.
-                __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, WizardID, act, Animation);
+                observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, WizardID, act, Animation);
             }
             var fake = this.ActivateWizardInt32MsoWizardActTypeObject;
             if ((fake != null)) {
@@ -1318,12 +1318,12 @@ namespace Microsoft.Office.Core.Fakes
         /// behaviour. All seven arguments are recorded by the observer first.
         /// </summary>
         int Microsoft.Office.Core.Assistant.DoAlert(string bstrAlertTitle, string bstrAlertText, MsoAlertButtonType alb, MsoAlertIconType alc, MsoAlertDefaultType ald, MsoAlertCancelType alq, bool varfSysAlert) {
-            var __observers = ((IStubObservable)this).InstanceObserver;
-            if ((__observers != null)) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The delegate type must list the seven parameter types and the int result in the
                 // interface's order, or the cast of the method group fails to compile.
                 var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, MsoAlertButtonType, MsoAlertIconType, MsoAlertDefaultType, MsoAlertCancelType, bool, int>)(((Microsoft.Office.Core.Assistant)this).DoAlert));
-                __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, bstrAlertTitle, bstrAlertText, alb, alc, ald, alq, varfSysAlert);
+                observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, bstrAlertTitle, bstrAlertText, alb, alc, ald, alq, varfSysAlert);
             }
             var fake = this.DoAlertStringStringMsoAlertButtonTypeMsoAlertIconTypeMsoAlertDefaultTypeMsoAlertCancelTypeBoolean;
             if ((fake != null)) {
@@ -1339,11 +1339,11 @@ namespace Microsoft.Office.Core.Fakes
         /// This is the same observe, then fake, then behaviour order, applied to EndWizard.
         /// </summary>
         void Microsoft.Office.Core.Assistant.EndWizard(int WizardID, bool varfSuccess, object Animation) {
-            var __observers = ((IStubObservable)this).InstanceObserver;
-            if ((__observers != null)) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, bool, object>)(((Microsoft.Office.Core.Assistant)this).EndWizard));
                 // The observer receives WizardID, varfSuccess and Animation as passed.
-                __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, WizardID, varfSuccess, Animation);
+                observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, WizardID, varfSuccess, Animation);
             }
             var fake = this.EndWizardInt32BooleanObject;
             if ((fake != null)) {
@@ -1361,11 +1361,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Help;
         void Microsoft.Office.Core.Assistant.Help() {
-            var __observers = ((IStubObservable)this).InstanceObserver;
-            if ((__observers != null)) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The cast to the interface selects the method here, not the same-named field.
                 var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(((Microsoft.Office.Core.Assistant)this).Help));
-                __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
             }
             // This reads the field. The interface method is not called again, so there is no
             // recursion.
@@ -1384,10 +1384,10 @@ namespace Microsoft.Office.Core.Fakes
         /// The xLeft and yTop arguments are recorded before the fake runs.
         /// </summary>
         void Microsoft.Office.Core.Assistant.Move(int xLeft, int yTop) {
-            var __observers = ((IStubObservable)this).InstanceObserver;
-            if ((__observers != null)) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int>)(((Microsoft.Office.Core.Assistant)this).Move));
-                __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, xLeft, yTop);
+                observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, xLeft, yTop);
             }
             var fake = this.MoveInt32Int32;
             if ((fake != null)) {
@@ -1405,11 +1405,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ResetTips;
         void Microsoft.Office.Core.Assistant.ResetTips() {
-            var __observers = ((IStubObservable)this).InstanceObserver;
-            if ((__observers != null)) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The interface cast binds the method, not the field of the same name.
                 var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)(((Microsoft.Office.Core.Assistant)this).ResetTips));
-                __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
+                observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback);
             }
             // This reads the field. The interface method is not called again, so there is no
             // recursion.
@@ -1429,13 +1429,13 @@ namespace Microsoft.Office.Core.Fakes
         /// are explicit interface members. Here they are only the object arguments.
         /// </summary>
         int Microsoft.Office.Core.Assistant.StartWizard(bool On, string Callback, int PrivateX, object Animation, object CustomTeaser, object Top, object Left, object Bottom, object Right) {
-            var __observers = ((IStubObservable)this).InstanceObserver;
-            if ((__observers != null)) {
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // The cast requires the delegate's nine parameter types and int result to match
                 // the interface signature in order.
                 var callback = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, string, int, object, object, object, object, object, object, int>)(((Microsoft.Office.Core.Assistant)this).StartWizard));
                 // All nine arguments are recorded in declaration order.
-                __observers.Enter(typeof(Microsoft.Office.Core.Assistant), callback, On, Callback, PrivateX, Animation, CustomTeaser, Top, Left, Bottom, Right);
+                observer.Enter(typeof(Microsoft.Office.Core.Assistant), callback, On, Callback, PrivateX, Animation, CustomTeaser, Top, Left, Bottom, Right);
             }
             var fake = this.StartWizardBooleanStringInt32ObjectObjectObjectObjectObjectObject;
             if ((fake != null)) {
