@@ -294,10 +294,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // With no setter delegate and no backing field, the write goes to the
                     // behavior. Depending on the behavior, it may be dropped or may throw.
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Animation");
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Animation");
                 }
             }
         }
@@ -408,9 +408,9 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // The fallback name must match the setter accessor name exactly.
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_BalloonType");
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_BalloonType");
                 }
             }
         }
@@ -457,8 +457,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Button");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Button");
                 }
             }
         }
@@ -508,8 +508,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Callback");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Callback");
                 }
             }
         }
@@ -639,8 +639,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Heading");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Heading");
                 }
             }
         }
@@ -688,8 +688,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Icon");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Icon");
                 }
             }
         }
@@ -743,10 +743,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             else
             {
-                var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no Close delegate, the call is handed to the behavior under the interface
                 // method's name.
-                implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.Close");
+                behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.Close");
             }
         }
 
@@ -777,9 +777,9 @@ namespace Microsoft.Office.Core.Fakes
             }
             else
             {
-                var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // The behavior sees only the method name, not the argument values.
-                implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.SetAvoidRectangle");
+                behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.SetAvoidRectangle");
             }
         }
 
@@ -852,10 +852,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // When nothing is attached or assigned, the write reaches the behavior under
                     // the set_Mode name.
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Mode");
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Mode");
                 }
             }
         }
@@ -954,8 +954,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Private");
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Private");
                 }
             }
         }
@@ -1003,10 +1003,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 else
                 {
-                    var implementation = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                     // Without a setter delegate, the write is handed to the behavior under the
                     // set_Text name.
-                    implementation.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Text");
+                    behavior.VoidResult<StubBalloon>(this, "Microsoft.Office.Core.Balloon.set_Text");
                 }
             }
         }
