@@ -102,10 +102,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoTriState> d = ((FakesDelegates.Func<MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoTriState>), this, typeof(CalloutFormat), "Accent", true, typeof(MsoTriState))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<MsoTriState> behaviorAction = this.AccentGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<MsoTriState> handler = this.AccentGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The member name string labels the call for the default behavior. It has to match
@@ -125,10 +125,10 @@ namespace Microsoft.Office.Core.Fakes
                     // argument.
                     observer.Enter(typeof(CalloutFormat), d, value);
                 }
-                FakesDelegates.Action<MsoTriState> behaviorAction = this.AccentSetMsoTriState;
-                if ((behaviorAction != null))
+                FakesDelegates.Action<MsoTriState> handler = this.AccentSetMsoTriState;
+                if ((handler != null))
                 {
-                    behaviorAction(value);
+                    handler(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -149,10 +149,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoCalloutAngleType> d = ((FakesDelegates.Func<MsoCalloutAngleType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoCalloutAngleType>), this, typeof(CalloutFormat), "Angle", true, typeof(MsoCalloutAngleType))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<MsoCalloutAngleType> behaviorAction = this.AngleGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<MsoCalloutAngleType> handler = this.AngleGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, MsoCalloutAngleType>(this, "Microsoft.Office.Core.CalloutFormat.get_Angle");
@@ -166,10 +166,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<MsoCalloutAngleType> d = ((FakesDelegates.Action<MsoCalloutAngleType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsoCalloutAngleType>), this, typeof(CalloutFormat), "Angle", false, typeof(MsoCalloutAngleType))));
                     observer.Enter(typeof(CalloutFormat), d, value);
                 }
-                FakesDelegates.Action<MsoCalloutAngleType> behaviorAction = this.AngleSetMsoCalloutAngleType;
-                if ((behaviorAction != null))
+                FakesDelegates.Action<MsoCalloutAngleType> handler = this.AngleSetMsoCalloutAngleType;
+                if ((handler != null))
                 {
-                    behaviorAction(value);
+                    handler(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -189,10 +189,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> d = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CalloutFormat), "Application", true, typeof(object))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<object> behaviorAction = this.ApplicationGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<object> handler = this.ApplicationGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, object>(this, "Microsoft.Office.Core.CalloutFormat.get_Application");
@@ -211,10 +211,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> d = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object))));
                     observer.Enter(typeof(_IMsoDispObj), d);
                 }
-                FakesDelegates.Func<object> behaviorAction = this.ApplicationGet01;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<object> handler = this.ApplicationGet01;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The name is prefixed with _IMsoDispObj, so a default behavior keyed by member
@@ -327,10 +327,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoTriState> d = ((FakesDelegates.Func<MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoTriState>), this, typeof(CalloutFormat), "AutoAttach", true, typeof(MsoTriState))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<MsoTriState> behaviorAction = this.AutoAttachGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<MsoTriState> handler = this.AutoAttachGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, MsoTriState>(this, "Microsoft.Office.Core.CalloutFormat.get_AutoAttach");
@@ -344,10 +344,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<MsoTriState> d = ((FakesDelegates.Action<MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsoTriState>), this, typeof(CalloutFormat), "AutoAttach", false, typeof(MsoTriState))));
                     observer.Enter(typeof(CalloutFormat), d, value);
                 }
-                FakesDelegates.Action<MsoTriState> behaviorAction = this.AutoAttachSetMsoTriState;
-                if ((behaviorAction != null))
+                FakesDelegates.Action<MsoTriState> handler = this.AutoAttachSetMsoTriState;
+                if ((handler != null))
                 {
-                    behaviorAction(value);
+                    handler(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -368,10 +368,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoTriState> d = ((FakesDelegates.Func<MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoTriState>), this, typeof(CalloutFormat), "AutoLength", true, typeof(MsoTriState))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<MsoTriState> behaviorAction = this.AutoLengthGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<MsoTriState> handler = this.AutoLengthGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, MsoTriState>(this, "Microsoft.Office.Core.CalloutFormat.get_AutoLength");
@@ -389,10 +389,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoTriState> d = ((FakesDelegates.Func<MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoTriState>), this, typeof(CalloutFormat), "Border", true, typeof(MsoTriState))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<MsoTriState> behaviorAction = this.BorderGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<MsoTriState> handler = this.BorderGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, MsoTriState>(this, "Microsoft.Office.Core.CalloutFormat.get_Border");
@@ -406,10 +406,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<MsoTriState> d = ((FakesDelegates.Action<MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsoTriState>), this, typeof(CalloutFormat), "Border", false, typeof(MsoTriState))));
                     observer.Enter(typeof(CalloutFormat), d, value);
                 }
-                FakesDelegates.Action<MsoTriState> behaviorAction = this.BorderSetMsoTriState;
-                if ((behaviorAction != null))
+                FakesDelegates.Action<MsoTriState> handler = this.BorderSetMsoTriState;
+                if ((handler != null))
                 {
-                    behaviorAction(value);
+                    handler(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -427,10 +427,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<int> d = ((FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(CalloutFormat), "Creator", true, typeof(int))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<int> behaviorAction = this.CreatorGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<int> handler = this.CreatorGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, int>(this, "Microsoft.Office.Core.CalloutFormat.get_Creator");
@@ -447,10 +447,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<int> d = ((FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int))));
                     observer.Enter(typeof(_IMsoDispObj), d);
                 }
-                FakesDelegates.Func<int> behaviorAction = this.CreatorGet01;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<int> handler = this.CreatorGet01;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -469,10 +469,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // Drop is read-only. CustomDrop and PresetDrop do not update what this getter
                 // returns.
-                FakesDelegates.Func<float> behaviorAction = this.DropGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<float> handler = this.DropGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, float>(this, "Microsoft.Office.Core.CalloutFormat.get_Drop");
@@ -489,10 +489,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoCalloutDropType> d = ((FakesDelegates.Func<MsoCalloutDropType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoCalloutDropType>), this, typeof(CalloutFormat), "DropType", true, typeof(MsoCalloutDropType))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<MsoCalloutDropType> behaviorAction = this.DropTypeGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<MsoCalloutDropType> handler = this.DropTypeGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, MsoCalloutDropType>(this, "Microsoft.Office.Core.CalloutFormat.get_DropType");
@@ -512,10 +512,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<float> d = ((FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(CalloutFormat), "Gap", true, typeof(float))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<float> behaviorAction = this.GapGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<float> handler = this.GapGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, float>(this, "Microsoft.Office.Core.CalloutFormat.get_Gap");
@@ -529,10 +529,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<float> d = ((FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<float>), this, typeof(CalloutFormat), "Gap", false, typeof(float))));
                     observer.Enter(typeof(CalloutFormat), d, value);
                 }
-                FakesDelegates.Action<float> behaviorAction = this.GapSetSingle;
-                if ((behaviorAction != null))
+                FakesDelegates.Action<float> handler = this.GapSetSingle;
+                if ((handler != null))
                 {
-                    behaviorAction(value);
+                    handler(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -550,10 +550,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<float> d = ((FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<float>), this, typeof(CalloutFormat), "Length", true, typeof(float))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<float> behaviorAction = this.LengthGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<float> handler = this.LengthGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, float>(this, "Microsoft.Office.Core.CalloutFormat.get_Length");
@@ -570,10 +570,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action d = new FakesDelegates.Action(((CalloutFormat)(this)).AutomaticLength);
                 observer.Enter(typeof(CalloutFormat), d);
             }
-            FakesDelegates.Action behaviorAction = this.AutomaticLength;
-            if ((behaviorAction != null))
+            FakesDelegates.Action handler = this.AutomaticLength;
+            if ((handler != null))
             {
-                behaviorAction();
+                handler();
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -592,10 +592,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // For void methods a non-null delegate fully replaces the default behavior, and
             // nothing else happens afterwards.
-            FakesDelegates.Action<float> behaviorAction = this.CustomDropSingle;
-            if ((behaviorAction != null))
+            FakesDelegates.Action<float> handler = this.CustomDropSingle;
+            if ((handler != null))
             {
-                behaviorAction(Drop);
+                handler(Drop);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -610,10 +610,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action<float> d = new FakesDelegates.Action<float>(((CalloutFormat)(this)).CustomLength);
                 observer.Enter(typeof(CalloutFormat), d, Length);
             }
-            FakesDelegates.Action<float> behaviorAction = this.CustomLengthSingle;
-            if ((behaviorAction != null))
+            FakesDelegates.Action<float> handler = this.CustomLengthSingle;
+            if ((handler != null))
             {
-                behaviorAction(Length);
+                handler(Length);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -628,10 +628,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action<MsoCalloutDropType> d = new FakesDelegates.Action<MsoCalloutDropType>(((CalloutFormat)(this)).PresetDrop);
                 observer.Enter(typeof(CalloutFormat), d, DropType);
             }
-            FakesDelegates.Action<MsoCalloutDropType> behaviorAction = this.PresetDropMsoCalloutDropType;
-            if ((behaviorAction != null))
+            FakesDelegates.Action<MsoCalloutDropType> handler = this.PresetDropMsoCalloutDropType;
+            if ((handler != null))
             {
-                behaviorAction(DropType);
+                handler(DropType);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -648,10 +648,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> d = ((FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CalloutFormat), "Parent", true, typeof(object))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<object> behaviorAction = this.ParentGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<object> handler = this.ParentGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, object>(this, "Microsoft.Office.Core.CalloutFormat.get_Parent");
@@ -671,10 +671,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoCalloutType> d = ((FakesDelegates.Func<MsoCalloutType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoCalloutType>), this, typeof(CalloutFormat), "Type", true, typeof(MsoCalloutType))));
                     observer.Enter(typeof(CalloutFormat), d);
                 }
-                FakesDelegates.Func<MsoCalloutType> behaviorAction = this.TypeGet;
-                if ((behaviorAction != null))
+                FakesDelegates.Func<MsoCalloutType> handler = this.TypeGet;
+                if ((handler != null))
                 {
-                    return behaviorAction();
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubCalloutFormat, MsoCalloutType>(this, "Microsoft.Office.Core.CalloutFormat.get_Type");
@@ -688,10 +688,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<MsoCalloutType> d = ((FakesDelegates.Action<MsoCalloutType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsoCalloutType>), this, typeof(CalloutFormat), "Type", false, typeof(MsoCalloutType))));
                     observer.Enter(typeof(CalloutFormat), d, value);
                 }
-                FakesDelegates.Action<MsoCalloutType> behaviorAction = this.TypeSetMsoCalloutType;
-                if ((behaviorAction != null))
+                FakesDelegates.Action<MsoCalloutType> handler = this.TypeSetMsoCalloutType;
+                if ((handler != null))
                 {
-                    behaviorAction(value);
+                    handler(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
