@@ -13,12 +13,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The instance behavior is read each time, so whichever behavior is current decides
             // the starting value.
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Boolean value;
             // A holder is attached only when neither delegate is set and the behavior yields a
             // value. A delegate a test set is never replaced, and with no value from the behavior
             // nothing is wired in.
-            if (BuiltInFaceSetBoolean == null && BuiltInFaceGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (BuiltInFaceSetBoolean == null && BuiltInFaceGet == null && behavior.TryGetValue(this, out value))
             {
                 // The holder starts from the value the behavior gave and then keeps every later
                 // write.
@@ -34,11 +34,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Caption</summary>
         public void AttachBackingFieldToCaption()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Same rule as the other attach methods: a test's own getter or setter keeps priority
             // over a holder.
-            if (CaptionSetString == null && CaptionGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (CaptionSetString == null && CaptionGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 // Getter and setter share one holder, so a caption written is the caption read.
@@ -50,11 +50,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Caption</summary>
         public void AttachBackingFieldToCaption01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // This variant checks and fills only the 01 delegates, which are separate from the
             // plain Caption delegates, so each keeps its own value.
-            if (CaptionSetString01 == null && CaptionGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (CaptionSetString01 == null && CaptionGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 // Getter and setter share one holder, so the 01 pair round-trips its own value.
@@ -66,11 +66,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.DescriptionText</summary>
         public void AttachBackingFieldToDescriptionText()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // A holder is attached only if both description delegates are unset and the behavior
             // yields a value.
-            if (DescriptionTextSetString == null && DescriptionTextGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (DescriptionTextSetString == null && DescriptionTextGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 DescriptionTextGet = backingProperty.GetGetter();
@@ -81,11 +81,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.DescriptionText</summary>
         public void AttachBackingFieldToDescriptionText01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // The 01 delegates are checked on their own; attaching here leaves the plain
             // DescriptionText delegates untouched.
-            if (DescriptionTextSetString01 == null && DescriptionTextGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (DescriptionTextSetString01 == null && DescriptionTextGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 DescriptionTextGet01 = backingProperty.GetGetter();
@@ -96,10 +96,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Enabled</summary>
         public void AttachBackingFieldToEnabled()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Boolean value;
             // Both Enabled delegates must be unset; setting either one alone blocks the holder.
-            if (EnabledSetBoolean == null && EnabledGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (EnabledSetBoolean == null && EnabledGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
                 EnabledGet = backingProperty.GetGetter();
@@ -110,10 +110,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Enabled</summary>
         public void AttachBackingFieldToEnabled01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Boolean value;
             // Only the 01 Enabled pair is checked and filled here.
-            if (EnabledSetBoolean01 == null && EnabledGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (EnabledSetBoolean01 == null && EnabledGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
                 EnabledGet01 = backingProperty.GetGetter();
@@ -124,11 +124,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.FaceId</summary>
         public void AttachBackingFieldToFaceId()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // A holder is attached only when neither FaceId delegate is set and the behavior gives
             // a value.
-            if (FaceIdSetInt32 == null && FaceIdGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (FaceIdSetInt32 == null && FaceIdGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 FaceIdGet = backingProperty.GetGetter();
@@ -139,10 +139,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Height</summary>
         public void AttachBackingFieldToHeight()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // Both Height delegates must be unset for a holder to be wired in.
-            if (HeightSetInt32 == null && HeightGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (HeightSetInt32 == null && HeightGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 HeightGet = backingProperty.GetGetter();
@@ -153,10 +153,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Height</summary>
         public void AttachBackingFieldToHeight01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // The 01 Height pair is separate from the plain one; each gets its own holder.
-            if (HeightSetInt3201 == null && HeightGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (HeightSetInt3201 == null && HeightGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 HeightGet01 = backingProperty.GetGetter();
@@ -167,10 +167,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.HelpContextId</summary>
         public void AttachBackingFieldToHelpContextId()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // Both HelpContextId delegates must be unset before a holder is attached.
-            if (HelpContextIdSetInt32 == null && HelpContextIdGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (HelpContextIdSetInt32 == null && HelpContextIdGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 HelpContextIdGet = backingProperty.GetGetter();
@@ -181,10 +181,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.HelpContextId</summary>
         public void AttachBackingFieldToHelpContextId01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // Only the 01 HelpContextId pair is affected.
-            if (HelpContextIdSetInt3201 == null && HelpContextIdGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (HelpContextIdSetInt3201 == null && HelpContextIdGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 HelpContextIdGet01 = backingProperty.GetGetter();
@@ -195,10 +195,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.HelpFile</summary>
         public void AttachBackingFieldToHelpFile()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Both HelpFile delegates must be unset before a holder is attached.
-            if (HelpFileSetString == null && HelpFileGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (HelpFileSetString == null && HelpFileGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 HelpFileGet = backingProperty.GetGetter();
@@ -209,10 +209,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.HelpFile</summary>
         public void AttachBackingFieldToHelpFile01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Only the 01 HelpFile pair is affected.
-            if (HelpFileSetString01 == null && HelpFileGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (HelpFileSetString01 == null && HelpFileGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 HelpFileGet01 = backingProperty.GetGetter();
@@ -223,10 +223,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.HyperlinkType</summary>
         public void AttachBackingFieldToHyperlinkType()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType value;
             // The starting enum value comes from the behavior; without one, nothing is attached.
-            if (HyperlinkTypeSetMsoCommandBarButtonHyperlinkType == null && HyperlinkTypeGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (HyperlinkTypeSetMsoCommandBarButtonHyperlinkType == null && HyperlinkTypeGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoCommandBarButtonHyperlinkType>(value);
                 HyperlinkTypeGet = backingProperty.GetGetter();
@@ -237,11 +237,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Mask</summary>
         public void AttachBackingFieldToMask()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::stdole.IPictureDisp value;
             // The holder stores the picture reference the behavior gives, and the getter returns
             // that same reference.
-            if (MaskSetIPictureDisp == null && MaskGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (MaskSetIPictureDisp == null && MaskGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::stdole.IPictureDisp> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::stdole.IPictureDisp>(value);
                 MaskGet = backingProperty.GetGetter();
@@ -252,10 +252,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.OLEUsage</summary>
         public void AttachBackingFieldToOLEUsage()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::Microsoft.Office.Core.MsoControlOLEUsage value;
             // Both OLEUsage delegates must be unset before a holder is attached.
-            if (OLEUsageSetMsoControlOLEUsage == null && OLEUsageGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (OLEUsageSetMsoControlOLEUsage == null && OLEUsageGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoControlOLEUsage> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoControlOLEUsage>(value);
                 OLEUsageGet = backingProperty.GetGetter();
@@ -266,10 +266,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.OLEUsage</summary>
         public void AttachBackingFieldToOLEUsage01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::Microsoft.Office.Core.MsoControlOLEUsage value;
             // Only the 01 OLEUsage pair is affected.
-            if (OLEUsageSetMsoControlOLEUsage01 == null && OLEUsageGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (OLEUsageSetMsoControlOLEUsage01 == null && OLEUsageGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoControlOLEUsage> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoControlOLEUsage>(value);
                 OLEUsageGet01 = backingProperty.GetGetter();
@@ -280,10 +280,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.OnAction</summary>
         public void AttachBackingFieldToOnAction()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Both OnAction delegates must be unset before a holder is attached.
-            if (OnActionSetString == null && OnActionGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (OnActionSetString == null && OnActionGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 OnActionGet = backingProperty.GetGetter();
@@ -294,10 +294,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.OnAction</summary>
         public void AttachBackingFieldToOnAction01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Only the 01 OnAction pair is affected.
-            if (OnActionSetString01 == null && OnActionGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (OnActionSetString01 == null && OnActionGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 OnActionGet01 = backingProperty.GetGetter();
@@ -308,10 +308,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Parameter</summary>
         public void AttachBackingFieldToParameter()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Both Parameter delegates must be unset before a holder is attached.
-            if (ParameterSetString == null && ParameterGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (ParameterSetString == null && ParameterGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 ParameterGet = backingProperty.GetGetter();
@@ -322,10 +322,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Parameter</summary>
         public void AttachBackingFieldToParameter01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Only the 01 Parameter pair is affected.
-            if (ParameterSetString01 == null && ParameterGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (ParameterSetString01 == null && ParameterGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 ParameterGet01 = backingProperty.GetGetter();
@@ -336,10 +336,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Picture</summary>
         public void AttachBackingFieldToPicture()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::stdole.IPictureDisp value;
             // As with Mask, the stored value is a picture reference.
-            if (PictureSetIPictureDisp == null && PictureGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (PictureSetIPictureDisp == null && PictureGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::stdole.IPictureDisp> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::stdole.IPictureDisp>(value);
                 PictureGet = backingProperty.GetGetter();
@@ -350,10 +350,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Priority</summary>
         public void AttachBackingFieldToPriority()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // Both Priority delegates must be unset before a holder is attached.
-            if (PrioritySetInt32 == null && PriorityGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (PrioritySetInt32 == null && PriorityGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 PriorityGet = backingProperty.GetGetter();
@@ -364,10 +364,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Priority</summary>
         public void AttachBackingFieldToPriority01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // Only the 01 Priority pair is affected.
-            if (PrioritySetInt3201 == null && PriorityGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (PrioritySetInt3201 == null && PriorityGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 PriorityGet01 = backingProperty.GetGetter();
@@ -378,10 +378,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.ShortcutText</summary>
         public void AttachBackingFieldToShortcutText()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Both ShortcutText delegates must be unset before a holder is attached.
-            if (ShortcutTextSetString == null && ShortcutTextGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (ShortcutTextSetString == null && ShortcutTextGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 ShortcutTextGet = backingProperty.GetGetter();
@@ -392,11 +392,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.State</summary>
         public void AttachBackingFieldToState()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::Microsoft.Office.Core.MsoButtonState value;
             // Both State delegates must be unset; the enum's starting value comes from the
             // behavior.
-            if (StateSetMsoButtonState == null && StateGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (StateSetMsoButtonState == null && StateGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoButtonState> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoButtonState>(value);
                 StateGet = backingProperty.GetGetter();
@@ -407,11 +407,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Style</summary>
         public void AttachBackingFieldToStyle()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::Microsoft.Office.Core.MsoButtonStyle value;
             // Both Style delegates must be unset; the enum's starting value comes from the
             // behavior.
-            if (StyleSetMsoButtonStyle == null && StyleGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (StyleSetMsoButtonStyle == null && StyleGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoButtonStyle> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::Microsoft.Office.Core.MsoButtonStyle>(value);
                 StyleGet = backingProperty.GetGetter();
@@ -422,10 +422,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Tag</summary>
         public void AttachBackingFieldToTag()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Both Tag delegates must be unset before a holder is attached.
-            if (TagSetString == null && TagGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (TagSetString == null && TagGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 TagGet = backingProperty.GetGetter();
@@ -436,10 +436,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Tag</summary>
         public void AttachBackingFieldToTag01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Only the 01 Tag pair is affected.
-            if (TagSetString01 == null && TagGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (TagSetString01 == null && TagGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 TagGet01 = backingProperty.GetGetter();
@@ -450,10 +450,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.TooltipText</summary>
         public void AttachBackingFieldToTooltipText()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Both TooltipText delegates must be unset before a holder is attached.
-            if (TooltipTextSetString == null && TooltipTextGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (TooltipTextSetString == null && TooltipTextGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 TooltipTextGet = backingProperty.GetGetter();
@@ -464,10 +464,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.TooltipText</summary>
         public void AttachBackingFieldToTooltipText01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.String value;
             // Only the 01 TooltipText pair is affected.
-            if (TooltipTextSetString01 == null && TooltipTextGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (TooltipTextSetString01 == null && TooltipTextGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.String>(value);
                 TooltipTextGet01 = backingProperty.GetGetter();
@@ -478,10 +478,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Visible</summary>
         public void AttachBackingFieldToVisible()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Boolean value;
             // Both Visible delegates must be unset before a holder is attached.
-            if (VisibleSetBoolean == null && VisibleGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (VisibleSetBoolean == null && VisibleGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
                 VisibleGet = backingProperty.GetGetter();
@@ -492,10 +492,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Visible</summary>
         public void AttachBackingFieldToVisible01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Boolean value;
             // Only the 01 Visible pair is affected.
-            if (VisibleSetBoolean01 == null && VisibleGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (VisibleSetBoolean01 == null && VisibleGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Boolean>(value);
                 VisibleGet01 = backingProperty.GetGetter();
@@ -506,10 +506,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Width</summary>
         public void AttachBackingFieldToWidth()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // Both Width delegates must be unset before a holder is attached.
-            if (WidthSetInt32 == null && WidthGet == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (WidthSetInt32 == null && WidthGet == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 WidthGet = backingProperty.GetGetter();
@@ -520,10 +520,10 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches backing field to Microsoft.Office.Core.CommandBarButton.Width</summary>
         public void AttachBackingFieldToWidth01()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior backing__instanceBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             global::System.Int32 value;
             // Only the 01 Width pair is affected; it does not share a value with the plain pair.
-            if (WidthSetInt3201 == null && WidthGet01 == null && backing__instanceBehavior.TryGetValue(this, out value))
+            if (WidthSetInt3201 == null && WidthGet01 == null && behavior.TryGetValue(this, out value))
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32> backingProperty = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Int32>(value);
                 WidthGet01 = backingProperty.GetGetter();
