@@ -23,14 +23,14 @@ namespace Microsoft.Office.Core.Fakes
             // the observer, if there is one. Then it runs the test's delegate, if one is set.
             // Otherwise it asks the instance behaviour. The observer is notified before anything
             // else, so the call is recorded even when the delegate or the behaviour throws.
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer receives this interface method as a delegate, which identifies
                 // exactly which overload and interface was called, together with the argument
                 // values.
                 FakesDelegates.Func<int, object, object> del = ((global::Microsoft.Office.Core._CommandBarButton)this).accNavigate;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, navDir, varStart);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, navDir, varStart);
             }
             // The field is read into a local before it is tested. Another thread setting the field
             // to null between the check and the call then cannot cause a NullReferenceException.
@@ -54,11 +54,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         void global::Microsoft.Office.Core._CommandBarButton.accSelect(int flagsSelect, object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<int, object> del = ((global::Microsoft.Office.Core._CommandBarButton)this).accSelect;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, flagsSelect, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, flagsSelect, varChild);
             }
             FakesDelegates.Action<int, object> action = AccSelectInt32Object;
             if (action != null)
@@ -77,11 +77,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accChild(System.Object)
         object global::Microsoft.Office.Core._CommandBarButton.get_accChild(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, object> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accChild;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, object> func = AccChildGetObject;
             if (func != null)
@@ -95,11 +95,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accDefaultAction(System.Object)
         string global::Microsoft.Office.Core._CommandBarButton.get_accDefaultAction(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accDefaultAction;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccDefaultActionGetObject;
             if (func != null)
@@ -113,11 +113,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accDescription(System.Object)
         string global::Microsoft.Office.Core._CommandBarButton.get_accDescription(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accDescription;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccDescriptionGetObject;
             if (func != null)
@@ -131,11 +131,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accHelp(System.Object)
         string global::Microsoft.Office.Core._CommandBarButton.get_accHelp(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accHelp;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccHelpGetObject;
             if (func != null)
@@ -154,14 +154,14 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         int global::Microsoft.Office.Core._CommandBarButton.get_accHelpTopic(out string pszHelpFile, object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 OfficeDelegates.Out0Func3<string, object, int> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accHelpTopic;
                 // pszHelpFile is an out parameter, so it has no value yet when the observer is
                 // told about the call. Null fills its position so varChild still appears as the
                 // second argument.
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, null, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, null, varChild);
             }
             OfficeDelegates.Out0Func3<string, object, int> func = AccHelpTopicGetStringOutObject;
             if (func != null)
@@ -181,11 +181,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accKeyboardShortcut(System.Object)
         string global::Microsoft.Office.Core._CommandBarButton.get_accKeyboardShortcut(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accKeyboardShortcut;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccKeyboardShortcutGetObject;
             if (func != null)
@@ -199,11 +199,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accName(System.Object)
         string global::Microsoft.Office.Core._CommandBarButton.get_accName(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accName;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccNameGetObject;
             if (func != null)
@@ -217,11 +217,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accRole(System.Object)
         object global::Microsoft.Office.Core._CommandBarButton.get_accRole(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, object> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accRole;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, object> func = AccRoleGetObject;
             if (func != null)
@@ -235,11 +235,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accState(System.Object)
         object global::Microsoft.Office.Core._CommandBarButton.get_accState(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, object> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accState;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, object> func = AccStateGetObject;
             if (func != null)
@@ -253,11 +253,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _CommandBarButton.get_accValue(System.Object)
         string global::Microsoft.Office.Core._CommandBarButton.get_accValue(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).get_accValue;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccValueGetObject;
             if (func != null)
@@ -275,11 +275,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         void global::Microsoft.Office.Core._CommandBarButton.set_accName(object varChild, string pszName)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).set_accName;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild, pszName);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild, pszName);
             }
             FakesDelegates.Action<object, string> action = AccNameSetObjectString;
             if (action != null)
@@ -298,11 +298,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         void global::Microsoft.Office.Core._CommandBarButton.set_accValue(object varChild, string pszValue)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<object, string> del = ((global::Microsoft.Office.Core._CommandBarButton)this).set_accValue;
-                ins.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild, pszValue);
+                observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarButton), del, varChild, pszValue);
             }
             FakesDelegates.Action<object, string> action = AccValueSetObjectString;
             if (action != null)
@@ -321,11 +321,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         void global::Microsoft.Office.Core._IMsoOleAccDispObj.accDoDefaultAction(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<object> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accDoDefaultAction;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
             }
             FakesDelegates.Action<object> action = AccDoDefaultActionObject02;
             if (action != null)
@@ -344,11 +344,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object global::Microsoft.Office.Core._IMsoOleAccDispObj.accHitTest(int xLeft, int yTop)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<int, int, object> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accHitTest;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, xLeft, yTop);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, xLeft, yTop);
             }
             FakesDelegates.Func<int, int, object> func = AccHitTestInt32Int3202;
             if (func != null)
@@ -366,14 +366,14 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         void global::Microsoft.Office.Core._IMsoOleAccDispObj.accLocation(out int pxLeft, out int pyTop, out int pcxWidth, out int pcyHeight, object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accLocation;
                 // The observer cannot see the four out values at entry, so null stands in for each
                 // of them; only varChild is passed as a real argument. The array keeps the same
                 // five positions as the parameter list.
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, new object[] { null, null, null, null, varChild });
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, new object[] { null, null, null, null, varChild });
             }
             // When this action is set, it must assign all four out values itself. Nothing here
             // sets defaults for them.
@@ -410,11 +410,11 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object global::Microsoft.Office.Core._IMsoOleAccDispObj.accNavigate(int navDir, object varStart)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<int, object, object> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accNavigate;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, navDir, varStart);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, navDir, varStart);
             }
             // This reads the 02 field, not AccNavigateInt32Object. The two are independent.
             FakesDelegates.Func<int, object, object> func = AccNavigateInt32Object02;
@@ -429,11 +429,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _IMsoOleAccDispObj.accSelect(System.Int32, System.Object)
         void global::Microsoft.Office.Core._IMsoOleAccDispObj.accSelect(int flagsSelect, object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Action<int, object> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).accSelect;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, flagsSelect, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, flagsSelect, varChild);
             }
             FakesDelegates.Action<int, object> action = AccSelectInt32Object02;
             if (action != null)
@@ -448,11 +448,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _IMsoOleAccDispObj.get_accChild(System.Object)
         object global::Microsoft.Office.Core._IMsoOleAccDispObj.get_accChild(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, object> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accChild;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
             }
             FakesDelegates.Func<object, object> func = AccChildGetObject02;
             if (func != null)
@@ -466,11 +466,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _IMsoOleAccDispObj.get_accDefaultAction(System.Object)
         string global::Microsoft.Office.Core._IMsoOleAccDispObj.get_accDefaultAction(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accDefaultAction;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccDefaultActionGetObject02;
             if (func != null)
@@ -484,11 +484,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _IMsoOleAccDispObj.get_accDescription(System.Object)
         string global::Microsoft.Office.Core._IMsoOleAccDispObj.get_accDescription(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accDescription;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccDescriptionGetObject02;
             if (func != null)
@@ -502,11 +502,11 @@ namespace Microsoft.Office.Core.Fakes
         #region Method _IMsoOleAccDispObj.get_accHelp(System.Object)
         string global::Microsoft.Office.Core._IMsoOleAccDispObj.get_accHelp(object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 FakesDelegates.Func<object, string> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accHelp;
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, varChild);
             }
             FakesDelegates.Func<object, string> func = AccHelpGetObject02;
             if (func != null)
@@ -524,13 +524,13 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         int global::Microsoft.Office.Core._IMsoOleAccDispObj.get_accHelpTopic(out string pszHelpFile, object varChild)
         {
-            var ins = ((IStubObservable)this).InstanceObserver;
-            if (ins != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 OfficeDelegates.Out0Func3<string, object, int> del = ((global::Microsoft.Office.Core._IMsoOleAccDispObj)this).get_accHelpTopic;
                 // As in the _CommandBarButton version, null holds the place of the out parameter,
                 // which has no value when the call is entered.
-                ins.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, null, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), del, null, varChild);
             }
             OfficeDelegates.Out0Func3<string, object, int> func = AccHelpTopicGetStringOutObject02;
             if (func != null)
