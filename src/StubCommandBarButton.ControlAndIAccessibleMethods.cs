@@ -28,35 +28,35 @@ namespace Microsoft.Office.Core.Fakes
                 // The delegate handed to the observer points back at this interface method, which
                 // lets observers tell CommandBarControl.accLocation apart from
                 // IAccessible.accLocation.
-                Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> __d = ((CommandBarControl)this).accLocation;
+                Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> observed = ((CommandBarControl)this).accLocation;
                 // Out parameters have no value before the call, so the observer sees null in their
                 // four slots; only varChild carries a real argument. The array is built by hand
                 // because the out slots cannot be passed directly.
-                observer.Enter(typeof(CommandBarControl), __d, new object[] { null, null, null, null, varChild });
+                observer.Enter(typeof(CommandBarControl), observed, new object[] { null, null, null, null, varChild });
             }
             // The handler field is read once into a local, so a handler cleared by another thread
             // between the null check and the call cannot cause a null invocation.
-            Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> __b = AccLocationInt32OutInt32OutInt32OutInt32OutObject01;
-            if (__b != null)
+            Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> handler = AccLocationInt32OutInt32OutInt32OutInt32OutObject01;
+            if (handler != null)
             {
                 // When a handler is set, it alone produces the out values and the default
                 // behaviour is not asked for anything.
-                __b(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // With no handler, each out parameter must be assigned before return, so the
                 // behaviour is asked for one value per parameter, each keyed by the member name
                 // plus the parameter name. The four keys are distinct, so a behaviour can supply
                 // left, top, width and height separately.
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pxLeft", out pxLeft);
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pyTop", out pyTop);
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pcxWidth", out pcxWidth);
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pcyHeight", out pcyHeight);
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pxLeft", out pxLeft);
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pyTop", out pyTop);
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pcxWidth", out pcxWidth);
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.accLocation.pcyHeight", out pcyHeight);
                 // VoidResult comes after the out values are filled, so a behaviour that throws
                 // here does so only after every out parameter has been assigned.
-                __c.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.accLocation");
+                behavior.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.accLocation");
             }
         }
 
@@ -69,20 +69,20 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Int32, Object, Object> __d = ((CommandBarControl)this).accNavigate;
-                observer.Enter(typeof(CommandBarControl), __d, navDir, varStart);
+                Func<Int32, Object, Object> observed = ((CommandBarControl)this).accNavigate;
+                observer.Enter(typeof(CommandBarControl), observed, navDir, varStart);
             }
-            Func<Int32, Object, Object> __b = AccNavigateInt32Object01;
-            if (__b != null)
+            Func<Int32, Object, Object> handler = AccNavigateInt32Object01;
+            if (handler != null)
             {
-                return __b(navDir, varStart);
+                return handler(navDir, varStart);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // With no handler, the return value comes from the instance behaviour, keyed by
                 // the full member name. The type argument ties the lookup to this stub type.
-                return __c.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.accNavigate");
+                return behavior.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.accNavigate");
             }
         }
 
@@ -95,20 +95,20 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Action<Int32, Object> __d = ((CommandBarControl)this).accSelect;
-                observer.Enter(typeof(CommandBarControl), __d, flagsSelect, varChild);
+                Action<Int32, Object> observed = ((CommandBarControl)this).accSelect;
+                observer.Enter(typeof(CommandBarControl), observed, flagsSelect, varChild);
             }
-            Action<Int32, Object> __b = AccSelectInt32Object01;
-            if (__b != null)
+            Action<Int32, Object> handler = AccSelectInt32Object01;
+            if (handler != null)
             {
-                __b(flagsSelect, varChild);
+                handler(flagsSelect, varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Void members still go through the behaviour so that it can throw or record the
                 // call. The result is discarded.
-                __c.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.accSelect");
+                behavior.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.accSelect");
             }
         }
 
@@ -125,18 +125,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, Object> __d = ((CommandBarControl)this).get_accChild;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, Object> observed = ((CommandBarControl)this).get_accChild;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, Object> __b = AccChildGetObject01;
-            if (__b != null)
+            Func<Object, Object> handler = AccChildGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accChild");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accChild");
             }
         }
 
@@ -149,18 +149,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((CommandBarControl)this).get_accDefaultAction;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, String> observed = ((CommandBarControl)this).get_accDefaultAction;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, String> __b = AccDefaultActionGetObject01;
-            if (__b != null)
+            Func<Object, String> handler = AccDefaultActionGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accDefaultAction");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accDefaultAction");
             }
         }
 
@@ -173,18 +173,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((CommandBarControl)this).get_accDescription;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, String> observed = ((CommandBarControl)this).get_accDescription;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, String> __b = AccDescriptionGetObject01;
-            if (__b != null)
+            Func<Object, String> handler = AccDescriptionGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accDescription");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accDescription");
             }
         }
 
@@ -197,18 +197,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((CommandBarControl)this).get_accHelp;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, String> observed = ((CommandBarControl)this).get_accHelp;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, String> __b = AccHelpGetObject01;
-            if (__b != null)
+            Func<Object, String> handler = AccHelpGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accHelp");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accHelp");
             }
         }
 
@@ -221,27 +221,27 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Out0Func3<String, Object, Int32> __d = ((CommandBarControl)this).get_accHelpTopic;
+                Out0Func3<String, Object, Int32> observed = ((CommandBarControl)this).get_accHelpTopic;
                 // The out parameter has no value before the call, so default(String), which is
                 // null, is passed in its slot to keep the argument positions aligned with the
                 // delegate signature.
-                observer.Enter(typeof(CommandBarControl), __d, default(String), varChild);
+                observer.Enter(typeof(CommandBarControl), observed, default(String), varChild);
             }
-            Out0Func3<String, Object, Int32> __b = AccHelpTopicGetStringOutObject01;
-            if (__b != null)
+            Out0Func3<String, Object, Int32> handler = AccHelpTopicGetStringOutObject01;
+            if (handler != null)
             {
                 // The handler assigns pszHelpFile itself, and the language makes it assign the out
                 // value before returning, so the behaviour is never consulted on this path.
-                return __b(out pszHelpFile, varChild);
+                return handler(out pszHelpFile, varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The out value is requested before the return value, under its own key ending in
                 // ".pszHelpFile", so the help file and the topic number can be configured
                 // independently.
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.get_accHelpTopic.pszHelpFile", out pszHelpFile);
-                return __c.Result<StubCommandBarButton, Int32>(this, "Microsoft.Office.Core.CommandBarControl.get_accHelpTopic");
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.CommandBarControl.get_accHelpTopic.pszHelpFile", out pszHelpFile);
+                return behavior.Result<StubCommandBarButton, Int32>(this, "Microsoft.Office.Core.CommandBarControl.get_accHelpTopic");
             }
         }
 
@@ -254,18 +254,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((CommandBarControl)this).get_accKeyboardShortcut;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, String> observed = ((CommandBarControl)this).get_accKeyboardShortcut;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, String> __b = AccKeyboardShortcutGetObject01;
-            if (__b != null)
+            Func<Object, String> handler = AccKeyboardShortcutGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accKeyboardShortcut");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accKeyboardShortcut");
             }
         }
 
@@ -278,18 +278,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((CommandBarControl)this).get_accName;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, String> observed = ((CommandBarControl)this).get_accName;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, String> __b = AccNameGetObject01;
-            if (__b != null)
+            Func<Object, String> handler = AccNameGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accName");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accName");
             }
         }
 
@@ -302,18 +302,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, Object> __d = ((CommandBarControl)this).get_accRole;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, Object> observed = ((CommandBarControl)this).get_accRole;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, Object> __b = AccRoleGetObject01;
-            if (__b != null)
+            Func<Object, Object> handler = AccRoleGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accRole");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accRole");
             }
         }
 
@@ -326,18 +326,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, Object> __d = ((CommandBarControl)this).get_accState;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, Object> observed = ((CommandBarControl)this).get_accState;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, Object> __b = AccStateGetObject01;
-            if (__b != null)
+            Func<Object, Object> handler = AccStateGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accState");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.CommandBarControl.get_accState");
             }
         }
 
@@ -350,18 +350,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((CommandBarControl)this).get_accValue;
-                observer.Enter(typeof(CommandBarControl), __d, varChild);
+                Func<Object, String> observed = ((CommandBarControl)this).get_accValue;
+                observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            Func<Object, String> __b = AccValueGetObject01;
-            if (__b != null)
+            Func<Object, String> handler = AccValueGetObject01;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accValue");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.CommandBarControl.get_accValue");
             }
         }
 
@@ -378,18 +378,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Action<Object, String> __d = ((CommandBarControl)this).set_accName;
-                observer.Enter(typeof(CommandBarControl), __d, varChild, pszName);
+                Action<Object, String> observed = ((CommandBarControl)this).set_accName;
+                observer.Enter(typeof(CommandBarControl), observed, varChild, pszName);
             }
-            Action<Object, String> __b = AccNameSetObjectString01;
-            if (__b != null)
+            Action<Object, String> handler = AccNameSetObjectString01;
+            if (handler != null)
             {
-                __b(varChild, pszName);
+                handler(varChild, pszName);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                __c.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.set_accName");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.set_accName");
             }
         }
 
@@ -402,18 +402,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Action<Object, String> __d = ((CommandBarControl)this).set_accValue;
-                observer.Enter(typeof(CommandBarControl), __d, varChild, pszValue);
+                Action<Object, String> observed = ((CommandBarControl)this).set_accValue;
+                observer.Enter(typeof(CommandBarControl), observed, varChild, pszValue);
             }
-            Action<Object, String> __b = AccValueSetObjectString01;
-            if (__b != null)
+            Action<Object, String> handler = AccValueSetObjectString01;
+            if (handler != null)
             {
-                __b(varChild, pszValue);
+                handler(varChild, pszValue);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                __c.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.set_accValue");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult(this, "Microsoft.Office.Core.CommandBarControl.set_accValue");
             }
         }
 
@@ -434,20 +434,20 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Action<Object> __d = ((IAccessible)this).accDoDefaultAction;
+                Action<Object> observed = ((IAccessible)this).accDoDefaultAction;
                 // typeof(IAccessible) is passed as the interface, so observers can filter calls by
                 // the interface they came through.
-                observer.Enter(typeof(IAccessible), __d, varChild);
+                observer.Enter(typeof(IAccessible), observed, varChild);
             }
-            Action<Object> __b = AccDoDefaultActionObject03;
-            if (__b != null)
+            Action<Object> handler = AccDoDefaultActionObject03;
+            if (handler != null)
             {
-                __b(varChild);
+                handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                __c.VoidResult(this, "Microsoft.Office.Core.IAccessible.accDoDefaultAction");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult(this, "Microsoft.Office.Core.IAccessible.accDoDefaultAction");
             }
         }
 
@@ -464,20 +464,20 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Int32, Int32, Object> __d = ((IAccessible)this).accHitTest;
-                observer.Enter(typeof(IAccessible), __d, xLeft, yTop);
+                Func<Int32, Int32, Object> observed = ((IAccessible)this).accHitTest;
+                observer.Enter(typeof(IAccessible), observed, xLeft, yTop);
             }
-            Func<Int32, Int32, Object> __b = AccHitTestInt32Int3203;
-            if (__b != null)
+            Func<Int32, Int32, Object> handler = AccHitTestInt32Int3203;
+            if (handler != null)
             {
-                return __b(xLeft, yTop);
+                return handler(xLeft, yTop);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // With no handler, the result comes from the behaviour under the IAccessible key,
                 // not the CommandBarControl key.
-                return __c.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.IAccessible.accHitTest");
+                return behavior.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.IAccessible.accHitTest");
             }
         }
 
@@ -490,28 +490,28 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> __d = ((IAccessible)this).accLocation;
+                Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> observed = ((IAccessible)this).accLocation;
                 // Out parameters have no value yet, so the observer sees null for the four
                 // location slots and only varChild is real, the same as the CommandBarControl
                 // version.
-                observer.Enter(typeof(IAccessible), __d, new object[] { null, null, null, null, varChild });
+                observer.Enter(typeof(IAccessible), observed, new object[] { null, null, null, null, varChild });
             }
-            Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> __b = AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
-            if (__b != null)
+            Out0Out1Out2Out3Action5<Int32, Int32, Int32, Int32, Object> handler = AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
+            if (handler != null)
             {
-                __b(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The keys here start with IAccessible rather than CommandBarControl, so values
                 // configured for one interface are not returned for the other even though the
                 // signatures match.
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pxLeft", out pxLeft);
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pyTop", out pyTop);
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pcxWidth", out pcxWidth);
-                __c.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pcyHeight", out pcyHeight);
-                __c.VoidResult(this, "Microsoft.Office.Core.IAccessible.accLocation");
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pxLeft", out pxLeft);
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pyTop", out pyTop);
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pcxWidth", out pcxWidth);
+                behavior.ValueAtReturn(this, "Microsoft.Office.Core.IAccessible.accLocation.pcyHeight", out pcyHeight);
+                behavior.VoidResult(this, "Microsoft.Office.Core.IAccessible.accLocation");
             }
         }
 
@@ -524,18 +524,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Int32, Object, Object> __d = ((IAccessible)this).accNavigate;
-                observer.Enter(typeof(IAccessible), __d, navDir, varStart);
+                Func<Int32, Object, Object> observed = ((IAccessible)this).accNavigate;
+                observer.Enter(typeof(IAccessible), observed, navDir, varStart);
             }
-            Func<Int32, Object, Object> __b = AccNavigateInt32Object03;
-            if (__b != null)
+            Func<Int32, Object, Object> handler = AccNavigateInt32Object03;
+            if (handler != null)
             {
-                return __b(navDir, varStart);
+                return handler(navDir, varStart);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.IAccessible.accNavigate");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.IAccessible.accNavigate");
             }
         }
 
@@ -548,18 +548,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Action<Int32, Object> __d = ((IAccessible)this).accSelect;
-                observer.Enter(typeof(IAccessible), __d, flagsSelect, varChild);
+                Action<Int32, Object> observed = ((IAccessible)this).accSelect;
+                observer.Enter(typeof(IAccessible), observed, flagsSelect, varChild);
             }
-            Action<Int32, Object> __b = AccSelectInt32Object03;
-            if (__b != null)
+            Action<Int32, Object> handler = AccSelectInt32Object03;
+            if (handler != null)
             {
-                __b(flagsSelect, varChild);
+                handler(flagsSelect, varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                __c.VoidResult(this, "Microsoft.Office.Core.IAccessible.accSelect");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult(this, "Microsoft.Office.Core.IAccessible.accSelect");
             }
         }
 
@@ -572,18 +572,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, Object> __d = ((IAccessible)this).get_accChild;
-                observer.Enter(typeof(IAccessible), __d, varChild);
+                Func<Object, Object> observed = ((IAccessible)this).get_accChild;
+                observer.Enter(typeof(IAccessible), observed, varChild);
             }
-            Func<Object, Object> __b = AccChildGetObject03;
-            if (__b != null)
+            Func<Object, Object> handler = AccChildGetObject03;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.IAccessible.get_accChild");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, Object>(this, "Microsoft.Office.Core.IAccessible.get_accChild");
             }
         }
 
@@ -596,18 +596,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((IAccessible)this).get_accDefaultAction;
-                observer.Enter(typeof(IAccessible), __d, varChild);
+                Func<Object, String> observed = ((IAccessible)this).get_accDefaultAction;
+                observer.Enter(typeof(IAccessible), observed, varChild);
             }
-            Func<Object, String> __b = AccDefaultActionGetObject03;
-            if (__b != null)
+            Func<Object, String> handler = AccDefaultActionGetObject03;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.IAccessible.get_accDefaultAction");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.IAccessible.get_accDefaultAction");
             }
         }
 
@@ -620,18 +620,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((IAccessible)this).get_accDescription;
-                observer.Enter(typeof(IAccessible), __d, varChild);
+                Func<Object, String> observed = ((IAccessible)this).get_accDescription;
+                observer.Enter(typeof(IAccessible), observed, varChild);
             }
-            Func<Object, String> __b = AccDescriptionGetObject03;
-            if (__b != null)
+            Func<Object, String> handler = AccDescriptionGetObject03;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.IAccessible.get_accDescription");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.IAccessible.get_accDescription");
             }
         }
 
@@ -644,18 +644,18 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                Func<Object, String> __d = ((IAccessible)this).get_accHelp;
-                observer.Enter(typeof(IAccessible), __d, varChild);
+                Func<Object, String> observed = ((IAccessible)this).get_accHelp;
+                observer.Enter(typeof(IAccessible), observed, varChild);
             }
-            Func<Object, String> __b = AccHelpGetObject03;
-            if (__b != null)
+            Func<Object, String> handler = AccHelpGetObject03;
+            if (handler != null)
             {
-                return __b(varChild);
+                return handler(varChild);
             }
             else
             {
-                IStubBehavior __c = ((IStub)this).InstanceBehavior;
-                return __c.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.IAccessible.get_accHelp");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubCommandBarButton, String>(this, "Microsoft.Office.Core.IAccessible.get_accHelp");
             }
         }
 
