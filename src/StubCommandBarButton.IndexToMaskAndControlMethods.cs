@@ -22,11 +22,11 @@ namespace Microsoft.Office.Core.Fakes
                 // The field is copied to a local before the null test, so a delegate replaced
                 // between the test and the call cannot become null in between. Whichever delegate
                 // was read is the one that runs.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _result = this.IndexGet;
-                if ((_result != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.IndexGet;
+                if ((func != null)) {
                     // Once a delegate is set, the behaviour is never consulted. Its return value,
                     // and any exception it throws, goes straight to the caller.
-                    return _result();
+                    return func();
                 }
                 // The behaviour runs only when no delegate is set. Whether it returns a default or
                 // throws depends on the behaviour configured on this instance.
@@ -45,9 +45,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core._CommandBarButton), "InstanceId", true, typeof(int))));
                     observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), d);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _result = this.InstanceIdGet;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.InstanceIdGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_InstanceId");
@@ -64,9 +64,9 @@ namespace Microsoft.Office.Core.Fakes
                 // This reads InstanceIdGet01, not InstanceIdGet. Each interface's InstanceId has
                 // its own delegate, so a test that sets only one of them leaves the other falling
                 // back to the behaviour.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _result = this.InstanceIdGet01;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.InstanceIdGet01;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_InstanceId");
@@ -80,9 +80,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core._CommandBarButton), "InstanceIdPtr", true, typeof(object))));
                     observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), d);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> _result = this.InstanceIdPtrGet;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.InstanceIdPtrGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, object>(this, "Microsoft.Office.Core._CommandBarButton.get_InstanceIdPtr");
@@ -96,9 +96,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> d = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core._CommandBarButton), "IsPriorityDropped", true, typeof(bool))));
                     observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), d);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> _result = this.IsPriorityDroppedGet;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsPriorityDroppedGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, bool>(this, "Microsoft.Office.Core._CommandBarButton.get_IsPriorityDropped");
@@ -114,9 +114,9 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // This uses the 01 delegate, kept apart from the _CommandBarButton one. A value
                 // set for one interface is not seen through a reference typed as the other.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> _result = this.IsPriorityDroppedGet01;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsPriorityDroppedGet01;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_IsPriorityDropped");
@@ -130,9 +130,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> d = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Left", true, typeof(int))));
                     observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), d);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _result = this.LeftGet;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.LeftGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_Left");
@@ -148,9 +148,9 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The CommandBarControl Left has its own delegate. Code that casts the stub to
                 // CommandBarControl never sees LeftGet.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _result = this.LeftGet01;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.LeftGet01;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Left");
@@ -168,9 +168,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<stdole.IPictureDisp> d = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<stdole.IPictureDisp>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<stdole.IPictureDisp>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Mask", true, typeof(stdole.IPictureDisp))));
                     observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), d);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<stdole.IPictureDisp> _result = this.MaskGet;
-                if ((_result != null)) {
-                    return _result();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<stdole.IPictureDisp> func = this.MaskGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
                 return _behavior.Result<StubCommandBarButton, stdole.IPictureDisp>(this, "Microsoft.Office.Core._CommandBarButton.get_Mask");
@@ -189,9 +189,9 @@ namespace Microsoft.Office.Core.Fakes
                 // A set delegate takes the value in place of the behaviour. The getter does not
                 // read back what was assigned unless the test links MaskGet and
                 // MaskSetIPictureDisp itself.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<stdole.IPictureDisp> _result = this.MaskSetIPictureDisp;
-                if ((_result != null)) {
-                    _result(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<stdole.IPictureDisp> action = this.MaskSetIPictureDisp;
+                if ((action != null)) {
+                    action(value);
                     return;
                 }
                 IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -214,9 +214,9 @@ namespace Microsoft.Office.Core.Fakes
             }
             // CopyObjectObject01 is named from the parameter types plus a suffix, so a test sets
             // this field to supply the copied control.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, Microsoft.Office.Core.CommandBarControl> _result = this.CopyObjectObject01;
-            if ((_result != null)) {
-                return _result(Bar, Before);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, Microsoft.Office.Core.CommandBarControl> func = this.CopyObjectObject01;
+            if ((func != null)) {
+                return func(Bar, Before);
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
             // With no delegate set, the control returned comes from the behaviour, which may be
@@ -234,9 +234,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((Microsoft.Office.Core.CommandBarControl)(this)).Delete);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d, Temporary);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> _result = this.DeleteObject01;
-            if ((_result != null)) {
-                _result(Temporary);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> action = this.DeleteObject01;
+            if ((action != null)) {
+                action(Temporary);
                 // This return stops the behaviour from also running after a delegate has handled
                 // the call.
                 return;
@@ -255,9 +255,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Execute);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Execute01;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Execute01;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -274,9 +274,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, Microsoft.Office.Core.CommandBarControl> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, Microsoft.Office.Core.CommandBarControl>(((Microsoft.Office.Core.CommandBarControl)(this)).Move);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d, Bar, Before);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, Microsoft.Office.Core.CommandBarControl> _result = this.MoveObjectObject01;
-            if ((_result != null)) {
-                return _result(Bar, Before);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, Microsoft.Office.Core.CommandBarControl> func = this.MoveObjectObject01;
+            if ((func != null)) {
+                return func(Bar, Before);
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
             return _behavior.Result<StubCommandBarButton, Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core.CommandBarControl.Move");
@@ -292,9 +292,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reserved1);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reserved101;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reserved101;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -307,9 +307,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reserved2);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reserved201;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reserved201;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -322,9 +322,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reserved3);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reserved301;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reserved301;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -337,9 +337,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reserved4);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reserved401;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reserved401;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -352,9 +352,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reserved5);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reserved501;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reserved501;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -367,9 +367,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reserved6);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reserved601;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reserved601;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -382,9 +382,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reserved7);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reserved701;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reserved701;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -397,9 +397,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).Reset);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.Reset01;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Reset01;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -412,9 +412,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Microsoft.Office.Core.CommandBarControl)(this)).SetFocus);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action _result = this.SetFocus01;
-            if ((_result != null)) {
-                _result();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.SetFocus01;
+            if ((action != null)) {
+                action();
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -431,9 +431,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((Microsoft.Office.Core.CommandBarControl)(this)).accDoDefaultAction);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d, varChild);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> _result = this.AccDoDefaultActionObject01;
-            if ((_result != null)) {
-                _result(varChild);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> action = this.AccDoDefaultActionObject01;
+            if ((action != null)) {
+                action(varChild);
                 return;
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
@@ -450,9 +450,9 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>(((Microsoft.Office.Core.CommandBarControl)(this)).accHitTest);
                 observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), d, xLeft, yTop);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> _result = this.AccHitTestInt32Int3201;
-            if ((_result != null)) {
-                return _result(xLeft, yTop);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> func = this.AccHitTestInt32Int3201;
+            if ((func != null)) {
+                return func(xLeft, yTop);
             }
             IStubBehavior _behavior = ((IStub)(this)).InstanceBehavior;
             // An unset accHitTest returns whatever the behaviour yields for object, often null, so
