@@ -28,19 +28,19 @@ namespace Microsoft.Office.Core.Fakes
                     // The delegate is bound only so the observer can tell which accessor ran. The
                     // true flag selects the getter, and the declaring interface separates this
                     // record from the CommandBarControl one.
-                    FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> emptyDelegate = (FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OLEUsage", true, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
+                    FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> observed = (FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OLEUsage", true, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
                     // The call is recorded before the user's delegate runs, so it is logged even
                     // if that delegate throws.
-                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), emptyDelegate);
+                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), observed);
                 }
                 // A delegate set by the test takes priority. The instance behavior is used only
                 // while this field is null.
-                FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> inlineDelegate = this.OLEUsageGet;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> handler = this.OLEUsageGet;
+                if ((handler != null))
                 {
                     // The behavior is skipped entirely here, so a behavior that throws on unset
                     // members never fires for a member that has a delegate.
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // This name string is what the behavior reports or uses as a key. It must match
@@ -59,13 +59,13 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The false flag selects the setter, and the bound type is an Action. The
                     // observer receives the assigned value as the call's single argument.
-                    FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> emptyDelegate = (FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OLEUsage", false, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
-                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), emptyDelegate, value);
+                    FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> observed = (FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OLEUsage", false, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
+                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), observed, value);
                 }
-                FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> inlineDelegate = this.OLEUsageSetMsoControlOLEUsage;
-                if ((inlineDelegate != null))
+                FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> handler = this.OLEUsageSetMsoControlOLEUsage;
+                if ((handler != null))
                 {
-                    inlineDelegate(value);
+                    handler(value);
                     // The return keeps the behavior from running as well. Without it, a strict
                     // behavior would throw after the delegate had already handled the call.
                     return;
@@ -92,13 +92,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> emptyDelegate = (FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OLEUsage", true, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
-                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), emptyDelegate);
+                    FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> observed = (FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OLEUsage", true, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
+                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), observed);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> inlineDelegate = this.OLEUsageGet01;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<Microsoft.Office.Core.MsoControlOLEUsage> handler = this.OLEUsageGet01;
+                if ((handler != null))
                 {
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The key names CommandBarControl rather than _CommandBarButton, so the behavior
@@ -111,13 +111,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> emptyDelegate = (FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OLEUsage", false, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
-                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), emptyDelegate, value);
+                    FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> observed = (FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OLEUsage", false, typeof(Microsoft.Office.Core.MsoControlOLEUsage));
+                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), observed, value);
                 }
-                FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> inlineDelegate = this.OLEUsageSetMsoControlOLEUsage01;
-                if ((inlineDelegate != null))
+                FakesDelegates.Action<Microsoft.Office.Core.MsoControlOLEUsage> handler = this.OLEUsageSetMsoControlOLEUsage01;
+                if ((handler != null))
                 {
-                    inlineDelegate(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -137,13 +137,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<string> emptyDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OnAction", true, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), emptyDelegate);
+                    FakesDelegates.Func<string> observed = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OnAction", true, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), observed);
                 }
-                FakesDelegates.Func<string> inlineDelegate = this.OnActionGet;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<string> handler = this.OnActionGet;
+                if ((handler != null))
                 {
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The cast to string follows the behavior's result. A default behavior that
@@ -156,13 +156,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<string> emptyDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OnAction", false, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), emptyDelegate, value);
+                    FakesDelegates.Action<string> observed = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "OnAction", false, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), observed, value);
                 }
-                FakesDelegates.Action<string> inlineDelegate = this.OnActionSetString;
-                if ((inlineDelegate != null))
+                FakesDelegates.Action<string> handler = this.OnActionSetString;
+                if ((handler != null))
                 {
-                    inlineDelegate(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -182,13 +182,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<string> emptyDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OnAction", true, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), emptyDelegate);
+                    FakesDelegates.Func<string> observed = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OnAction", true, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), observed);
                 }
-                FakesDelegates.Func<string> inlineDelegate = this.OnActionGet01;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<string> handler = this.OnActionGet01;
+                if ((handler != null))
                 {
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return ((string)(behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_OnAction")));
@@ -199,13 +199,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<string> emptyDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OnAction", false, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), emptyDelegate, value);
+                    FakesDelegates.Action<string> observed = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "OnAction", false, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), observed, value);
                 }
-                FakesDelegates.Action<string> inlineDelegate = this.OnActionSetString01;
-                if ((inlineDelegate != null))
+                FakesDelegates.Action<string> handler = this.OnActionSetString01;
+                if ((handler != null))
                 {
-                    inlineDelegate(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -225,13 +225,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<string> emptyDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "Parameter", true, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), emptyDelegate);
+                    FakesDelegates.Func<string> observed = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "Parameter", true, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), observed);
                 }
-                FakesDelegates.Func<string> inlineDelegate = this.ParameterGet01;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<string> handler = this.ParameterGet01;
+                if ((handler != null))
                 {
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return ((string)(behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Parameter")));
@@ -242,13 +242,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<string> emptyDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "Parameter", false, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), emptyDelegate, value);
+                    FakesDelegates.Action<string> observed = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.CommandBarControl), "Parameter", false, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), observed, value);
                 }
-                FakesDelegates.Action<string> inlineDelegate = this.ParameterSetString01;
-                if ((inlineDelegate != null))
+                FakesDelegates.Action<string> handler = this.ParameterSetString01;
+                if ((handler != null))
                 {
-                    inlineDelegate(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -268,13 +268,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<string> emptyDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Parameter", true, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), emptyDelegate);
+                    FakesDelegates.Func<string> observed = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Parameter", true, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), observed);
                 }
-                FakesDelegates.Func<string> inlineDelegate = this.ParameterGet;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<string> handler = this.ParameterGet;
+                if ((handler != null))
                 {
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return ((string)(behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_Parameter")));
@@ -285,13 +285,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<string> emptyDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Parameter", false, typeof(string));
-                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), emptyDelegate, value);
+                    FakesDelegates.Action<string> observed = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Parameter", false, typeof(string));
+                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), observed, value);
                 }
-                FakesDelegates.Action<string> inlineDelegate = this.ParameterSetString;
-                if ((inlineDelegate != null))
+                FakesDelegates.Action<string> handler = this.ParameterSetString;
+                if ((handler != null))
                 {
-                    inlineDelegate(value);
+                    handler(value);
                     return;
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -310,13 +310,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.CommandBar> emptyDelegate = (FakesDelegates.Func<Microsoft.Office.Core.CommandBar>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.CommandBar>), this, typeof(Microsoft.Office.Core.CommandBarControl), "Parent", true, typeof(Microsoft.Office.Core.CommandBar));
-                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), emptyDelegate);
+                    FakesDelegates.Func<Microsoft.Office.Core.CommandBar> observed = (FakesDelegates.Func<Microsoft.Office.Core.CommandBar>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.CommandBar>), this, typeof(Microsoft.Office.Core.CommandBarControl), "Parent", true, typeof(Microsoft.Office.Core.CommandBar));
+                    observer.Enter(typeof(Microsoft.Office.Core.CommandBarControl), observed);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.CommandBar> inlineDelegate = this.ParentGet01;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<Microsoft.Office.Core.CommandBar> handler = this.ParentGet01;
+                if ((handler != null))
                 {
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // With the default behavior and no delegate, the parent bar may come back null.
@@ -336,13 +336,13 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<Microsoft.Office.Core.CommandBar> emptyDelegate = (FakesDelegates.Func<Microsoft.Office.Core.CommandBar>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.CommandBar>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Parent", true, typeof(Microsoft.Office.Core.CommandBar));
-                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), emptyDelegate);
+                    FakesDelegates.Func<Microsoft.Office.Core.CommandBar> observed = (FakesDelegates.Func<Microsoft.Office.Core.CommandBar>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.CommandBar>), this, typeof(Microsoft.Office.Core._CommandBarButton), "Parent", true, typeof(Microsoft.Office.Core.CommandBar));
+                    observer.Enter(typeof(Microsoft.Office.Core._CommandBarButton), observed);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.CommandBar> inlineDelegate = this.ParentGet;
-                if ((inlineDelegate != null))
+                FakesDelegates.Func<Microsoft.Office.Core.CommandBar> handler = this.ParentGet;
+                if ((handler != null))
                 {
-                    return inlineDelegate();
+                    return handler();
                 }
                 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 return ((Microsoft.Office.Core.CommandBar)(behavior.Result<StubCommandBarButton, Microsoft.Office.Core.CommandBar>(this, "Microsoft.Office.Core._CommandBarButton.get_Parent")));
@@ -360,18 +360,18 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Casting this to the interface binds the explicit implementation itself, so the
                 // observer records the interface method and not a stub field.
-                FakesDelegates.Func<object, string> emptyDelegate = (FakesDelegates.Func<object, string>)((_IMsoOleAccDispObj)(this)).get_accKeyboardShortcut;
+                FakesDelegates.Func<object, string> observed = (FakesDelegates.Func<object, string>)((_IMsoOleAccDispObj)(this)).get_accKeyboardShortcut;
                 // varChild is passed to the observer exactly as received. A null or any other
                 // child identifier is recorded without checks.
-                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), emptyDelegate, varChild);
+                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), observed, varChild);
             }
             // The suffix 02 marks delegates for the _IMsoOleAccDispObj members. The fallback
             // behavior ignores varChild, so a test that needs answers for each child must supply
             // this delegate.
-            FakesDelegates.Func<object, string> inlineDelegate = this.AccKeyboardShortcutGetObject02;
-            if ((inlineDelegate != null))
+            FakesDelegates.Func<object, string> handler = this.AccKeyboardShortcutGetObject02;
+            if ((handler != null))
             {
-                return inlineDelegate(varChild);
+                return handler(varChild);
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             return ((string)(behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accKeyboardShortcut")));
@@ -382,13 +382,13 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<object, string> emptyDelegate = (FakesDelegates.Func<object, string>)((_IMsoOleAccDispObj)(this)).get_accName;
-                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), emptyDelegate, varChild);
+                FakesDelegates.Func<object, string> observed = (FakesDelegates.Func<object, string>)((_IMsoOleAccDispObj)(this)).get_accName;
+                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), observed, varChild);
             }
-            FakesDelegates.Func<object, string> inlineDelegate = this.AccNameGetObject02;
-            if ((inlineDelegate != null))
+            FakesDelegates.Func<object, string> handler = this.AccNameGetObject02;
+            if ((handler != null))
             {
-                return inlineDelegate(varChild);
+                return handler(varChild);
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             return ((string)(behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accName")));
@@ -403,13 +403,13 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<object, object> emptyDelegate = (FakesDelegates.Func<object, object>)((_IMsoOleAccDispObj)(this)).get_accRole;
-                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), emptyDelegate, varChild);
+                FakesDelegates.Func<object, object> observed = (FakesDelegates.Func<object, object>)((_IMsoOleAccDispObj)(this)).get_accRole;
+                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), observed, varChild);
             }
-            FakesDelegates.Func<object, object> inlineDelegate = this.AccRoleGetObject02;
-            if ((inlineDelegate != null))
+            FakesDelegates.Func<object, object> handler = this.AccRoleGetObject02;
+            if ((handler != null))
             {
-                return inlineDelegate(varChild);
+                return handler(varChild);
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             return ((object)(behavior.Result<StubCommandBarButton, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accRole")));
@@ -420,13 +420,13 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<object, object> emptyDelegate = (FakesDelegates.Func<object, object>)((_IMsoOleAccDispObj)(this)).get_accState;
-                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), emptyDelegate, varChild);
+                FakesDelegates.Func<object, object> observed = (FakesDelegates.Func<object, object>)((_IMsoOleAccDispObj)(this)).get_accState;
+                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), observed, varChild);
             }
-            FakesDelegates.Func<object, object> inlineDelegate = this.AccStateGetObject02;
-            if ((inlineDelegate != null))
+            FakesDelegates.Func<object, object> handler = this.AccStateGetObject02;
+            if ((handler != null))
             {
-                return inlineDelegate(varChild);
+                return handler(varChild);
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             return ((object)(behavior.Result<StubCommandBarButton, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accState")));
@@ -437,13 +437,13 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<object, string> emptyDelegate = (FakesDelegates.Func<object, string>)((_IMsoOleAccDispObj)(this)).get_accValue;
-                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), emptyDelegate, varChild);
+                FakesDelegates.Func<object, string> observed = (FakesDelegates.Func<object, string>)((_IMsoOleAccDispObj)(this)).get_accValue;
+                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), observed, varChild);
             }
-            FakesDelegates.Func<object, string> inlineDelegate = this.AccValueGetObject02;
-            if ((inlineDelegate != null))
+            FakesDelegates.Func<object, string> handler = this.AccValueGetObject02;
+            if ((handler != null))
             {
-                return inlineDelegate(varChild);
+                return handler(varChild);
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             return ((string)(behavior.Result<StubCommandBarButton, string>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accValue")));
@@ -458,13 +458,13 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<object, string> emptyDelegate = (FakesDelegates.Action<object, string>)((_IMsoOleAccDispObj)(this)).set_accName;
-                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), emptyDelegate, varChild, pszName);
+                FakesDelegates.Action<object, string> observed = (FakesDelegates.Action<object, string>)((_IMsoOleAccDispObj)(this)).set_accName;
+                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), observed, varChild, pszName);
             }
-            FakesDelegates.Action<object, string> inlineDelegate = this.AccNameSetObjectString02;
-            if ((inlineDelegate != null))
+            FakesDelegates.Action<object, string> handler = this.AccNameSetObjectString02;
+            if ((handler != null))
             {
-                inlineDelegate(varChild, pszName);
+                handler(varChild, pszName);
                 return;
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -480,13 +480,13 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<object, string> emptyDelegate = (FakesDelegates.Action<object, string>)((_IMsoOleAccDispObj)(this)).set_accValue;
-                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), emptyDelegate, varChild, pszValue);
+                FakesDelegates.Action<object, string> observed = (FakesDelegates.Action<object, string>)((_IMsoOleAccDispObj)(this)).set_accValue;
+                observer.Enter(typeof(Microsoft.Office.Core._IMsoOleAccDispObj), observed, varChild, pszValue);
             }
-            FakesDelegates.Action<object, string> inlineDelegate = this.AccValueSetObjectString02;
-            if ((inlineDelegate != null))
+            FakesDelegates.Action<object, string> handler = this.AccValueSetObjectString02;
+            if ((handler != null))
             {
-                inlineDelegate(varChild, pszValue);
+                handler(varChild, pszValue);
                 return;
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
