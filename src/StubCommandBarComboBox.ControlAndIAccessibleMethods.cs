@@ -9,8 +9,8 @@ namespace Microsoft.Office.Core.Fakes
             // Every member below follows the same order: notify the observer, then run the
             // configured delegate, then fall back to the behavior. The observer is told before the
             // delegate runs, so a call is still recorded when the delegate throws.
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The observer gets a delegate bound to this same explicit CommandBarControl
                 // member. That lets it tell this member apart from IAccessible.accNavigate further
@@ -18,7 +18,7 @@ namespace Microsoft.Office.Core.Fakes
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).accNavigate);
                 // Enter receives the declaring interface type, the bound delegate and the
                 // arguments in parameter order. Nothing is recorded when no observer is set.
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, navDir, varStart);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, navDir, varStart);
             }
             // This field ending in 01 serves only the CommandBarControl form of accNavigate. A
             // test that calls through IAccessible needs AccNavigateInt32Object03 set instead.
@@ -35,11 +35,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.accSelect(Int32 flagsSelect, Object varChild)</summary>
         void global::Microsoft.Office.Core.CommandBarControl.accSelect(int flagsSelect, object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).accSelect);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, flagsSelect, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, flagsSelect, varChild);
             }
             var runDelegate = this.AccSelectInt32Object01;
             // For a void member the early return after the delegate is what keeps the behavior
@@ -60,12 +60,12 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accChild(Object varChild)</summary>
         object global::Microsoft.Office.Core.CommandBarControl.get_accChild(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // Only varChild is reported, because get_accChild has no other parameters.
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accChild);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             var runDelegate = this.AccChildGetObject01;
             if (runDelegate != null) return runDelegate(varChild);
@@ -76,13 +76,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accDefaultAction(Object varChild)</summary>
         string global::Microsoft.Office.Core.CommandBarControl.get_accDefaultAction(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The Func<object, string> type has to match the member's signature exactly, or
                 // the method group conversion will not compile.
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accDefaultAction);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             var runDelegate = this.AccDefaultActionGetObject01;
             if (runDelegate != null) return runDelegate(varChild);
@@ -93,11 +93,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accDescription(Object varChild)</summary>
         string global::Microsoft.Office.Core.CommandBarControl.get_accDescription(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accDescription);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             var runDelegate = this.AccDescriptionGetObject01;
             if (runDelegate != null) return runDelegate(varChild);
@@ -108,11 +108,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accHelp(Object varChild)</summary>
         string global::Microsoft.Office.Core.CommandBarControl.get_accHelp(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accHelp);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             var runDelegate = this.AccHelpGetObject01;
             if (runDelegate != null) return runDelegate(varChild);
@@ -123,14 +123,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accHelpTopic(String pszHelpFile, Object varChild)</summary>
         int global::Microsoft.Office.Core.CommandBarControl.get_accHelpTopic(out string pszHelpFile, object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accHelpTopic);
                 // pszHelpFile is an out parameter and has no value on entry, so null holds its
                 // place in the argument list the observer receives. varChild follows it, matching
                 // the order of the Out0Func3 signature.
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, null, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, null, varChild);
             }
             var runDelegate = this.AccHelpTopicGetStringOutObject01;
             // The configured delegate takes the out parameter directly, so it alone must assign
@@ -149,11 +149,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accKeyboardShortcut(Object varChild)</summary>
         string global::Microsoft.Office.Core.CommandBarControl.get_accKeyboardShortcut(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accKeyboardShortcut);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             var runDelegate = this.AccKeyboardShortcutGetObject01;
             if (runDelegate != null) return runDelegate(varChild);
@@ -164,11 +164,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.accDoDefaultAction(Object varChild)</summary>
         void global::Microsoft.Office.Core.IAccessible.accDoDefaultAction(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((global::Microsoft.Office.Core.IAccessible)(this)).accDoDefaultAction);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
             }
             // This field is the IAccessible form of the delegate. No CommandBarControl form of
             // accDoDefaultAction is stubbed in this file.
@@ -185,13 +185,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.accHitTest(Int32 xLeft, Int32 yTop)</summary>
         object global::Microsoft.Office.Core.IAccessible.accHitTest(int xLeft, int yTop)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>(((global::Microsoft.Office.Core.IAccessible)(this)).accHitTest);
                 // xLeft and yTop reach the observer as ints boxed into the argument list, in the
                 // same order as the parameters.
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, xLeft, yTop);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, xLeft, yTop);
             }
             var runDelegate = this.AccHitTestInt32Int3203;
             if (runDelegate != null) return runDelegate(xLeft, yTop);
@@ -202,15 +202,15 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.accLocation(out Int32 pxLeft, out Int32 pyTop, out Int32 pcxWidth, out Int32 pcyHeight, Object varChild)</summary>
         void global::Microsoft.Office.Core.IAccessible.accLocation(out int pxLeft, out int pyTop, out int pcxWidth, out int pcyHeight, object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object>(((global::Microsoft.Office.Core.IAccessible)(this)).accLocation);
                 // The four out parameters have no value yet when the observer is told of the call,
                 // so null stands in for each of them, in declaration order, followed by varChild.
                 // The number of arguments must match the five parameters of the delegate built
                 // just above.
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, null, null, null, null, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, null, null, null, null, varChild);
             }
             var runDelegate = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
             if (runDelegate != null)
@@ -237,14 +237,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.accNavigate(Int32 navDir, Object varStart)</summary>
         object global::Microsoft.Office.Core.IAccessible.accNavigate(int navDir, object varStart)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate and the type passed to Enter both name IAccessible. That is the
                 // only thing that separates this call from CommandBarControl.accNavigate when it
                 // is recorded.
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object>(((global::Microsoft.Office.Core.IAccessible)(this)).accNavigate);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, navDir, varStart);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, navDir, varStart);
             }
             // The IAccessible members read the fields ending in 03, and the CommandBarControl
             // members read the ones ending in 01. Setting one never affects the other member with
@@ -258,11 +258,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.accSelect(Int32 flagsSelect, Object varChild)</summary>
         void global::Microsoft.Office.Core.IAccessible.accSelect(int flagsSelect, object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>(((global::Microsoft.Office.Core.IAccessible)(this)).accSelect);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, flagsSelect, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, flagsSelect, varChild);
             }
             var runDelegate = this.AccSelectInt32Object03;
             if (runDelegate != null)
@@ -279,11 +279,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This is the IAccessible form of get_accChild, and it is kept apart from the
             // CommandBarControl form through the 03 field and its own key.
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core.IAccessible)(this)).get_accChild);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
             }
             var runDelegate = this.AccChildGetObject03;
             if (runDelegate != null) return runDelegate(varChild);
@@ -294,11 +294,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.get_accDefaultAction(Object varChild)</summary>
         string global::Microsoft.Office.Core.IAccessible.get_accDefaultAction(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.IAccessible)(this)).get_accDefaultAction);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
             }
             var runDelegate = this.AccDefaultActionGetObject03;
             if (runDelegate != null) return runDelegate(varChild);
@@ -309,11 +309,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.get_accDescription(Object varChild)</summary>
         string global::Microsoft.Office.Core.IAccessible.get_accDescription(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.IAccessible)(this)).get_accDescription);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
             }
             var runDelegate = this.AccDescriptionGetObject03;
             if (runDelegate != null) return runDelegate(varChild);
@@ -324,11 +324,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.get_accHelp(Object varChild)</summary>
         string global::Microsoft.Office.Core.IAccessible.get_accHelp(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.IAccessible)(this)).get_accHelp);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
             }
             var runDelegate = this.AccHelpGetObject03;
             if (runDelegate != null) return runDelegate(varChild);
@@ -339,13 +339,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.get_accHelpTopic(String pszHelpFile, Object varChild)</summary>
         int global::Microsoft.Office.Core.IAccessible.get_accHelpTopic(out string pszHelpFile, object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int>(((global::Microsoft.Office.Core.IAccessible)(this)).get_accHelpTopic);
                 // As in the CommandBarControl form, null takes the place of the out string when
                 // the call is reported to the observer.
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, null, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, null, varChild);
             }
             var runDelegate = this.AccHelpTopicGetStringOutObject03;
             if (runDelegate != null) return runDelegate(out pszHelpFile, varChild);
@@ -360,11 +360,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of IAccessible.get_accKeyboardShortcut(Object varChild)</summary>
         string global::Microsoft.Office.Core.IAccessible.get_accKeyboardShortcut(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.IAccessible)(this)).get_accKeyboardShortcut);
-                inst.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), del, varChild);
             }
             var runDelegate = this.AccKeyboardShortcutGetObject03;
             if (runDelegate != null) return runDelegate(varChild);
@@ -375,13 +375,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accName(Object varChild)</summary>
         string global::Microsoft.Office.Core.CommandBarControl.get_accName(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // get_accName, get_accRole, get_accState and get_accValue are stubbed here in
                 // their CommandBarControl form, so they use the fields ending in 01.
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accName);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             var runDelegate = this.AccNameGetObject01;
             if (runDelegate != null) return runDelegate(varChild);
@@ -392,11 +392,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accRole(Object varChild)</summary>
         object global::Microsoft.Office.Core.CommandBarControl.get_accRole(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accRole);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             // get_accRole returns object rather than an enum or int, so the delegate may return
             // any boxed value.
@@ -409,11 +409,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accState(Object varChild)</summary>
         object global::Microsoft.Office.Core.CommandBarControl.get_accState(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accState);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             // Like get_accRole, get_accState returns object, and the fallback result is typed as
             // object too.
@@ -426,11 +426,11 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.get_accValue(Object varChild)</summary>
         string global::Microsoft.Office.Core.CommandBarControl.get_accValue(object varChild)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).get_accValue);
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild);
             }
             var runDelegate = this.AccValueGetObject01;
             if (runDelegate != null) return runDelegate(varChild);
@@ -441,13 +441,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.set_accName(Object varChild, String pszName)</summary>
         void global::Microsoft.Office.Core.CommandBarControl.set_accName(object varChild, string pszName)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).set_accName);
                 // The arguments reach the observer in declaration order, varChild first and then
                 // pszName, which is the reverse of the order in the getter-style members.
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild, pszName);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild, pszName);
             }
             var runDelegate = this.AccNameSetObjectString01;
             if (runDelegate != null)
@@ -464,13 +464,13 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of CommandBarControl.set_accValue(Object varChild, String pszValue)</summary>
         void global::Microsoft.Office.Core.CommandBarControl.set_accValue(object varChild, string pszValue)
         {
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (inst != null)
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((global::Microsoft.Office.Core.CommandBarControl)(this)).set_accValue);
                 // varChild comes before pszValue here as well, matching the Action<object, string>
                 // signature.
-                inst.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild, pszValue);
+                observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), del, varChild, pszValue);
             }
             var runDelegate = this.AccValueSetObjectString01;
             if (runDelegate != null)
