@@ -35,10 +35,10 @@ namespace Microsoft.Office.Core.Fakes
                 // The delegate is copied into a local before the null check. If another thread
                 // clears the field between the check and the call, this call still uses the
                 // delegate that was checked.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.HelpContextIdGet01;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.HelpContextIdGet01;
                 // A delegate set by the test wins outright, and the default behaviour is not
                 // consulted at all.
-                if ((object)expectation != null) return expectation();
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // This is reached only when no delegate is set. The string names the interface
                 // getter, so the configured behaviour can tell this member apart from the
@@ -57,12 +57,12 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "HelpContextId", false, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> expectation = this.HelpContextIdSetInt3201;
-                if ((object)expectation != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.HelpContextIdSetInt3201;
+                if ((object)action != null)
                 {
                     // The value goes to the test's delegate as given, with no range check. A
                     // negative or zero id is passed along unchanged.
-                    expectation(value);
+                    action(value);
                     // Returning here keeps the default behaviour from also running for a write the
                     // test has already handled.
                     return;
@@ -94,8 +94,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "HelpContextId", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.HelpContextIdGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.HelpContextIdGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarPopup.get_HelpContextId");
             }
@@ -109,10 +109,10 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "HelpContextId", false, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> expectation = this.HelpContextIdSetInt32;
-                if ((object)expectation != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> action = this.HelpContextIdSetInt32;
+                if ((object)action != null)
                 {
-                    expectation(value);
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -138,10 +138,10 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "HelpFile", true, typeof(string));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> expectation = this.HelpFileGet01;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.HelpFileGet01;
                 // A delegate that returns null makes the property read null. No substitution is
                 // made here.
-                if ((object)expectation != null) return expectation();
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no delegate, the string result comes entirely from the configured
                 // behaviour, which may be null.
@@ -157,11 +157,11 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "HelpFile", false, typeof(string));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> expectation = this.HelpFileSetString01;
-                if ((object)expectation != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.HelpFileSetString01;
+                if ((object)action != null)
                 {
                     // A null or empty file name is passed to the delegate unchanged.
-                    expectation(value);
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -187,8 +187,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "HelpFile", true, typeof(string));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> expectation = this.HelpFileGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = this.HelpFileGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, string>(this, "Microsoft.Office.Core.CommandBarPopup.get_HelpFile");
             }
@@ -202,10 +202,10 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "HelpFile", false, typeof(string));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> expectation = this.HelpFileSetString;
-                if ((object)expectation != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action = this.HelpFileSetString;
+                if ((object)action != null)
                 {
-                    expectation(value);
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -230,8 +230,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "Id", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.IdGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.IdGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarPopup.get_Id");
             }
@@ -252,8 +252,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Id", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.IdGet01;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.IdGet01;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Id");
             }
@@ -276,8 +276,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Index", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.IndexGet01;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.IndexGet01;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Index");
             }
@@ -298,8 +298,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "Index", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.IndexGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.IndexGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarPopup.get_Index");
             }
@@ -322,8 +322,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "InstanceId", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.InstanceIdGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.InstanceIdGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarPopup.get_InstanceId");
             }
@@ -340,8 +340,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "InstanceId", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.InstanceIdGet01;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.InstanceIdGet01;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarControl.get_InstanceId");
             }
@@ -364,8 +364,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "InstanceIdPtr", true, typeof(object));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> expectation = this.InstanceIdPtrGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.InstanceIdPtrGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.CommandBarPopup.get_InstanceIdPtr");
             }
@@ -388,8 +388,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "IsPriorityDropped", true, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> expectation = this.IsPriorityDroppedGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsPriorityDroppedGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // With no delegate, the bool comes from the behaviour rather than being fixed to
                 // false by this stub.
@@ -408,8 +408,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "IsPriorityDropped", true, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> expectation = this.IsPriorityDroppedGet01;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = this.IsPriorityDroppedGet01;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_IsPriorityDropped");
             }
@@ -432,8 +432,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarPopup), "Left", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.LeftGet;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.LeftGet;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarPopup.get_Left");
             }
@@ -450,8 +450,8 @@ namespace Microsoft.Office.Core.Fakes
                     fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Left", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> expectation = this.LeftGet01;
-                if ((object)expectation != null) return expectation();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.LeftGet01;
+                if ((object)func != null) return func();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return stubBehavior.Result<StubCommandBarPopup, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Left");
             }
@@ -477,10 +477,10 @@ namespace Microsoft.Office.Core.Fakes
                 // values.
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate, Bar, Before);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> expectation = this.CopyObjectObject01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> func = this.CopyObjectObject01;
             // Both arguments reach the delegate in their declared order, Bar first and Before
             // second.
-            if ((object)expectation != null) return expectation(Bar, Before);
+            if ((object)func != null) return func(Bar, Before);
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return stubBehavior.Result<StubCommandBarPopup, global::Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core.CommandBarControl.Copy");
         }
@@ -501,11 +501,11 @@ namespace Microsoft.Office.Core.Fakes
                 fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((global::Microsoft.Office.Core.CommandBarControl)this).Delete);
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate, Temporary);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> expectation = this.DeleteObject01;
-            if ((object)expectation != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> action = this.DeleteObject01;
+            if ((object)action != null)
             {
                 // The behaviour is skipped once a delegate handles the call.
-                expectation(Temporary);
+                action(Temporary);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -531,10 +531,10 @@ namespace Microsoft.Office.Core.Fakes
                 fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.CommandBarControl)this).Execute);
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action expectation = this.Execute01;
-            if ((object)expectation != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = this.Execute01;
+            if ((object)action != null)
             {
-                expectation();
+                action();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -556,10 +556,10 @@ namespace Microsoft.Office.Core.Fakes
                 fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl>(((global::Microsoft.Office.Core.CommandBarControl)this).Move);
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), fakesDelegate, Bar, Before);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> expectation = this.MoveObjectObject01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> func = this.MoveObjectObject01;
             // The returned control comes from the delegate as is. This stub does not check that it
             // relates to Bar or Before.
-            if ((object)expectation != null) return expectation(Bar, Before);
+            if ((object)func != null) return func(Bar, Before);
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // With no delegate, the behaviour supplies the result under the member name for
             // CommandBarControl.Move.
