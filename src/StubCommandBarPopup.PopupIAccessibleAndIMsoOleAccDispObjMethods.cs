@@ -18,9 +18,9 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The delegate is copied to a local once, so the null check and the call use the same
             // reference.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccStateGetObject;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> handler = this.AccStateGetObject;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             // With no delegate, the result comes from the configured behaviour under this member's
             // full interface-qualified name; that name is the key the behaviour sees.
@@ -32,9 +32,9 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.CommandBarPopup)(this)).get_accValue, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccValueGetObject;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.AccValueGetObject;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, string>(this, "Microsoft.Office.Core.CommandBarPopup.get_accValue");
         }
@@ -48,11 +48,11 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.CommandBarPopup)(this)).set_accName, varChild, pszName);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccNameSetObjectString;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> handler = this.AccNameSetObjectString;
             // Once a delegate has run, the method returns right away, so the behaviour never also
             // sees the call.
-            if ((object)value != null) {
-                value(varChild, pszName);
+            if ((object)handler != null) {
+                handler(varChild, pszName);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubCommandBarPopup>(this, "Microsoft.Office.Core.CommandBarPopup.set_accName");
@@ -63,9 +63,9 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarPopup), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.CommandBarPopup)(this)).set_accValue, varChild, pszValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccValueSetObjectString;
-            if ((object)value != null) {
-                value(varChild, pszValue);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> handler = this.AccValueSetObjectString;
+            if ((object)handler != null) {
+                handler(varChild, pszValue);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubCommandBarPopup>(this, "Microsoft.Office.Core.CommandBarPopup.set_accValue");
@@ -83,9 +83,9 @@ namespace Microsoft.Office.Core.Fakes
                 // interface the caller used.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)((global::Microsoft.Office.Core.IAccessible)(this)).accDoDefaultAction, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> value = this.AccDoDefaultActionObject03;
-            if ((object)value != null) {
-                value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.AccDoDefaultActionObject03;
+            if ((object)handler != null) {
+                handler(varChild);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubCommandBarPopup>(this, "Microsoft.Office.Core.IAccessible.accDoDefaultAction");
@@ -100,9 +100,9 @@ namespace Microsoft.Office.Core.Fakes
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>)((global::Microsoft.Office.Core.IAccessible)(this)).accHitTest, xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> value = this.AccHitTestInt32Int3203;
-            if ((object)value != null) {
-                return value(xLeft, yTop);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> handler = this.AccHitTestInt32Int3203;
+            if ((object)handler != null) {
+                return handler(xLeft, yTop);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.IAccessible.accHitTest");
         }
@@ -118,11 +118,11 @@ null,
 null,
 varChild});
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> value = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
-            if ((object)value != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> handler = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
+            if ((object)handler != null) {
                 // The supplied delegate takes over all four out parameters and the behaviour is
                 // skipped, so defaults for this member are never read when a delegate is set.
-                value(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -148,9 +148,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).accNavigate, navDir, varStart);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> value = this.AccNavigateInt32Object03;
-            if ((object)value != null) {
-                return value(navDir, varStart);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> handler = this.AccNavigateInt32Object03;
+            if ((object)handler != null) {
+                return handler(navDir, varStart);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.IAccessible.accNavigate");
         }
@@ -163,9 +163,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>)((global::Microsoft.Office.Core.IAccessible)(this)).accSelect, flagsSelect, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> value = this.AccSelectInt32Object03;
-            if ((object)value != null) {
-                value(flagsSelect, varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> handler = this.AccSelectInt32Object03;
+            if ((object)handler != null) {
+                handler(flagsSelect, varChild);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubCommandBarPopup>(this, "Microsoft.Office.Core.IAccessible.accSelect");
@@ -179,9 +179,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accChild, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccChildGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> handler = this.AccChildGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.IAccessible.get_accChild");
         }
@@ -191,9 +191,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accDefaultAction, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccDefaultActionGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.AccDefaultActionGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, string>(this, "Microsoft.Office.Core.IAccessible.get_accDefaultAction");
         }
@@ -203,9 +203,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accDescription, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccDescriptionGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.AccDescriptionGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, string>(this, "Microsoft.Office.Core.IAccessible.get_accDescription");
         }
@@ -215,9 +215,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accHelp, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccHelpGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.AccHelpGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, string>(this, "Microsoft.Office.Core.IAccessible.get_accHelp");
         }
@@ -229,11 +229,11 @@ varChild});
                 // written after entry.
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accHelpTopic, null, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> value = this.AccHelpTopicGetStringOutObject03;
-            if ((object)value != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> handler = this.AccHelpTopicGetStringOutObject03;
+            if ((object)handler != null) {
                 // A supplied delegate must assign pszHelpFile itself; the behaviour is not
                 // consulted then.
-                return value(out pszHelpFile, varChild);
+                return handler(out pszHelpFile, varChild);
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The help file name is taken from the behaviour before the int result, so pszHelpFile
@@ -247,9 +247,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accKeyboardShortcut, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccKeyboardShortcutGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.AccKeyboardShortcutGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, string>(this, "Microsoft.Office.Core.IAccessible.get_accKeyboardShortcut");
         }
@@ -259,9 +259,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accName, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccNameGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.AccNameGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, string>(this, "Microsoft.Office.Core.IAccessible.get_accName");
         }
@@ -271,9 +271,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accRole, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccRoleGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> handler = this.AccRoleGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             // If the behaviour yields a default for object, callers can get null here, so code
             // under test should not assume a role value is always present.
@@ -285,9 +285,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accState, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> value = this.AccStateGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> handler = this.AccStateGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core.IAccessible.get_accState");
         }
@@ -297,9 +297,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).get_accValue, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> value = this.AccValueGetObject03;
-            if ((object)value != null) {
-                return value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> handler = this.AccValueGetObject03;
+            if ((object)handler != null) {
+                return handler(varChild);
             }
             // A default behaviour may return null for string results, so callers reading
             // accessibility text should allow for null.
@@ -315,9 +315,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).set_accName, varChild, pszName);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccNameSetObjectString03;
-            if ((object)value != null) {
-                value(varChild, pszName);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> handler = this.AccNameSetObjectString03;
+            if ((object)handler != null) {
+                handler(varChild, pszName);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubCommandBarPopup>(this, "Microsoft.Office.Core.IAccessible.set_accName");
@@ -328,9 +328,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core.IAccessible), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>)((global::Microsoft.Office.Core.IAccessible)(this)).set_accValue, varChild, pszValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> value = this.AccValueSetObjectString03;
-            if ((object)value != null) {
-                value(varChild, pszValue);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> handler = this.AccValueSetObjectString03;
+            if ((object)handler != null) {
+                handler(varChild, pszValue);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubCommandBarPopup>(this, "Microsoft.Office.Core.IAccessible.set_accValue");
@@ -345,9 +345,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).accDoDefaultAction, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> value = this.AccDoDefaultActionObject02;
-            if ((object)value != null) {
-                value(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> handler = this.AccDoDefaultActionObject02;
+            if ((object)handler != null) {
+                handler(varChild);
                 return;
             }
             ((IStub)this).InstanceBehavior.VoidResult<StubCommandBarPopup>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.accDoDefaultAction");
@@ -358,9 +358,9 @@ varChild});
             if (((IStubObserver)null) != observer) {
                 observer.Enter(typeof(global::Microsoft.Office.Core._IMsoOleAccDispObj), (System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>)((global::Microsoft.Office.Core._IMsoOleAccDispObj)(this)).accHitTest, xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> value = this.AccHitTestInt32Int3202;
-            if ((object)value != null) {
-                return value(xLeft, yTop);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> handler = this.AccHitTestInt32Int3202;
+            if ((object)handler != null) {
+                return handler(xLeft, yTop);
             }
             return ((IStub)this).InstanceBehavior.Result<StubCommandBarPopup, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.accHitTest");
         }
@@ -376,11 +376,11 @@ null,
 null,
 varChild});
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> value = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject02;
-            if ((object)value != null) {
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> handler = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject02;
+            if ((object)handler != null) {
                 // Same rule as the IAccessible variant: when the delegate runs it alone assigns
                 // the out values.
-                value(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
