@@ -25,7 +25,7 @@ namespace Microsoft.Office.Core.Fakes
             // with its arguments. Then the test's delegate, if set, handles the call. Otherwise
             // the call falls through to the instance behavior. Because of this order, a call is
             // reported even when the behavior then throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // With neither a delegate nor an observer present, this block is skipped entirely and
             // the behavior decides the outcome.
             if ((object)AddNodeCustomXMLNodeStringStringCustomXMLNodeMsoCustomXMLNodeTypeString != null || observer != null)
@@ -49,7 +49,7 @@ namespace Microsoft.Office.Core.Fakes
                     return;
                 }
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The name string identifies the member to the behavior. It is written with the
             // declaring interface, so the two Application members and the two Creator members each
             // reach the behavior under distinct names.
@@ -64,7 +64,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.ApplicationGet != null) || (observer != null))
                 {
                     // Properties are reported through StubRuntime.BindProperty instead of a
@@ -75,7 +75,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.ApplicationGet != null)
                         return (object)ApplicationGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (object)behavior.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._CustomXMLPart.get_Application");
             }
         }
@@ -88,7 +88,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.ApplicationGet01 != null) || (observer != null))
                 {
                     if (observer != null)
@@ -96,7 +96,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.ApplicationGet01 != null)
                         return (object)ApplicationGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (object)behavior.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
@@ -104,7 +104,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate _CustomXMLPart.SchemaCollection as a property with a backing field.</summary>
         public void AttachBackingFieldToSchemaCollection()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Backing-field emulation is attached only when neither the getter nor the setter
             // delegate is set, so a delegate a test has assigned to either side is never
             // overwritten. It also needs the instance behavior to supply an initial value through
@@ -130,7 +130,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.BuiltInGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -138,7 +138,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.BuiltInGet != null)
                         return (bool)BuiltInGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (bool)behavior.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.get_BuiltIn");
             }
         }
@@ -149,7 +149,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.Delete()</summary>
         void _CustomXMLPart.Delete()
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((this.Delete != null) || (observer != null))
             {
                 if (observer != null)
@@ -163,7 +163,7 @@ namespace Microsoft.Office.Core.Fakes
                     return;
                 }
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             behavior.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.Delete");
         }
         
@@ -175,7 +175,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.CreatorGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -183,7 +183,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.CreatorGet != null)
                         return (int)CreatorGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (int)behavior.Result<StubCustomXMLPart, int>(this, "Microsoft.Office.Core._CustomXMLPart.get_Creator");
             }
         }
@@ -196,7 +196,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.CreatorGet01 != null) || (observer != null))
                 {
                     if (observer != null)
@@ -204,7 +204,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.CreatorGet01 != null)
                         return (int)CreatorGet01();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (int)behavior.Result<StubCustomXMLPart, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
@@ -217,7 +217,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.DocumentElementGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -225,7 +225,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.DocumentElementGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLNode)DocumentElementGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (global::Microsoft.Office.Core.CustomXMLNode)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNode>(this, "Microsoft.Office.Core._CustomXMLPart.get_DocumentElement");
             }
         }
@@ -238,7 +238,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.ErrorsGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -246,7 +246,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.ErrorsGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLValidationErrors)ErrorsGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (global::Microsoft.Office.Core.CustomXMLValidationErrors)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLValidationErrors>(this, "Microsoft.Office.Core._CustomXMLPart.get_Errors");
             }
         }
@@ -259,7 +259,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.IdGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -267,7 +267,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.IdGet != null)
                         return (string)IdGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (string)behavior.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_Id");
             }
         }
@@ -278,7 +278,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.Load(String FilePath)</summary>
         bool _CustomXMLPart.Load(string FilePath)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((this.LoadString != null) || (observer != null))
             {
                 // The path argument is passed to the observer as given, so a null path is reported
@@ -288,7 +288,7 @@ namespace Microsoft.Office.Core.Fakes
                 if (this.LoadString != null)
                     return (bool)LoadString(FilePath);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return (bool)behavior.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.Load");
         }
         
@@ -298,7 +298,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.LoadXML(String XML)</summary>
         bool _CustomXMLPart.LoadXML(string XML)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((this.LoadXMLString != null) || (observer != null))
             {
                 if (observer != null)
@@ -306,7 +306,7 @@ namespace Microsoft.Office.Core.Fakes
                 if (this.LoadXMLString != null)
                     return (bool)LoadXMLString(XML);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return (bool)behavior.Result<StubCustomXMLPart, bool>(this, "Microsoft.Office.Core._CustomXMLPart.LoadXML");
         }
         
@@ -318,7 +318,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.NamespaceManagerGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -326,7 +326,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.NamespaceManagerGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLPrefixMappings)NamespaceManagerGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (global::Microsoft.Office.Core.CustomXMLPrefixMappings)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLPrefixMappings>(this, "Microsoft.Office.Core._CustomXMLPart.get_NamespaceManager");
             }
         }
@@ -339,7 +339,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.NamespaceURIGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -347,7 +347,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.NamespaceURIGet != null)
                         return (string)NamespaceURIGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (string)behavior.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_NamespaceURI");
             }
         }
@@ -413,7 +413,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.ParentGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -421,7 +421,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.ParentGet != null)
                         return (object)ParentGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (object)behavior.Result<StubCustomXMLPart, object>(this, "Microsoft.Office.Core._CustomXMLPart.get_Parent");
             }
         }
@@ -441,7 +441,7 @@ namespace Microsoft.Office.Core.Fakes
                 // delegate may turn non-null and serve the call. Moving this call after the check
                 // would send that first read to the behavior instead of the backing value.
                 this.AttachBackingFieldToSchemaCollection();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The observer is consulted even when no delegate is set, so calls are reported
                 // whether or not they are stubbed. Only a non-null delegate ends the call early;
                 // otherwise the call goes on to the behavior below.
@@ -452,7 +452,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.SchemaCollectionGet != null)
                         return (global::Microsoft.Office.Core.CustomXMLSchemaCollection)SchemaCollectionGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (global::Microsoft.Office.Core.CustomXMLSchemaCollection)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLSchemaCollection>(this, "Microsoft.Office.Core._CustomXMLPart.get_SchemaCollection");
             }
             set
@@ -461,7 +461,7 @@ namespace Microsoft.Office.Core.Fakes
                 // shared holder and a later read returns it. Once both delegates are set, later
                 // calls attach nothing more.
                 this.AttachBackingFieldToSchemaCollection();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.SchemaCollectionSetCustomXMLSchemaCollection != null) || (observer != null))
                 {
                     // The value being assigned is reported to the observer before the setter
@@ -478,7 +478,7 @@ namespace Microsoft.Office.Core.Fakes
                 // where backing-field emulation was skipped because TryGetValue returned false.
                 // What happens then, whether nothing or an exception, is decided by the instance
                 // behavior.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 behavior.VoidResult<StubCustomXMLPart>(this, "Microsoft.Office.Core._CustomXMLPart.set_SchemaCollection");
             }
         }
@@ -489,7 +489,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.SelectNodes(String XPath)</summary>
         global::Microsoft.Office.Core.CustomXMLNodes _CustomXMLPart.SelectNodes(string XPath)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((this.SelectNodesString != null) || (observer != null))
             {
                 if (observer != null)
@@ -497,7 +497,7 @@ namespace Microsoft.Office.Core.Fakes
                 if (this.SelectNodesString != null)
                     return (global::Microsoft.Office.Core.CustomXMLNodes)SelectNodesString(XPath);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return (global::Microsoft.Office.Core.CustomXMLNodes)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNodes>(this, "Microsoft.Office.Core._CustomXMLPart.SelectNodes");
         }
         
@@ -507,7 +507,7 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Sets the stub of _CustomXMLPart.SelectSingleNode(String XPath)</summary>
         global::Microsoft.Office.Core.CustomXMLNode _CustomXMLPart.SelectSingleNode(string XPath)
         {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((this.SelectSingleNodeString != null) || (observer != null))
             {
                 if (observer != null)
@@ -515,7 +515,7 @@ namespace Microsoft.Office.Core.Fakes
                 if (this.SelectSingleNodeString != null)
                     return (global::Microsoft.Office.Core.CustomXMLNode)SelectSingleNodeString(XPath);
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return (global::Microsoft.Office.Core.CustomXMLNode)behavior.Result<StubCustomXMLPart, global::Microsoft.Office.Core.CustomXMLNode>(this, "Microsoft.Office.Core._CustomXMLPart.SelectSingleNode");
         }
         
@@ -527,7 +527,7 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((this.XMLGet != null) || (observer != null))
                 {
                     if (observer != null)
@@ -535,7 +535,7 @@ namespace Microsoft.Office.Core.Fakes
                     if (this.XMLGet != null)
                         return (string)XMLGet();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = (Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return (string)behavior.Result<StubCustomXMLPart, string>(this, "Microsoft.Office.Core._CustomXMLPart.get_XML");
             }
         }
