@@ -51,16 +51,16 @@ namespace Microsoft.Office.Core.Fakes
             // The observer is read once and reused, so a test that swaps observers during this
             // call still reports to the one present on entry.
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, CustomXMLSchema>);
+            var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, CustomXMLSchema>);
             if (observer != null)
             {
                 // An indexer has no method group to wrap in a delegate, so the runtime binds the
                 // Item accessor by name, return type and parameter type; the result identifies the
                 // call to the observer.
-                key = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, CustomXMLSchema>)StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, CustomXMLSchema>), this, typeof(_CustomXMLSchemaCollection), "Item", true, typeof(CustomXMLSchema), typeof(object));
+                observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, CustomXMLSchema>)StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object, CustomXMLSchema>), this, typeof(_CustomXMLSchemaCollection), "Item", true, typeof(CustomXMLSchema), typeof(object));
                 // The call is recorded before any stub delegate runs, so it is logged even if the
                 // delegate throws.
-                observer.Enter(typeof(_CustomXMLSchemaCollection), key, Index);
+                observer.Enter(typeof(_CustomXMLSchemaCollection), observed, Index);
             }
             
             // An assigned delegate takes priority, and the instance behaviour is then never
@@ -80,7 +80,7 @@ namespace Microsoft.Office.Core.Fakes
         Microsoft.Office.Core.CustomXMLSchema Microsoft.Office.Core._CustomXMLSchemaCollection.Add(string NamespaceURI, string Alias, string FileName, bool InstallForAllUsers)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String, System.String, System.Boolean, CustomXMLSchema>);
+            var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String, System.String, System.Boolean, CustomXMLSchema>);
             // The arguments are packed only when an observer exists, so unobserved calls allocate
             // no array and box no flag.
             object[] inputValues = null;
@@ -88,11 +88,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A method can be wrapped as a delegate directly; the cast to the interface picks
                 // this explicit implementation rather than the public field of the same name.
-                key = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String, System.String, System.Boolean, CustomXMLSchema>(((_CustomXMLSchemaCollection)this).Add);
+                observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String, System.String, System.Boolean, CustomXMLSchema>(((_CustomXMLSchemaCollection)this).Add);
                 // The argument order here must match the parameter order of Add, since the
                 // observer sees the values by position.
                 inputValues = new object[] {NamespaceURI, Alias, FileName, InstallForAllUsers};
-                observer.Enter(typeof(_CustomXMLSchemaCollection), key, inputValues);
+                observer.Enter(typeof(_CustomXMLSchemaCollection), observed, inputValues);
             }
             
             // The test delegate receives the same four arguments in the same order.
@@ -108,13 +108,13 @@ namespace Microsoft.Office.Core.Fakes
         void Microsoft.Office.Core._CustomXMLSchemaCollection.AddCollection(Microsoft.Office.Core.CustomXMLSchemaCollection SchemaCollection)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomXMLSchemaCollection>);
+            var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomXMLSchemaCollection>);
             if (observer != null)
             {
                 // The cast to the interface is needed because the explicit implementation is not
                 // reachable through the class.
-                key = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomXMLSchemaCollection>(((_CustomXMLSchemaCollection)this).AddCollection);
-                observer.Enter(typeof(_CustomXMLSchemaCollection), key, SchemaCollection);
+                observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<CustomXMLSchemaCollection>(((_CustomXMLSchemaCollection)this).AddCollection);
+                observer.Enter(typeof(_CustomXMLSchemaCollection), observed, SchemaCollection);
             }
             
             // For a member that returns nothing, the delegate replaces the behaviour entirely.
@@ -136,13 +136,13 @@ namespace Microsoft.Office.Core.Fakes
         IEnumerator Microsoft.Office.Core._CustomXMLSchemaCollection.GetEnumerator()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>);
+            var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>);
             if (observer != null)
             {
                 // The cast selects the interface member; on the class itself the name
                 // GetEnumerator refers to the delegate field.
-                key = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>(((_CustomXMLSchemaCollection)this).GetEnumerator);
-                observer.Enter(typeof(_CustomXMLSchemaCollection), key);
+                observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>(((_CustomXMLSchemaCollection)this).GetEnumerator);
+                observer.Enter(typeof(_CustomXMLSchemaCollection), observed);
             }
             
             // This field serves only the collection interface. Enumeration through IEnumerable
@@ -159,13 +159,13 @@ namespace Microsoft.Office.Core.Fakes
         bool Microsoft.Office.Core._CustomXMLSchemaCollection.Validate()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>);
+            var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>);
             if (observer != null)
             {
                 // The cast selects the interface method, because the class also has a delegate
                 // field named Validate.
-                key = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>(((_CustomXMLSchemaCollection)this).Validate);
-                observer.Enter(typeof(_CustomXMLSchemaCollection), key);
+                observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>(((_CustomXMLSchemaCollection)this).Validate);
+                observer.Enter(typeof(_CustomXMLSchemaCollection), observed);
             }
             
             // When unset, the behaviour supplies the result; a default behaviour may return false
@@ -182,13 +182,13 @@ namespace Microsoft.Office.Core.Fakes
         string Microsoft.Office.Core._CustomXMLSchemaCollection.get_NamespaceURI(int Index)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.String>);
+            var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.String>);
             if (observer != null)
             {
                 // The namespace getter takes an index argument, so it is a method and can be
                 // wrapped directly without runtime binding.
-                key = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.String>(((_CustomXMLSchemaCollection)this).get_NamespaceURI);
-                observer.Enter(typeof(_CustomXMLSchemaCollection), key, Index);
+                observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, System.String>(((_CustomXMLSchemaCollection)this).get_NamespaceURI);
+                observer.Enter(typeof(_CustomXMLSchemaCollection), observed, Index);
             }
             
             // The index is passed through unchecked; range rules are left to the test delegate.
@@ -206,13 +206,13 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>);
+                var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>);
                 if (observer != null)
                 {
                     // A property getter cannot be named as a method group in C#, so the runtime
                     // binds it by interface, name and return type.
-                    key = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(_CustomXMLSchemaCollection), "Application", true, typeof(object));
-                    observer.Enter(typeof(_CustomXMLSchemaCollection), key);
+                    observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(_CustomXMLSchemaCollection), "Application", true, typeof(object));
+                    observer.Enter(typeof(_CustomXMLSchemaCollection), observed);
                 }
                 
                 // This covers Application only as reached through the collection interface;
@@ -232,13 +232,13 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>);
+                var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>);
                 if (observer != null)
                 {
                     // Count is bound at run time for the same reason as the other property
                     // getters.
-                    key = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(_CustomXMLSchemaCollection), "Count", true, typeof(int));
-                    observer.Enter(typeof(_CustomXMLSchemaCollection), key);
+                    observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(_CustomXMLSchemaCollection), "Count", true, typeof(int));
+                    observer.Enter(typeof(_CustomXMLSchemaCollection), observed);
                 }
                 
                 // Nothing ties Count to the enumerator or the indexer, so a test must keep these
@@ -259,13 +259,13 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>);
+                var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>);
                 if (observer != null)
                 {
                     // Creator is bound through the collection interface; the _IMsoDispObj version
                     // has its own binding and field.
-                    key = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(_CustomXMLSchemaCollection), "Creator", true, typeof(int));
-                    observer.Enter(typeof(_CustomXMLSchemaCollection), key);
+                    observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(_CustomXMLSchemaCollection), "Creator", true, typeof(int));
+                    observer.Enter(typeof(_CustomXMLSchemaCollection), observed);
                 }
                 
                 // This field serves Creator only through the collection interface; CreatorGet01
@@ -285,13 +285,13 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>);
+                var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>);
                 if (observer != null)
                 {
                     // Parent is bound at run time for the same reason as the other property
                     // getters.
-                    key = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(_CustomXMLSchemaCollection), "Parent", true, typeof(object));
-                    observer.Enter(typeof(_CustomXMLSchemaCollection), key);
+                    observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(_CustomXMLSchemaCollection), "Parent", true, typeof(object));
+                    observer.Enter(typeof(_CustomXMLSchemaCollection), observed);
                 }
                 
                 // When unset, the behaviour decides what Parent returns, which may be null.
@@ -310,14 +310,14 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>);
+                var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>);
                 if (observer != null)
                 {
                     // The binding names _IMsoDispObj, so the observer can tell this call from the
                     // collection interface's Application.
-                    key = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
+                    observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
                     // The call is recorded under _IMsoDispObj, not under the collection interface.
-                    observer.Enter(typeof(_IMsoDispObj), key);
+                    observer.Enter(typeof(_IMsoDispObj), observed);
                 }
                 
                 // This is a separate field from ApplicationGet; setting one does not affect calls
@@ -339,13 +339,13 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>);
+                var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>);
                 if (observer != null)
                 {
                     // Binding names _IMsoDispObj so this Creator is distinguished from the
                     // collection interface's Creator.
-                    key = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
-                    observer.Enter(typeof(_IMsoDispObj), key);
+                    observed = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
+                    observer.Enter(typeof(_IMsoDispObj), observed);
                 }
                 
                 // This is a separate field from CreatorGet; each interface's Creator must be
@@ -363,15 +363,15 @@ namespace Microsoft.Office.Core.Fakes
         IEnumerator IEnumerable.GetEnumerator()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            var key = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>);
+            var observed = default(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>);
             if (observer != null)
             {
                 // The cast to IEnumerable selects this implementation, not the collection
                 // interface's GetEnumerator.
-                key = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>(((IEnumerable)this).GetEnumerator);
+                observed = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<IEnumerator>(((IEnumerable)this).GetEnumerator);
                 // The call is recorded under IEnumerable, so it appears apart from the collection
                 // interface's enumerator in the observer's log.
-                observer.Enter(typeof(IEnumerable), key);
+                observer.Enter(typeof(IEnumerable), observed);
             }
             
             // This field serves only IEnumerable; the collection interface's enumerator uses the
