@@ -53,12 +53,12 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<object> ___currentMethod;
+                    FakesDelegates.Func<object> currentMethod;
                     // A property getter cannot be turned into a delegate by method group, so
                     // StubRuntime.BindProperty builds one for the observer to identify the member
                     // by.
-                    ___currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Application", true, typeof(object))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), ___currentMethod);
+                    currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Application", true, typeof(object))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), currentMethod);
                 }
                 // The field is read once into a local so that the null check and the call use the
                 // same delegate even if the test reassigns the field in between.
@@ -82,9 +82,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<object> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object))));
-                    observer.Enter(typeof(_IMsoDispObj), ___currentMethod);
+                    FakesDelegates.Func<object> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object))));
+                    observer.Enter(typeof(_IMsoDispObj), currentMethod);
                 }
                 // This explicit _IMsoDispObj implementation reads ApplicationGet01, never
                 // ApplicationGet, so the two interface views can return different objects.
@@ -105,9 +105,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<int> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Count", true, typeof(int))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), ___currentMethod);
+                    FakesDelegates.Func<int> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Count", true, typeof(int))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ___CountGet = this.CountGet;
                 if ((___CountGet != null))
@@ -132,9 +132,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<int> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(_IMsoDispObj), ___currentMethod);
+                    FakesDelegates.Func<int> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(_IMsoDispObj), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ___CreatorGet01 = this.CreatorGet01;
                 if ((___CreatorGet01 != null))
@@ -153,9 +153,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<int> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), ___currentMethod);
+                    FakesDelegates.Func<int> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ___CreatorGet = this.CreatorGet;
                 if ((___CreatorGet != null))
@@ -172,11 +172,11 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (((object)observer != null))
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> ___currentMethod;
+                FakesDelegates.Func<System.Collections.IEnumerator> currentMethod;
                 // A real method converts straight to a delegate, so no BindProperty call is needed
                 // as it is for getters.
-                ___currentMethod = ((FakesDelegates.Func<System.Collections.IEnumerator>)(((Microsoft.Office.Core.DiagramNodes)this).GetEnumerator));
-                observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), ___currentMethod);
+                currentMethod = ((FakesDelegates.Func<System.Collections.IEnumerator>)(((Microsoft.Office.Core.DiagramNodes)this).GetEnumerator));
+                observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), currentMethod);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> ___GetEnumerator = this.GetEnumerator;
             if ((___GetEnumerator != null))
@@ -192,10 +192,10 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (((object)observer != null))
             {
-                FakesDelegates.Func<object, Microsoft.Office.Core.DiagramNode> ___currentMethod;
-                ___currentMethod = ((FakesDelegates.Func<object, Microsoft.Office.Core.DiagramNode>)(((Microsoft.Office.Core.DiagramNodes)this).Item));
+                FakesDelegates.Func<object, Microsoft.Office.Core.DiagramNode> currentMethod;
+                currentMethod = ((FakesDelegates.Func<object, Microsoft.Office.Core.DiagramNode>)(((Microsoft.Office.Core.DiagramNodes)this).Item));
                 // Index is passed on to the observer so the recorded call keeps its argument.
-                observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), ___currentMethod, Index);
+                observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), currentMethod, Index);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, Microsoft.Office.Core.DiagramNode> ___ItemObject = this.ItemObject;
             if ((___ItemObject != null))
@@ -211,9 +211,9 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (((object)observer != null))
             {
-                FakesDelegates.Action ___currentMethod;
-                ___currentMethod = ((FakesDelegates.Action)(((Microsoft.Office.Core.DiagramNodes)this).SelectAll));
-                observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), ___currentMethod);
+                FakesDelegates.Action currentMethod;
+                currentMethod = ((FakesDelegates.Action)(((Microsoft.Office.Core.DiagramNodes)this).SelectAll));
+                observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), currentMethod);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___SelectAll = this.SelectAll;
             if ((___SelectAll != null))
@@ -236,9 +236,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<object> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Parent", true, typeof(object))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), ___currentMethod);
+                    FakesDelegates.Func<object> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DiagramNodes), "Parent", true, typeof(object))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DiagramNodes), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ___ParentGet = this.ParentGet;
                 if ((___ParentGet != null))
@@ -255,11 +255,11 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (((object)observer != null))
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> ___currentMethod;
-                ___currentMethod = ((FakesDelegates.Func<System.Collections.IEnumerator>)(((System.Collections.IEnumerable)this).GetEnumerator));
+                FakesDelegates.Func<System.Collections.IEnumerator> currentMethod;
+                currentMethod = ((FakesDelegates.Func<System.Collections.IEnumerator>)(((System.Collections.IEnumerable)this).GetEnumerator));
                 // Recorded under IEnumerable rather than DiagramNodes so observers can tell the
                 // two enumerator entry points apart.
-                observer.Enter(typeof(System.Collections.IEnumerable), ___currentMethod);
+                observer.Enter(typeof(System.Collections.IEnumerable), currentMethod);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> ___GetEnumerator01 = this.GetEnumerator01;
             if ((___GetEnumerator01 != null))
