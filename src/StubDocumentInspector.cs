@@ -41,11 +41,11 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<object> ___currentMethod;
+                    FakesDelegates.Func<object> currentMethod;
                     // BindProperty creates a delegate standing for the property getter, since a
                     // getter cannot be named as a method group.
-                    ___currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Application", true, typeof(object))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), ___currentMethod);
+                    currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Application", true, typeof(object))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), currentMethod);
                 }
                 // A local copy keeps the null test and the call on one delegate even if the field
                 // changes between them.
@@ -68,9 +68,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<object> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object))));
-                    observer.Enter(typeof(_IMsoDispObj), ___currentMethod);
+                    FakesDelegates.Func<object> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object))));
+                    observer.Enter(typeof(_IMsoDispObj), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ___ApplicationGet01 = this.ApplicationGet01;
                 // Only ApplicationGet01 is consulted here; a test that sets ApplicationGet alone
@@ -91,9 +91,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<int> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), ___currentMethod);
+                    FakesDelegates.Func<int> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ___CreatorGet = this.CreatorGet;
                 if ((___CreatorGet != null))
@@ -112,9 +112,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<int> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(_IMsoDispObj), ___currentMethod);
+                    FakesDelegates.Func<int> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(_IMsoDispObj), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ___CreatorGet01 = this.CreatorGet01;
                 // CreatorGet01 answers through _IMsoDispObj only; CreatorGet answers through
@@ -135,9 +135,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<string> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Description", true, typeof(string))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), ___currentMethod);
+                    FakesDelegates.Func<string> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Description", true, typeof(string))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___DescriptionGet = this.DescriptionGet;
                 if ((___DescriptionGet != null))
@@ -157,11 +157,11 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (((object)observer != null))
             {
-                FakesDelegates.OutOutAction<MsoDocInspectorStatus, string> ___currentMethod;
-                ___currentMethod = ((FakesDelegates.OutOutAction<MsoDocInspectorStatus, string>)(((Microsoft.Office.Core.DocumentInspector)this).Fix));
+                FakesDelegates.OutOutAction<MsoDocInspectorStatus, string> currentMethod;
+                currentMethod = ((FakesDelegates.OutOutAction<MsoDocInspectorStatus, string>)(((Microsoft.Office.Core.DocumentInspector)this).Fix));
                 // The two nulls stand in for the out arguments, which have no value yet when the
                 // call is recorded.
-                observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), ___currentMethod, null, null);
+                observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), currentMethod, null, null);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<MsoDocInspectorStatus, string> ___FixMsoDocInspectorStatusOutStringOut = this.FixMsoDocInspectorStatusOutStringOut;
             if ((___FixMsoDocInspectorStatusOutStringOut != null))
@@ -185,11 +185,11 @@ namespace Microsoft.Office.Core.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (((object)observer != null))
             {
-                FakesDelegates.OutOutAction<MsoDocInspectorStatus, string> ___currentMethod;
-                ___currentMethod = ((FakesDelegates.OutOutAction<MsoDocInspectorStatus, string>)(((Microsoft.Office.Core.DocumentInspector)this).Inspect));
+                FakesDelegates.OutOutAction<MsoDocInspectorStatus, string> currentMethod;
+                currentMethod = ((FakesDelegates.OutOutAction<MsoDocInspectorStatus, string>)(((Microsoft.Office.Core.DocumentInspector)this).Inspect));
                 // As in Fix, the out arguments are recorded as nulls because they have no value on
                 // entry.
-                observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), ___currentMethod, null, null);
+                observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), currentMethod, null, null);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutOutAction<MsoDocInspectorStatus, string> ___InspectMsoDocInspectorStatusOutStringOut = this.InspectMsoDocInspectorStatusOutStringOut;
             if ((___InspectMsoDocInspectorStatusOutStringOut != null))
@@ -212,9 +212,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<string> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Name", true, typeof(string))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), ___currentMethod);
+                    FakesDelegates.Func<string> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Name", true, typeof(string))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ___NameGet = this.NameGet;
                 if ((___NameGet != null))
@@ -234,9 +234,9 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (((object)observer != null))
                 {
-                    FakesDelegates.Func<object> ___currentMethod;
-                    ___currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Parent", true, typeof(object))));
-                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), ___currentMethod);
+                    FakesDelegates.Func<object> currentMethod;
+                    currentMethod = ((FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.DocumentInspector), "Parent", true, typeof(object))));
+                    observer.Enter(typeof(Microsoft.Office.Core.DocumentInspector), currentMethod);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ___ParentGet = this.ParentGet;
                 if ((___ParentGet != null))
