@@ -53,15 +53,15 @@ namespace Microsoft.Office.Core.Fakes
                     // BindProperty gives the observer a delegate naming the interface member that
                     // was called, not the test's delegate, so it is built even when ApplicationGet
                     // is null.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Application", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Application", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), observerDelegate);
                 }
                 // The field is copied to a local before the null check, so a test clearing it from
                 // another thread cannot cause a call through null between the check and the call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff1 = this.ApplicationGet;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -85,13 +85,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff1 = this.ApplicationGet01;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet01;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -109,7 +109,7 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         public void AttachBackingFieldToValue()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior hasBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             if (((ValueSetObject == null) 
                         && (ValueGet == null)))
             {
@@ -117,7 +117,7 @@ namespace Microsoft.Office.Core.Fakes
                 // Only a behavior that can supply a value through TryGetValue turns Value into a
                 // stored property; otherwise both delegates stay null and every get and set falls
                 // through to the behavior.
-                if (hasBehavior.TryGetValue<object>(this, out value))
+                if (behavior.TryGetValue<object>(this, out value))
                 {
                     // Getter and setter come from one holder, so they share one slot: after
                     // setting Value to 5, reading Value returns 5 until it is set again.
@@ -138,13 +138,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff1 = this.CreatorGet01;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet01;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -161,13 +161,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Creator", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Creator", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff1 = this.CreatorGet;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -188,13 +188,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Name", true, typeof(string)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Name", true, typeof(string)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ff1 = this.NameGet;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getter = this.NameGet;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -215,13 +215,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Value", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Value", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff1 = this.ValueGet;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ValueGet;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -237,17 +237,17 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Value", false, typeof(object)));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.EffectParameter), "Value", false, typeof(object)));
                     // The observer gets the incoming value with the call, so a test can check what
                     // was assigned as well as that the setter ran.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), ff0, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameter), observerDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ff1 = this.ValueSetObject;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> setter = this.ValueSetObject;
+                if ((setter != null))
                 {
                     // Returning here skips the behavior, so an assigned ValueSetObject replaces
                     // the behavior's VoidResult on every set.
-                    ff1(value);
+                    setter(value);
                     return ;
                 }
                 else
@@ -307,13 +307,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Application", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Application", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff1 = this.ApplicationGet;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -330,13 +330,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ff1 = this.ApplicationGet01;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet01;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -356,13 +356,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Count", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Count", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff1 = this.CountGet;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CountGet;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -379,13 +379,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff1 = this.CreatorGet01;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet01;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -402,13 +402,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Creator", true, typeof(int)));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), ff0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Creator", true, typeof(int)));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), observerDelegate);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ff1 = this.CreatorGet;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet;
+                if ((getter != null))
                 {
-                    return ff1();
+                    return getter();
                 }
                 else
                 {
@@ -429,15 +429,15 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter> ff0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Item", true, typeof(global::Microsoft.Office.Core.EffectParameter), typeof(object)));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter>), this, typeof(global::Microsoft.Office.Core.EffectParameters), "Item", true, typeof(global::Microsoft.Office.Core.EffectParameter), typeof(object)));
                     // The index goes to the observer too, so a test can check which item was asked
                     // for.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), ff0, Index);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), observerDelegate, Index);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter> ff1 = this.ItemGetObject;
-                if ((ff1 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.EffectParameter> getter = this.ItemGetObject;
+                if ((getter != null))
                 {
-                    return ff1(Index);
+                    return getter(Index);
                 }
                 else
                 {
@@ -458,15 +458,15 @@ namespace Microsoft.Office.Core.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> ff0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::Microsoft.Office.Core.EffectParameters)(this)).GetEnumerator);
-                observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), ff0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::Microsoft.Office.Core.EffectParameters)(this)).GetEnumerator);
+                observer.Enter(typeof(global::Microsoft.Office.Core.EffectParameters), observerDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> ff1 = this.GetEnumerator;
-            if ((ff1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> func = this.GetEnumerator;
+            if ((func != null))
             {
                 // A foreach over the stub as EffectParameters calls this delegate once per loop,
                 // so it should return a fresh enumerator each time if a test loops more than once.
-                return ff1();
+                return func();
             }
             else
             {
@@ -485,13 +485,13 @@ namespace Microsoft.Office.Core.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> ff0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)(this)).GetEnumerator);
-                observer.Enter(typeof(global::System.Collections.IEnumerable), ff0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator>(((global::System.Collections.IEnumerable)(this)).GetEnumerator);
+                observer.Enter(typeof(global::System.Collections.IEnumerable), observerDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> ff1 = this.GetEnumerator01;
-            if ((ff1 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> func = this.GetEnumerator01;
+            if ((func != null))
             {
-                return ff1();
+                return func();
             }
             else
             {
