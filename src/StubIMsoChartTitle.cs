@@ -27,8 +27,8 @@ namespace Microsoft.Office.Core.Fakes
                 // The observer is read into a local once, so a test that clears InstanceObserver
                 // on another thread cannot turn the null check and the Enter call into a null
                 // dereference.
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     // The true argument binds the getter of Application. The observer receives a
                     // delegate for the getter rather than the stub instance itself, so a recorded
@@ -36,7 +36,7 @@ namespace Microsoft.Office.Core.Fakes
                     var dlg = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoChartTitle), "Application", true, typeof(object));
                     // The call is recorded before any callback runs, so it is logged even when the
                     // test's callback throws or the behavior fails.
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 // The field is copied to a local before the null test, so a callback removed
@@ -84,11 +84,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Once attached, later calls find the delegates non-null and the attach is
                 // skipped.
                 AttachBackingFieldToAutoScaleFont();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoChartTitle), "AutoScaleFont", true, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = AutoScaleFontGet;
@@ -102,13 +102,13 @@ namespace Microsoft.Office.Core.Fakes
                 // The setter attaches too, so that assigning before ever reading still stores the
                 // value. Without it, a first set would go to VoidResult and be lost.
                 AttachBackingFieldToAutoScaleFont();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     // The false argument selects the setter. The assigned value is passed to Enter
                     // so the observer records the argument with the call.
                     var dlg = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoChartTitle), "AutoScaleFont", false, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 // A non-null setter delegate consumes the value and returns early, so
@@ -132,11 +132,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<IMsoBorder>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoBorder>), this, typeof(IMsoChartTitle), "Border", true, typeof(IMsoBorder));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = BorderGet;
@@ -173,11 +173,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Attach before observing and before reading CaptionGet, so the holder's getter is
                 // the one found on the first call.
                 AttachBackingFieldToCaption();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoChartTitle), "Caption", true, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = CaptionGet;
@@ -191,11 +191,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Attaching on set lets a test assign Caption first and read it back later without
                 // touching the behavior again.
                 AttachBackingFieldToCaption();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoChartTitle), "Caption", false, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = CaptionSetString;
@@ -214,11 +214,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IMsoChartTitle), "Creator", true, typeof(int));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = CreatorGet;
@@ -236,14 +236,14 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object IMsoChartTitle.Delete()
         {
-            var callInstance = InstanceObserver;
-            if (callInstance != null)
+            var observer = InstanceObserver;
+            if (observer != null)
             {
                 // For methods, the observer gets a delegate to this interface method itself rather
                 // than a property binding. The cast to the interface picks the method over the
                 // same-named field.
                 var dlg = (FakesDelegates.Func<object>)(((IMsoChartTitle)this).Delete);
-                callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                observer.Enter(typeof(IMsoChartTitle), dlg);
             }
 
             // Here "Delete" resolves to the public delegate field, not the method. Assigning it
@@ -264,11 +264,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<ChartFillFormat>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ChartFillFormat>), this, typeof(IMsoChartTitle), "Fill", true, typeof(ChartFillFormat));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = FillGet;
@@ -284,11 +284,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<ChartFont>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ChartFont>), this, typeof(IMsoChartTitle), "Font", true, typeof(ChartFont));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = FontGet;
@@ -304,11 +304,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<IMsoChartFormat>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoChartFormat>), this, typeof(IMsoChartTitle), "Format", true, typeof(IMsoChartFormat));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = FormatGet;
@@ -342,11 +342,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Same order as Caption: attach, observe, then prefer the delegate.
                 AttachBackingFieldToFormula();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoChartTitle), "Formula", true, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = FormulaGet;
@@ -360,11 +360,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Without this attach, a first assignment would fall through to VoidResult instead
                 // of being remembered.
                 AttachBackingFieldToFormula();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoChartTitle), "Formula", false, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = FormulaSetString;
@@ -400,11 +400,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Attach on every access; it only takes effect the first time both FormulaLocal
                 // delegates are null.
                 AttachBackingFieldToFormulaLocal();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoChartTitle), "FormulaLocal", true, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = FormulaLocalGet;
@@ -416,11 +416,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToFormulaLocal();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoChartTitle), "FormulaLocal", false, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = FormulaLocalSetString;
@@ -455,11 +455,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attach on every access, as for the other stored properties.
                 AttachBackingFieldToFormulaR1C1();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoChartTitle), "FormulaR1C1", true, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = FormulaR1C1Get;
@@ -471,11 +471,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToFormulaR1C1();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoChartTitle), "FormulaR1C1", false, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = FormulaR1C1SetString;
@@ -510,11 +510,11 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attach on every access, as for the other stored properties.
                 AttachBackingFieldToFormulaR1C1Local();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoChartTitle), "FormulaR1C1Local", true, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = FormulaR1C1LocalGet;
@@ -526,11 +526,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToFormulaR1C1Local();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoChartTitle), "FormulaR1C1Local", false, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = FormulaR1C1LocalSetString;
@@ -549,13 +549,13 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     // Height has no setter on the interface, so it can only come from HeightGet or
                     // the behavior and is never stored.
                     var dlg = (FakesDelegates.Func<double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(IMsoChartTitle), "Height", true, typeof(double));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = HeightGet;
@@ -588,11 +588,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToHorizontalAlignment();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoChartTitle), "HorizontalAlignment", true, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = HorizontalAlignmentGet;
@@ -604,11 +604,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToHorizontalAlignment();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoChartTitle), "HorizontalAlignment", false, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = HorizontalAlignmentSetObject;
@@ -644,11 +644,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToIncludeInLayout();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IMsoChartTitle), "IncludeInLayout", true, typeof(bool));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = IncludeInLayoutGet;
@@ -660,11 +660,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToIncludeInLayout();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IMsoChartTitle), "IncludeInLayout", false, typeof(bool));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = IncludeInLayoutSetBoolean;
@@ -683,11 +683,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<IMsoInterior>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<IMsoInterior>), this, typeof(IMsoChartTitle), "Interior", true, typeof(IMsoInterior));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = InteriorGet;
@@ -720,11 +720,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToLeft();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(IMsoChartTitle), "Left", true, typeof(double));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = LeftGet;
@@ -736,11 +736,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToLeft();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(IMsoChartTitle), "Left", false, typeof(double));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = LeftSetDouble;
@@ -760,13 +760,13 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         IMsoCharacters IMsoChartTitle.get_Characters(object Start, object Length)
         {
-            var callInstance = InstanceObserver;
-            if (callInstance != null)
+            var observer = InstanceObserver;
+            if (observer != null)
             {
                 // The method group is cast to a two-argument Func so the observer receives both
                 // arguments in the same order as the call.
                 var dlg = (FakesDelegates.Func<object, object, IMsoCharacters>)(((IMsoChartTitle)this).get_Characters);
-                callInstance.Enter(typeof(IMsoChartTitle), dlg, Start, Length);
+                observer.Enter(typeof(IMsoChartTitle), dlg, Start, Length);
             }
 
             // The callback gets the same Start and Length it was called with. Any range rule for
@@ -790,11 +790,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoChartTitle), "Name", true, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = NameGet;
@@ -827,11 +827,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToOrientation();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoChartTitle), "Orientation", true, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = OrientationGet;
@@ -843,11 +843,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToOrientation();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoChartTitle), "Orientation", false, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = OrientationSetObject;
@@ -866,11 +866,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoChartTitle), "Parent", true, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = ParentGet;
@@ -903,11 +903,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToPosition();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<XlChartElementPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<XlChartElementPosition>), this, typeof(IMsoChartTitle), "Position", true, typeof(XlChartElementPosition));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = PositionGet;
@@ -919,11 +919,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToPosition();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<XlChartElementPosition>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<XlChartElementPosition>), this, typeof(IMsoChartTitle), "Position", false, typeof(XlChartElementPosition));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = PositionSetXlChartElementPosition;
@@ -959,11 +959,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToReadingOrder();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IMsoChartTitle), "ReadingOrder", true, typeof(int));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = ReadingOrderGet;
@@ -975,11 +975,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToReadingOrder();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(IMsoChartTitle), "ReadingOrder", false, typeof(int));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = ReadingOrderSetInt32;
@@ -997,13 +997,13 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object IMsoChartTitle.Select()
         {
-            var callInstance = InstanceObserver;
-            if (callInstance != null)
+            var observer = InstanceObserver;
+            if (observer != null)
             {
                 // The cast to the interface makes Select refer to the method. Inside this class, a
                 // bare Select would mean the delegate field.
                 var dlg = (FakesDelegates.Func<object>)(((IMsoChartTitle)this).Select);
-                callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                observer.Enter(typeof(IMsoChartTitle), dlg);
             }
 
             // This is the public delegate field Select, which is the test's override for the
@@ -1042,11 +1042,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToShadow();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(IMsoChartTitle), "Shadow", true, typeof(bool));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = ShadowGet;
@@ -1058,11 +1058,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToShadow();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(IMsoChartTitle), "Shadow", false, typeof(bool));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = ShadowSetBoolean;
@@ -1098,11 +1098,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToText();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(IMsoChartTitle), "Text", true, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = TextGet;
@@ -1114,11 +1114,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToText();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(IMsoChartTitle), "Text", false, typeof(string));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = TextSetString;
@@ -1153,11 +1153,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToTop();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(IMsoChartTitle), "Top", true, typeof(double));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = TopGet;
@@ -1169,11 +1169,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToTop();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<double>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(IMsoChartTitle), "Top", false, typeof(double));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = TopSetDouble;
@@ -1209,11 +1209,11 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 AttachBackingFieldToVerticalAlignment();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IMsoChartTitle), "VerticalAlignment", true, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = VerticalAlignmentGet;
@@ -1225,11 +1225,11 @@ namespace Microsoft.Office.Core.Fakes
             set
             {
                 AttachBackingFieldToVerticalAlignment();
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(IMsoChartTitle), "VerticalAlignment", false, typeof(object));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg, value);
+                    observer.Enter(typeof(IMsoChartTitle), dlg, value);
                 }
 
                 var callback = VerticalAlignmentSetObject;
@@ -1251,11 +1251,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var callInstance = InstanceObserver;
-                if (callInstance != null)
+                var observer = InstanceObserver;
+                if (observer != null)
                 {
                     var dlg = (FakesDelegates.Func<double>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(IMsoChartTitle), "Width", true, typeof(double));
-                    callInstance.Enter(typeof(IMsoChartTitle), dlg);
+                    observer.Enter(typeof(IMsoChartTitle), dlg);
                 }
 
                 var callback = WidthGet;
