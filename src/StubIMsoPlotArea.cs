@@ -360,23 +360,23 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<object> f;
-                if (a != null)
+                if (observer != null)
                 {
                     // The true argument binds the getter for the observer.
                     f = (FakesDelegates.Func<object>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<object>), (object) this, typeof (IMsoPlotArea), "Application", true, typeof (object));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<object> i = ApplicationGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
                 // The name is the getter's metadata name, which the behaviour uses to pick a
                 // result.
-                return j.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Application");
+                return behavior.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Application");
             }
         }
         /// <summary>
@@ -387,20 +387,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<IMsoBorder> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<IMsoBorder>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<IMsoBorder>), (object) this, typeof (IMsoPlotArea), "Border", true, typeof (IMsoBorder));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<IMsoBorder> i = BorderGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, IMsoBorder>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Border");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, IMsoBorder>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Border");
             }
         }
         /// <summary>
@@ -410,20 +410,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<int> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<int>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<int>), (object) this, typeof (IMsoPlotArea), "Creator", true, typeof (int));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<int> i = CreatorGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, int>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Creator");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, int>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Creator");
             }
         }
         /// <summary>
@@ -434,20 +434,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<ChartFillFormat> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<ChartFillFormat>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<ChartFillFormat>), (object) this, typeof (IMsoPlotArea), "Fill", true, typeof (ChartFillFormat));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<ChartFillFormat> i = FillGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, ChartFillFormat>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Fill");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, ChartFillFormat>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Fill");
             }
         }
         /// <summary>
@@ -458,20 +458,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<IMsoChartFormat> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<IMsoChartFormat>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<IMsoChartFormat>), (object) this, typeof (IMsoPlotArea), "Format", true, typeof (IMsoChartFormat));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<IMsoChartFormat> i = FormatGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, IMsoChartFormat>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Format");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, IMsoChartFormat>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Format");
             }
         }
         double IMsoPlotArea.Height
@@ -481,16 +481,16 @@ namespace Microsoft.Office.Core.Fakes
                 // Must come before the delegate is read below, so the very first get already uses
                 // the backing field when one can be attached.
                 AttachBackingFieldToHeight();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     // The true argument binds the getter. The observer receives a delegate for the
                     // interface property, not the test's delegate.
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "Height", true, typeof (double));
                     // The observer is told of the call before the stub delegate runs, so the call
                     // is recorded even if that delegate then throws.
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 // The field is read once into a local, so the null check and the call use the same
                 // delegate even if the field is reassigned in between.
@@ -501,21 +501,21 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // Reached only when no delegate is set and none could be attached. The behaviour
                 // decides the result, and may throw or return a default.
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Height");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Height");
             }
             set
             {
                 // The setter also attaches, so a set before any get still stores the value in the
                 // field.
                 AttachBackingFieldToHeight();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     // False binds the setter, and the assigned value is passed on to the observer.
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "Height", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = HeightSetDouble;
                 if (i != null)
@@ -525,10 +525,10 @@ namespace Microsoft.Office.Core.Fakes
                     // handled the set.
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
                 // The name is the setter's metadata name, used by the behaviour to identify the
                 // member.
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Height");
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Height");
             }
         }
         double IMsoPlotArea.InsideHeight
@@ -538,31 +538,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToInsideHeight();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "InsideHeight", true, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<double> i = InsideHeightGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideHeight");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideHeight");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToInsideHeight();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "InsideHeight", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = InsideHeightSetDouble;
                 if (i != null)
@@ -570,8 +570,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideHeight");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideHeight");
             }
         }
         double IMsoPlotArea.InsideLeft
@@ -581,31 +581,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToInsideLeft();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "InsideLeft", true, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<double> i = InsideLeftGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideLeft");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideLeft");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToInsideLeft();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "InsideLeft", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = InsideLeftSetDouble;
                 if (i != null)
@@ -613,8 +613,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideLeft");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideLeft");
             }
         }
         double IMsoPlotArea.InsideTop
@@ -624,31 +624,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToInsideTop();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "InsideTop", true, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<double> i = InsideTopGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideTop");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideTop");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToInsideTop();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "InsideTop", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = InsideTopSetDouble;
                 if (i != null)
@@ -656,8 +656,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideTop");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideTop");
             }
         }
         double IMsoPlotArea.InsideWidth
@@ -667,31 +667,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToInsideWidth();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "InsideWidth", true, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<double> i = InsideWidthGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideWidth");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_InsideWidth");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToInsideWidth();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "InsideWidth", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = InsideWidthSetDouble;
                 if (i != null)
@@ -699,8 +699,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideWidth");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_InsideWidth");
             }
         }
         /// <summary>
@@ -711,20 +711,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<IMsoInterior> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<IMsoInterior>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<IMsoInterior>), (object) this, typeof (IMsoPlotArea), "Interior", true, typeof (IMsoInterior));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<IMsoInterior> i = InteriorGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, IMsoInterior>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Interior");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, IMsoInterior>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Interior");
             }
         }
         double IMsoPlotArea.Left
@@ -734,31 +734,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToLeft();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "Left", true, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<double> i = LeftGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Left");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Left");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToLeft();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "Left", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = LeftSetDouble;
                 if (i != null)
@@ -766,8 +766,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Left");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Left");
             }
         }
         /// <summary>
@@ -776,14 +776,14 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object IMsoPlotArea.ClearFormats()
         {
-            IStubObserver a = ((IStubObservable) this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable) this).InstanceObserver;
             FakesDelegates.Func<object> f;
-            if (a != null)
+            if (observer != null)
             {
                 // The cast selects the interface method, not the field, so the observer gets a
                 // delegate for the method itself.
                 f = new FakesDelegates.Func<object>(((IMsoPlotArea) this).ClearFormats);
-                a.Enter(typeof (IMsoPlotArea), f);
+                observer.Enter(typeof (IMsoPlotArea), f);
             }
             // Inside this class the bare name refers to the field, which holds the test's
             // delegate.
@@ -792,10 +792,10 @@ namespace Microsoft.Office.Core.Fakes
             {
                 return i();
             }
-            IStubBehavior j = ((IStub) this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
             // With no delegate set, the behaviour supplies the result. No backing field applies,
             // because this is a method.
-            return j.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.ClearFormats");
+            return behavior.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.ClearFormats");
         }
         /// <summary>
         /// This is an explicit implementation for the same reason as ClearFormats, since the field
@@ -803,13 +803,13 @@ namespace Microsoft.Office.Core.Fakes
         /// </summary>
         object IMsoPlotArea.Select()
         {
-            IStubObserver a = ((IStubObservable) this).InstanceObserver;
+            IStubObserver observer = ((IStubObservable) this).InstanceObserver;
             FakesDelegates.Func<object> f;
-            if (a != null)
+            if (observer != null)
             {
                 // The cast is needed to bind the interface method rather than the field.
                 f = new FakesDelegates.Func<object>(((IMsoPlotArea) this).Select);
-                a.Enter(typeof (IMsoPlotArea), f);
+                observer.Enter(typeof (IMsoPlotArea), f);
             }
             // This reads the field that holds the test's delegate.
             FakesDelegates.Func<object> i = Select;
@@ -817,8 +817,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 return i();
             }
-            IStubBehavior j = ((IStub) this).InstanceBehavior;
-            return j.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.Select");
+            IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+            return behavior.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.Select");
         }
         /// <summary>
         /// Read-only: whatever the delegate returns is passed through unchanged, null included.
@@ -827,20 +827,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<string> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<string>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<string>), (object) this, typeof (IMsoPlotArea), "Name", true, typeof (string));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<string> i = NameGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, string>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Name");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, string>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Name");
             }
         }
         /// <summary>
@@ -851,20 +851,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<object> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<object>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<object>), (object) this, typeof (IMsoPlotArea), "Parent", true, typeof (object));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<object> i = ParentGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Parent");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, object>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Parent");
             }
         }
         XlChartElementPosition IMsoPlotArea.Position
@@ -874,31 +874,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToPosition();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<XlChartElementPosition> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<XlChartElementPosition>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<XlChartElementPosition>), (object) this, typeof (IMsoPlotArea), "Position", true, typeof (XlChartElementPosition));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<XlChartElementPosition> i = PositionGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, XlChartElementPosition>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Position");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, XlChartElementPosition>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Position");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToPosition();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<XlChartElementPosition> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<XlChartElementPosition>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<XlChartElementPosition>), (object) this, typeof (IMsoPlotArea), "Position", false, typeof (XlChartElementPosition));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<XlChartElementPosition> i = PositionSetXlChartElementPosition;
                 if (i != null)
@@ -906,8 +906,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Position");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Position");
             }
         }
         double IMsoPlotArea.Top
@@ -917,31 +917,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToTop();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "Top", true, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<double> i = TopGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Top");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Top");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToTop();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "Top", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = TopSetDouble;
                 if (i != null)
@@ -949,8 +949,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Top");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Top");
             }
         }
         double IMsoPlotArea.Width
@@ -960,31 +960,31 @@ namespace Microsoft.Office.Core.Fakes
                 // Same order as Height: attach, notify the observer, then the delegate or the
                 // behaviour.
                 AttachBackingFieldToWidth();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Func<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Func<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Func<double>), (object) this, typeof (IMsoPlotArea), "Width", true, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f);
+                    observer.Enter(typeof (IMsoPlotArea), f);
                 }
                 FakesDelegates.Func<double> i = WidthGet;
                 if (i != null)
                 {
                     return i();
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                return j.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Width");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubIMsoPlotArea, double>(this, "Microsoft.Office.Core.IMsoPlotArea.get_Width");
             }
             set
             {
                 // Attaching on set too keeps a set followed by a get consistent.
                 AttachBackingFieldToWidth();
-                IStubObserver a = ((IStubObservable) this).InstanceObserver;
+                IStubObserver observer = ((IStubObservable) this).InstanceObserver;
                 FakesDelegates.Action<double> f;
-                if (a != null)
+                if (observer != null)
                 {
                     f = (FakesDelegates.Action<double>) StubRuntime.BindProperty(typeof (FakesDelegates.Action<double>), (object) this, typeof (IMsoPlotArea), "Width", false, typeof (double));
-                    a.Enter(typeof (IMsoPlotArea), f, value);
+                    observer.Enter(typeof (IMsoPlotArea), f, value);
                 }
                 FakesDelegates.Action<double> i = WidthSetDouble;
                 if (i != null)
@@ -992,8 +992,8 @@ namespace Microsoft.Office.Core.Fakes
                     i(value);
                     return;
                 }
-                IStubBehavior j = ((IStub) this).InstanceBehavior;
-                j.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Width");
+                IStubBehavior behavior = ((IStub) this).InstanceBehavior;
+                behavior.VoidResult<StubIMsoPlotArea>(this, "Microsoft.Office.Core.IMsoPlotArea.set_Width");
             }
         }
         #endregion
