@@ -21,10 +21,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Application", true, typeof(object));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ApplicationGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.ApplicationGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, object>(this, "Microsoft.Office.Core.IMsoTrendline.get_Application");
@@ -59,10 +59,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Backward", true, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> behaved = this.BackwardGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> stub = this.BackwardGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, double>(this, "Microsoft.Office.Core.IMsoTrendline.get_Backward");
@@ -76,10 +76,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Backward", false, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> behaved = this.BackwardSetDouble;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> stub = this.BackwardSetDouble;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -115,10 +115,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Backward2", true, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> behaved = this.Backward2Get;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> stub = this.Backward2Get;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, double>(this, "Microsoft.Office.Core.IMsoTrendline.get_Backward2");
@@ -132,10 +132,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Backward2", false, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> behaved = this.Backward2SetDouble;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> stub = this.Backward2SetDouble;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -154,10 +154,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Border", true, typeof(global::Microsoft.Office.Core.IMsoBorder));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> behaved = this.BorderGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> stub = this.BorderGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, global::Microsoft.Office.Core.IMsoBorder>(this, "Microsoft.Office.Core.IMsoTrendline.get_Border");
@@ -175,10 +175,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Creator", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.CreatorGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.CreatorGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, int>(this, "Microsoft.Office.Core.IMsoTrendline.get_Creator");
@@ -196,10 +196,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "DataLabel", true, typeof(global::Microsoft.Office.Core.IMsoDataLabel));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel> behaved = this.DataLabelGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoDataLabel> stub = this.DataLabelGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, global::Microsoft.Office.Core.IMsoDataLabel>(this, "Microsoft.Office.Core.IMsoTrendline.get_DataLabel");
@@ -234,10 +234,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "DisplayEquation", true, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.DisplayEquationGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.DisplayEquationGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, bool>(this, "Microsoft.Office.Core.IMsoTrendline.get_DisplayEquation");
@@ -251,10 +251,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "DisplayEquation", false, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaved = this.DisplayEquationSetBoolean;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stub = this.DisplayEquationSetBoolean;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -290,10 +290,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "DisplayRSquared", true, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.DisplayRSquaredGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.DisplayRSquaredGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, bool>(this, "Microsoft.Office.Core.IMsoTrendline.get_DisplayRSquared");
@@ -307,10 +307,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "DisplayRSquared", false, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaved = this.DisplayRSquaredSetBoolean;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stub = this.DisplayRSquaredSetBoolean;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -329,10 +329,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Format", true, typeof(global::Microsoft.Office.Core.IMsoChartFormat));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> behaved = this.FormatGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> stub = this.FormatGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, global::Microsoft.Office.Core.IMsoChartFormat>(this, "Microsoft.Office.Core.IMsoTrendline.get_Format");
@@ -367,10 +367,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Forward", true, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> behaved = this.ForwardGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> stub = this.ForwardGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, double>(this, "Microsoft.Office.Core.IMsoTrendline.get_Forward");
@@ -384,10 +384,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Forward", false, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> behaved = this.ForwardSetDouble;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> stub = this.ForwardSetDouble;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -423,10 +423,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Forward2", true, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> behaved = this.Forward2Get;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> stub = this.Forward2Get;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, double>(this, "Microsoft.Office.Core.IMsoTrendline.get_Forward2");
@@ -440,10 +440,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Forward2", false, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> behaved = this.Forward2SetDouble;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> stub = this.Forward2SetDouble;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -462,10 +462,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Index", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.IndexGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.IndexGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, int>(this, "Microsoft.Office.Core.IMsoTrendline.get_Index");
@@ -500,10 +500,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Intercept", true, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> behaved = this.InterceptGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> stub = this.InterceptGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, double>(this, "Microsoft.Office.Core.IMsoTrendline.get_Intercept");
@@ -517,10 +517,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Intercept", false, typeof(double));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> behaved = this.InterceptSetDouble;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> stub = this.InterceptSetDouble;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -556,10 +556,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "InterceptIsAuto", true, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.InterceptIsAutoGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.InterceptIsAutoGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, bool>(this, "Microsoft.Office.Core.IMsoTrendline.get_InterceptIsAuto");
@@ -573,10 +573,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "InterceptIsAuto", false, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaved = this.InterceptIsAutoSetBoolean;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stub = this.InterceptIsAutoSetBoolean;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -591,10 +591,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoTrendline)(this)).ClearFormats);
                 observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ClearFormats;
-            if ((behaved != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.ClearFormats;
+            if ((stub != null))
             {
-                return behaved();
+                return stub();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, object>(this, "Microsoft.Office.Core.IMsoTrendline.ClearFormats");
@@ -609,10 +609,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoTrendline)(this)).Delete);
                 observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.Delete;
-            if ((behaved != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.Delete;
+            if ((stub != null))
             {
-                return behaved();
+                return stub();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, object>(this, "Microsoft.Office.Core.IMsoTrendline.Delete");
@@ -627,10 +627,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoTrendline)(this)).Select);
                 observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.Select;
-            if ((behaved != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.Select;
+            if ((stub != null))
             {
-                return behaved();
+                return stub();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, object>(this, "Microsoft.Office.Core.IMsoTrendline.Select");
@@ -666,10 +666,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Name", true, typeof(string));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved = this.NameGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> stub = this.NameGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, string>(this, "Microsoft.Office.Core.IMsoTrendline.get_Name");
@@ -683,10 +683,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Name", false, typeof(string));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> behaved = this.NameSetString;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> stub = this.NameSetString;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -722,10 +722,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "NameIsAuto", true, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved = this.NameIsAutoGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stub = this.NameIsAutoGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, bool>(this, "Microsoft.Office.Core.IMsoTrendline.get_NameIsAuto");
@@ -739,10 +739,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "NameIsAuto", false, typeof(bool));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> behaved = this.NameIsAutoSetBoolean;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stub = this.NameIsAutoSetBoolean;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -778,10 +778,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Order", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.OrderGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.OrderGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, int>(this, "Microsoft.Office.Core.IMsoTrendline.get_Order");
@@ -795,10 +795,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Order", false, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> behaved = this.OrderSetInt32;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stub = this.OrderSetInt32;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -817,10 +817,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Parent", true, typeof(object));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ParentGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.ParentGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, object>(this, "Microsoft.Office.Core.IMsoTrendline.get_Parent");
@@ -855,10 +855,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Period", true, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.PeriodGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.PeriodGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, int>(this, "Microsoft.Office.Core.IMsoTrendline.get_Period");
@@ -872,10 +872,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Period", false, typeof(int));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> behaved = this.PeriodSetInt32;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stub = this.PeriodSetInt32;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -911,10 +911,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlTrendlineType> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlTrendlineType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlTrendlineType>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Type", true, typeof(global::Microsoft.Office.Core.XlTrendlineType));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlTrendlineType> behaved = this.TypeGet;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlTrendlineType> stub = this.TypeGet;
+                if ((stub != null))
                 {
-                    return behaved();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 return behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoTrendline, global::Microsoft.Office.Core.XlTrendlineType>(this, "Microsoft.Office.Core.IMsoTrendline.get_Type");
@@ -928,10 +928,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlTrendlineType> observed = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlTrendlineType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlTrendlineType>), this, typeof(global::Microsoft.Office.Core.IMsoTrendline), "Type", false, typeof(global::Microsoft.Office.Core.XlTrendlineType));
                     observer.Enter(typeof(global::Microsoft.Office.Core.IMsoTrendline), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlTrendlineType> behaved = this.TypeSetXlTrendlineType;
-                if ((behaved != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlTrendlineType> stub = this.TypeSetXlTrendlineType;
+                if ((stub != null))
                 {
-                    behaved(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
