@@ -31,8 +31,8 @@ namespace Microsoft.Office.Core.Fakes
                     // The observer receives a delegate bound to this property's getter rather than
                     // the hook field, so the recorded call identifies the interface member even
                     // when no hook is set. It is built only when an observer is attached.
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Application", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Application", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 // The hook field is read once into a local so a test that reassigns or clears it
                 // during the call cannot make the null check and the invocation see different
@@ -61,8 +61,8 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Border", true, typeof(global::Microsoft.Office.Core.IMsoBorder));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Border", true, typeof(global::Microsoft.Office.Core.IMsoBorder));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> hook = BorderGet;
                 if (hook != null)
@@ -87,8 +87,8 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Creator", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Creator", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 FakesDelegates.Func<int> hook = CreatorGet;
                 if (hook != null)
@@ -113,8 +113,8 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Fill", true, typeof(global::Microsoft.Office.Core.ChartFillFormat));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Fill", true, typeof(global::Microsoft.Office.Core.ChartFillFormat));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat> hook = FillGet;
                 if (hook != null)
@@ -135,8 +135,8 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Format", true, typeof(global::Microsoft.Office.Core.IMsoChartFormat));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Format", true, typeof(global::Microsoft.Office.Core.IMsoChartFormat));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> hook = FormatGet;
                 if (hook != null)
@@ -157,8 +157,8 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Interior", true, typeof(global::Microsoft.Office.Core.IMsoInterior));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Interior", true, typeof(global::Microsoft.Office.Core.IMsoInterior));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior> hook = InteriorGet;
                 if (hook != null)
@@ -184,8 +184,8 @@ namespace Microsoft.Office.Core.Fakes
                 // For methods the recorded delegate points at the explicit interface
                 // implementation on this instance. It stands for the call that was made and is not
                 // the Delete field.
-                System.Delegate tmp0_delegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoUpBars)this).Delete);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                System.Delegate boundDelegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoUpBars)this).Delete);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
             }
             FakesDelegates.Func<object> hook = Delete;
             if (hook != null)
@@ -210,8 +210,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The delegate is bound to this instance's Select, so the observer can tell which
                 // member was entered.
-                System.Delegate tmp0_delegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoUpBars)this).Select);
-                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                System.Delegate boundDelegate = new FakesDelegates.Func<object>(((global::Microsoft.Office.Core.IMsoUpBars)this).Select);
+                observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
             }
             FakesDelegates.Func<object> hook = Select;
             if (hook != null)
@@ -235,8 +235,8 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 FakesDelegates.Func<string> hook = NameGet;
                 if (hook != null)
@@ -261,8 +261,8 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    System.Delegate tmp0_delegate = (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Parent", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), tmp0_delegate);
+                    System.Delegate boundDelegate = (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoUpBars), "Parent", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoUpBars), boundDelegate);
                 }
                 FakesDelegates.Func<object> hook = ParentGet;
                 if (hook != null)
