@@ -99,8 +99,8 @@ namespace Microsoft.Office.Core.Fakes
                     // For a property the observer gets a delegate bound by name through
                     // BindProperty; true marks the getter and false the setter, and the same name
                     // with the other flag would record the wrong accessor.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Columns", true, typeof(object));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Columns", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate);
                 }
                 var ColumnsGet = this.ColumnsGet;
                 if (ColumnsGet != null)
@@ -127,8 +127,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "ConnectString", true, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "ConnectString", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate);
                 }
                 var ConnectStringGet = this.ConnectStringGet;
                 if (ConnectStringGet != null)
@@ -149,8 +149,8 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // Unlike the getter, the setter hands the assigned value to the observer so it
                     // is recorded with the call.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "ConnectString", false, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "ConnectString", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate, value);
                 }
                 // The delegate field is copied to a local before the null check, so a test that
                 // clears or swaps the field on another thread cannot make the call go through a
@@ -175,8 +175,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "DataSource", true, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "DataSource", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate);
                 }
                 var DataSourceGet = this.DataSourceGet;
                 if (DataSourceGet != null)
@@ -193,8 +193,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "DataSource", false, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "DataSource", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate, value);
                 }
                 var DataSourceSetString = this.DataSourceSetString;
                 if (DataSourceSetString != null)
@@ -218,8 +218,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Filters", true, typeof(object));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Filters", true, typeof(object));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate);
                 }
                 var FiltersGet = this.FiltersGet;
                 if (FiltersGet != null)
@@ -240,8 +240,8 @@ namespace Microsoft.Office.Core.Fakes
                 // Methods pass the observer a delegate over the explicit interface member itself
                 // rather than binding by name, since the member is only reachable through the
                 // interface cast.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action placeholder0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).ApplyFilter);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).ApplyFilter);
+                observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate);
             }
             var ApplyFilter = this.ApplyFilter;
             if (ApplyFilter != null)
@@ -260,8 +260,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Both arguments are passed to the observer in declaration order, matching the
                 // parameters of the Func delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMoveRow, int, int> placeholder0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMoveRow, int, int>(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).Move);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0, MsoMoveRow, RowNbr);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMoveRow, int, int> boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMoveRow, int, int>(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).Move);
+                observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate, MsoMoveRow, RowNbr);
             }
             var MoveMsoMoveRowInt32 = this.MoveMsoMoveRowInt32;
             if (MoveMsoMoveRowInt32 != null)
@@ -282,8 +282,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // All five arguments are forwarded to the observer in declaration order so a
                 // recorded call can be matched against the Open signature.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string, string, int, int> placeholder0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string, string, int, int>(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).Open);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0, bstrSrc, bstrConnect, bstrTable, fOpenExclusive, fNeverPrompt);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string, string, int, int> boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string, string, int, int>(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).Open);
+                observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate, bstrSrc, bstrConnect, bstrTable, fOpenExclusive, fNeverPrompt);
             }
             var OpenStringStringStringInt32Int32 = this.OpenStringStringStringInt32Int32;
             if (OpenStringStringStringInt32Int32 != null)
@@ -304,8 +304,8 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The six sort arguments are passed in field and direction pairs, in the same
                 // order as the parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool, string, bool, string, bool> placeholder0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool, string, bool, string, bool>(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).SetSortOrder);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0, SortField1, SortAscending1, SortField2, SortAscending2, SortField3, SortAscending3);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool, string, bool, string, bool> boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool, string, bool, string, bool>(((global::Microsoft.Office.Core.OfficeDataSourceObject)this).SetSortOrder);
+                observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate, SortField1, SortAscending1, SortField2, SortAscending2, SortField3, SortAscending3);
             }
             var SetSortOrderStringBooleanStringBooleanStringBoolean = this.SetSortOrderStringBooleanStringBooleanStringBoolean;
             if (SetSortOrderStringBooleanStringBooleanStringBoolean != null)
@@ -328,8 +328,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "RowCount", true, typeof(int));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "RowCount", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate);
                 }
                 var RowCountGet = this.RowCountGet;
                 if (RowCountGet != null)
@@ -352,8 +352,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Table", true, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Table", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate);
                 }
                 var TableGet = this.TableGet;
                 if (TableGet != null)
@@ -370,8 +370,8 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> placeholder0 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Table", false, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), placeholder0, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), "Table", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.OfficeDataSourceObject), boundDelegate, value);
                 }
                 var TableSetString = this.TableSetString;
                 if (TableSetString != null)
