@@ -84,18 +84,18 @@ namespace Microsoft.Office.Core.Fakes
                 // reversed, the first read of an untouched property would skip the holder and go
                 // to the behaviour, while later reads would use the holder.
                 this.AttachBackingFieldToAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 // The observer is told about the call before the configured delegate or the
                 // behaviour runs. The access is therefore recorded even when the delegate or the
                 // behaviour throws.
-                if ((instance != null))
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoParagraphAlignment> bindTo;
                     // The last boolean passed to BindProperty is true for a getter and false for a
                     // setter. It lets the observer tell reads from writes of the same property
                     // name.
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoParagraphAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoParagraphAlignment>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "Alignment", true, typeof(global::Microsoft.Office.Core.MsoParagraphAlignment));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 // The delegate field is copied to a local before the null check. A reassignment of
                 // the field between the check and the call cannot then turn into a call on null.
@@ -119,14 +119,14 @@ namespace Microsoft.Office.Core.Fakes
                 // holder. A later read then returns the written value rather than the behaviour's
                 // result.
                 this.AttachBackingFieldToAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoParagraphAlignment> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoParagraphAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoParagraphAlignment>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "Alignment", false, typeof(Microsoft.Office.Core.MsoParagraphAlignment));
                     // The incoming value is handed to the observer together with the bound setter,
                     // so a recorded write keeps its argument.
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoParagraphAlignment> setter = this.AlignmentSetMsoParagraphAlignment;
                 if ((setter != null))
@@ -152,12 +152,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
-                    instance.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), bindTo);
                 }
                 // The 01 field is the one for the _IMsoDispObj member. Swapping it with
                 // ApplicationGet would make the two interface views answer from each other's
@@ -183,12 +183,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "Application", true, typeof(object));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet;
                 if ((getter != null))
@@ -521,12 +521,12 @@ namespace Microsoft.Office.Core.Fakes
                 // Attaches before the observer and the delegate read, as in Alignment, so the
                 // first read already uses the holder.
                 this.AttachBackingFieldToBaselineAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBaselineAlignment> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBaselineAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBaselineAlignment>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "BaselineAlignment", true, typeof(global::Microsoft.Office.Core.MsoBaselineAlignment));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBaselineAlignment> getter = this.BaselineAlignmentGet;
                 if ((getter != null))
@@ -543,12 +543,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToBaselineAlignment();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBaselineAlignment> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBaselineAlignment>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoBaselineAlignment>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "BaselineAlignment", false, typeof(Microsoft.Office.Core.MsoBaselineAlignment));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBaselineAlignment> setter = this.BaselineAlignmentSetMsoBaselineAlignment;
                 if ((setter != null))
@@ -569,12 +569,12 @@ namespace Microsoft.Office.Core.Fakes
             // the behaviour.
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.BulletFormat2> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.BulletFormat2>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.BulletFormat2>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "Bullet", true, typeof(global::Microsoft.Office.Core.BulletFormat2));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.BulletFormat2> getter = this.BulletGet;
                 if ((getter != null))
@@ -596,12 +596,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
-                    instance.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), bindTo);
                 }
                 // The 01 field belongs to the _IMsoDispObj member, matching the split used for
                 // Application.
@@ -625,12 +625,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "Creator", true, typeof(int));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet;
                 if ((getter != null))
@@ -651,12 +651,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToFarEastLineBreakLevel();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "FarEastLineBreakLevel", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> getter = this.FarEastLineBreakLevelGet;
                 if ((getter != null))
@@ -673,12 +673,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToFarEastLineBreakLevel();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "FarEastLineBreakLevel", false, typeof(Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> setter = this.FarEastLineBreakLevelSetMsoTriState;
                 if ((setter != null))
@@ -699,12 +699,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToFirstLineIndent();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "FirstLineIndent", true, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> getter = this.FirstLineIndentGet;
                 if ((getter != null))
@@ -721,12 +721,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToFirstLineIndent();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "FirstLineIndent", false, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> setter = this.FirstLineIndentSetSingle;
                 if ((setter != null))
@@ -747,12 +747,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToHangingPunctuation();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "HangingPunctuation", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> getter = this.HangingPunctuationGet;
                 if ((getter != null))
@@ -769,12 +769,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToHangingPunctuation();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "HangingPunctuation", false, typeof(Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> setter = this.HangingPunctuationSetMsoTriState;
                 if ((setter != null))
@@ -795,12 +795,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToIndentLevel();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "IndentLevel", true, typeof(int));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.IndentLevelGet;
                 if ((getter != null))
@@ -817,12 +817,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToIndentLevel();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "IndentLevel", false, typeof(int));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> setter = this.IndentLevelSetInt32;
                 if ((setter != null))
@@ -843,12 +843,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToLeftIndent();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "LeftIndent", true, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> getter = this.LeftIndentGet;
                 if ((getter != null))
@@ -865,12 +865,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToLeftIndent();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "LeftIndent", false, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> setter = this.LeftIndentSetSingle;
                 if ((setter != null))
@@ -891,12 +891,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToLineRuleAfter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "LineRuleAfter", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> getter = this.LineRuleAfterGet;
                 if ((getter != null))
@@ -913,12 +913,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToLineRuleAfter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "LineRuleAfter", false, typeof(Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> setter = this.LineRuleAfterSetMsoTriState;
                 if ((setter != null))
@@ -939,12 +939,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToLineRuleBefore();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "LineRuleBefore", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> getter = this.LineRuleBeforeGet;
                 if ((getter != null))
@@ -961,12 +961,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToLineRuleBefore();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "LineRuleBefore", false, typeof(Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> setter = this.LineRuleBeforeSetMsoTriState;
                 if ((setter != null))
@@ -987,12 +987,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToLineRuleWithin();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "LineRuleWithin", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> getter = this.LineRuleWithinGet;
                 if ((getter != null))
@@ -1009,12 +1009,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToLineRuleWithin();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "LineRuleWithin", false, typeof(Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> setter = this.LineRuleWithinSetMsoTriState;
                 if ((setter != null))
@@ -1037,12 +1037,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "Parent", true, typeof(object));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ParentGet;
                 if ((getter != null))
@@ -1063,12 +1063,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToRightIndent();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "RightIndent", true, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> getter = this.RightIndentGet;
                 if ((getter != null))
@@ -1085,12 +1085,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToRightIndent();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "RightIndent", false, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> setter = this.RightIndentSetSingle;
                 if ((setter != null))
@@ -1111,12 +1111,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToSpaceAfter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "SpaceAfter", true, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> getter = this.SpaceAfterGet;
                 if ((getter != null))
@@ -1133,12 +1133,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToSpaceAfter();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "SpaceAfter", false, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> setter = this.SpaceAfterSetSingle;
                 if ((setter != null))
@@ -1159,12 +1159,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToSpaceBefore();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "SpaceBefore", true, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> getter = this.SpaceBeforeGet;
                 if ((getter != null))
@@ -1181,12 +1181,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToSpaceBefore();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "SpaceBefore", false, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> setter = this.SpaceBeforeSetSingle;
                 if ((setter != null))
@@ -1207,12 +1207,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToSpaceWithin();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "SpaceWithin", true, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> getter = this.SpaceWithinGet;
                 if ((getter != null))
@@ -1229,12 +1229,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToSpaceWithin();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "SpaceWithin", false, typeof(float));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> setter = this.SpaceWithinSetSingle;
                 if ((setter != null))
@@ -1257,12 +1257,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.TabStops2> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.TabStops2>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.TabStops2>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "TabStops", true, typeof(global::Microsoft.Office.Core.TabStops2));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.TabStops2> getter = this.TabStopsGet;
                 if ((getter != null))
@@ -1283,12 +1283,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToTextDirection();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTextDirection> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTextDirection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTextDirection>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "TextDirection", true, typeof(global::Microsoft.Office.Core.MsoTextDirection));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTextDirection> getter = this.TextDirectionGet;
                 if ((getter != null))
@@ -1305,12 +1305,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToTextDirection();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTextDirection> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTextDirection>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTextDirection>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "TextDirection", false, typeof(Microsoft.Office.Core.MsoTextDirection));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTextDirection> setter = this.TextDirectionSetMsoTextDirection;
                 if ((setter != null))
@@ -1331,12 +1331,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Attaches before the observer and the delegate read.
                 this.AttachBackingFieldToWordWrap();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ParagraphFormat2), "WordWrap", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.ParagraphFormat2), bindTo);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> getter = this.WordWrapGet;
                 if ((getter != null))
@@ -1353,12 +1353,12 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // A write also attaches, so a later read returns this value.
                 this.AttachBackingFieldToWordWrap();
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                if ((instance != null))
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                if ((observer != null))
                 {
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> bindTo;
                     bindTo = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(Microsoft.Office.Core.ParagraphFormat2), "WordWrap", false, typeof(Microsoft.Office.Core.MsoTriState));
-                    instance.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
+                    observer.Enter(typeof(Microsoft.Office.Core.ParagraphFormat2), bindTo, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> setter = this.WordWrapSetMsoTriState;
                 if ((setter != null))
