@@ -69,10 +69,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The delegate is copied to a local first, so the null check and the call use the
                 // same reference even if the field is reassigned in between.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved0 = this.ApplicationGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func0 = this.ApplicationGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 // With no delegate set, the result comes from the instance behavior, keyed by the
                 // full interface member name so that the two Application getters can be told
@@ -95,10 +95,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // This getter reads ApplicationGet01, not ApplicationGet, so the _IMsoDispObj view
                 // and the PickerDialog view of Application can return different objects.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved0 = this.ApplicationGet01;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func0 = this.ApplicationGet01;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
@@ -167,10 +167,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // _IMsoDispObj.Creator uses CreatorGet01; setting only CreatorGet leaves this view
                 // on the default behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved0 = this.CreatorGet01;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func0 = this.CreatorGet01;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -190,10 +190,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // PickerDialog.Creator uses CreatorGet; the two Creator views are stubbed
                 // independently.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved0 = this.CreatorGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func0 = this.CreatorGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, int>(this, "Microsoft.Office.Core.PickerDialog.get_Creator");
@@ -217,10 +217,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.PickerDialog), "DataHandlerId", true, typeof(string))));
                     observer0.Enter(typeof(Microsoft.Office.Core.PickerDialog), callback0);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved0 = this.DataHandlerIdGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = this.DataHandlerIdGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, string>(this, "Microsoft.Office.Core.PickerDialog.get_DataHandlerId");
@@ -239,12 +239,12 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.PickerDialog), "DataHandlerId", false, typeof(string))));
                     observer0.Enter(typeof(Microsoft.Office.Core.PickerDialog), callback0, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> behaved0 = this.DataHandlerIdSetString;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action0 = this.DataHandlerIdSetString;
+                if ((action0 != null))
                 {
                     // Once the delegate handles the write, the method returns, so the behavior's
                     // VoidResult is never reached for this call.
-                    behaved0(value);
+                    action0(value);
                     return;
                 }
                 // With no setter delegate and no holder, a write goes to the behavior, and the
@@ -265,10 +265,10 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerResults> callback0 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerResults>(((Microsoft.Office.Core.PickerDialog)(this)).CreatePickerResults);
                 observer0.Enter(typeof(Microsoft.Office.Core.PickerDialog), callback0);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerResults> behaved0 = this.CreatePickerResults;
-            if ((behaved0 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerResults> func0 = this.CreatePickerResults;
+            if ((func0 != null))
             {
-                return behaved0();
+                return func0();
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, Microsoft.Office.Core.PickerResults>(this, "Microsoft.Office.Core.PickerDialog.CreatePickerResults");
@@ -285,12 +285,12 @@ namespace Microsoft.Office.Core.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, Microsoft.Office.Core.PickerResults> callback0 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, Microsoft.Office.Core.PickerResults>(((Microsoft.Office.Core.PickerDialog)(this)).Resolve);
                 observer0.Enter(typeof(Microsoft.Office.Core.PickerDialog), callback0, TokenText, duplicateDlgMode);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, Microsoft.Office.Core.PickerResults> behaved0 = this.ResolveStringInt32;
-            if ((behaved0 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, Microsoft.Office.Core.PickerResults> func0 = this.ResolveStringInt32;
+            if ((func0 != null))
             {
                 // Both arguments are passed through unchanged; null TokenText or any
                 // duplicateDlgMode value is handed to the test delegate as is.
-                return behaved0(TokenText, duplicateDlgMode);
+                return func0(TokenText, duplicateDlgMode);
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Without ResolveStringInt32, the returned PickerResults is whatever the instance
@@ -308,12 +308,12 @@ namespace Microsoft.Office.Core.Fakes
                 // ExistingResults is passed to the observer as given, including null.
                 observer0.Enter(typeof(Microsoft.Office.Core.PickerDialog), callback0, IsMultiSelect, ExistingResults);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, Microsoft.Office.Core.PickerResults, Microsoft.Office.Core.PickerResults> behaved0 = this.ShowBooleanPickerResults;
-            if ((behaved0 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool, Microsoft.Office.Core.PickerResults, Microsoft.Office.Core.PickerResults> func0 = this.ShowBooleanPickerResults;
+            if ((func0 != null))
             {
                 // The delegate gets IsMultiSelect and ExistingResults unchanged and decides the
                 // returned results on its own.
-                return behaved0(IsMultiSelect, ExistingResults);
+                return func0(IsMultiSelect, ExistingResults);
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, Microsoft.Office.Core.PickerResults>(this, "Microsoft.Office.Core.PickerDialog.Show");
@@ -332,10 +332,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerProperties> callback0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerProperties>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerProperties>), this, typeof(Microsoft.Office.Core.PickerDialog), "Properties", true, typeof(Microsoft.Office.Core.PickerProperties))));
                     observer0.Enter(typeof(Microsoft.Office.Core.PickerDialog), callback0);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerProperties> behaved0 = this.PropertiesGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PickerProperties> func0 = this.PropertiesGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, Microsoft.Office.Core.PickerProperties>(this, "Microsoft.Office.Core.PickerDialog.get_Properties");
@@ -357,10 +357,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.PickerDialog), "Title", true, typeof(string))));
                     observer0.Enter(typeof(Microsoft.Office.Core.PickerDialog), callback0);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved0 = this.TitleGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = this.TitleGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerDialog, string>(this, "Microsoft.Office.Core.PickerDialog.get_Title");
@@ -378,10 +378,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // A test-supplied TitleSetString, or the holder's setter, takes the value; in
                 // either case the behavior is skipped.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> behaved0 = this.TitleSetString;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> action0 = this.TitleSetString;
+                if ((action0 != null))
                 {
-                    behaved0(value);
+                    action0(value);
                     return;
                 }
                 // Without any setter delegate, the write is handed to the behavior under the
@@ -438,10 +438,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback0 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.PickerField), "Application", true, typeof(object))));
                     observer0.Enter(typeof(Microsoft.Office.Core.PickerField), callback0);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved0 = this.ApplicationGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func0 = this.ApplicationGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerField, object>(this, "Microsoft.Office.Core.PickerField.get_Application");
@@ -461,10 +461,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // PickerField keeps the same split as PickerDialog: ApplicationGet01 serves only
                 // the _IMsoDispObj view.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved0 = this.ApplicationGet01;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func0 = this.ApplicationGet01;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerField, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
@@ -483,10 +483,10 @@ namespace Microsoft.Office.Core.Fakes
                     observer0.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), callback0);
                 }
                 // CreatorGet01 serves only the _IMsoDispObj.Creator view of the field stub.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved0 = this.CreatorGet01;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func0 = this.CreatorGet01;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerField, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -506,10 +506,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // CreatorGet serves only PickerField.Creator; the two views can return different
                 // numbers.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved0 = this.CreatorGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func0 = this.CreatorGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerField, int>(this, "Microsoft.Office.Core.PickerField.get_Creator");
@@ -529,10 +529,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // With no IsHiddenGet, the bool result is whatever the instance behavior returns
                 // for get_IsHidden.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> behaved0 = this.IsHiddenGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func0 = this.IsHiddenGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerField, bool>(this, "Microsoft.Office.Core.PickerField.get_IsHidden");
@@ -552,10 +552,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // Name is read-only on this interface, so a test controls it only through NameGet
                 // or the behavior.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved0 = this.NameGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func0 = this.NameGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerField, string>(this, "Microsoft.Office.Core.PickerField.get_Name");
@@ -575,10 +575,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The MsoPickerField result comes from TypeGet when set, otherwise from the
                 // behavior keyed by get_Type.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPickerField> behaved0 = this.TypeGet;
-                if ((behaved0 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPickerField> func0 = this.TypeGet;
+                if ((func0 != null))
                 {
-                    return behaved0();
+                    return func0();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior0.Result<Microsoft.Office.Core.Fakes.StubPickerField, Microsoft.Office.Core.MsoPickerField>(this, "Microsoft.Office.Core.PickerField.get_Type");
