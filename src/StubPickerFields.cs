@@ -33,10 +33,10 @@ namespace Microsoft.Office.Core.Fakes {
                     // This binds a delegate to this same getter so the observer can record which
                     // member ran and later replay it. The name string must match the interface
                     // property exactly.
-                    FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.PickerFields), "Application", true, typeof(object));
+                    FakesDelegates.Func<object> boundDelegate = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.PickerFields), "Application", true, typeof(object));
                     // The call is recorded before the value is produced. If the test delegate or
                     // the default behaviour throws, the observer has still seen the call.
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)_default_);
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)boundDelegate);
                 }
                 // A test-supplied delegate always wins. Only when the field is null does the
                 // instance behaviour decide the result, keyed by the full member name.
@@ -56,8 +56,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
-                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
+                    FakesDelegates.Func<object> boundDelegate = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
+                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)boundDelegate);
                 }
                 // The key string names _IMsoDispObj, not PickerFields, so a behaviour can answer
                 // the two Application getters differently.
@@ -77,8 +77,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerFields), "Count", true, typeof(int));
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)_default_);
+                    FakesDelegates.Func<int> boundDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerFields), "Count", true, typeof(int));
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)boundDelegate);
                 }
                 // Count and the indexer are stubbed apart. A test that sets CountGet to 3 must
                 // also set ItemGetInt32 if code loops from 1 to Count.
@@ -98,8 +98,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerFields), "Creator", true, typeof(int));
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)_default_);
+                    FakesDelegates.Func<int> boundDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerFields), "Creator", true, typeof(int));
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)boundDelegate);
                 }
                 return CreatorGet != null ? CreatorGet() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core.PickerFields.get_Creator");
             }
@@ -113,8 +113,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
-                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
+                    FakesDelegates.Func<int> boundDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
+                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)boundDelegate);
                 }
                 return CreatorGet01 != null ? CreatorGet01() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
@@ -134,10 +134,10 @@ namespace Microsoft.Office.Core.Fakes {
                 {
                     // BindIndexer takes the index parameter types after the return type. Here that
                     // is a single int.
-                    FakesDelegates.Func<int, Microsoft.Office.Core.PickerField> _default_ = (FakesDelegates.Func<int, Microsoft.Office.Core.PickerField>)(object)StubRuntime.BindIndexer((Type)typeof(FakesDelegates.Func<int, Microsoft.Office.Core.PickerField>), this, typeof(Microsoft.Office.Core.PickerFields), "Item", true, typeof(Microsoft.Office.Core.PickerField), typeof(int));
+                    FakesDelegates.Func<int, Microsoft.Office.Core.PickerField> boundDelegate = (FakesDelegates.Func<int, Microsoft.Office.Core.PickerField>)(object)StubRuntime.BindIndexer((Type)typeof(FakesDelegates.Func<int, Microsoft.Office.Core.PickerField>), this, typeof(Microsoft.Office.Core.PickerFields), "Item", true, typeof(Microsoft.Office.Core.PickerField), typeof(int));
                     // The index is boxed and passed along so the observer records the argument as
                     // well as the member.
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)_default_, (object)Index);
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)boundDelegate, (object)Index);
                 }
                 // The fallback key has no index in it. Every Index gets the same answer from the
                 // behaviour unless ItemGetInt32 is set.
@@ -157,8 +157,8 @@ namespace Microsoft.Office.Core.Fakes {
             {
                 // The observer's delegate points back at this method through an interface cast,
                 // not at a bound property.
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerFields)this).GetEnumerator);
-                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)_default_);
+                FakesDelegates.Func<System.Collections.IEnumerator> boundDelegate = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerFields)this).GetEnumerator);
+                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerFields), (Delegate)boundDelegate);
             }
             return GetEnumerator != null ? GetEnumerator() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerFields, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.PickerFields.GetEnumerator");
         }
@@ -173,8 +173,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)this).GetEnumerator);
-                observer.Enter((Type)typeof(System.Collections.IEnumerable), (Delegate)_default_);
+                FakesDelegates.Func<System.Collections.IEnumerator> boundDelegate = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)this).GetEnumerator);
+                observer.Enter((Type)typeof(System.Collections.IEnumerable), (Delegate)boundDelegate);
             }
             // The key string uses the System.Collections interface name, so a behaviour can tell
             // it apart from PickerFields.GetEnumerator.
