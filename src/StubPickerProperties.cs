@@ -21,8 +21,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
-                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
+                    FakesDelegates.Func<object> boundDelegate = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(object));
+                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)boundDelegate);
                 }
                 return ApplicationGet != null ? ApplicationGet() : (object)((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
@@ -36,8 +36,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<object> _default_ = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.PickerProperties), "Application", true, typeof(object));
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
+                    FakesDelegates.Func<object> boundDelegate = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.PickerProperties), "Application", true, typeof(object));
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)boundDelegate);
                 }
                 return ApplicationGet01 != null ? ApplicationGet01() : (object)((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, object>(this, "Microsoft.Office.Core.PickerProperties.get_Application");
             }
@@ -55,8 +55,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerProperties), "Count", true, typeof(int));
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
+                    FakesDelegates.Func<int> boundDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerProperties), "Count", true, typeof(int));
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)boundDelegate);
                 }
                 // When CountGet is null, the instance behaviour supplies the int. The value
                 // depends on the behaviour the test installed.
@@ -72,8 +72,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerProperties), "Creator", true, typeof(int));
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
+                    FakesDelegates.Func<int> boundDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.PickerProperties), "Creator", true, typeof(int));
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)boundDelegate);
                 }
                 return CreatorGet != null ? CreatorGet() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core.PickerProperties.get_Creator");
             }
@@ -87,8 +87,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int> _default_ = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
-                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)_default_);
+                    FakesDelegates.Func<int> boundDelegate = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int));
+                    observer.Enter((Type)typeof(_IMsoDispObj), (Delegate)boundDelegate);
                 }
                 return CreatorGet01 != null ? CreatorGet01() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
@@ -105,8 +105,8 @@ namespace Microsoft.Office.Core.Fakes {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null)
                 {
-                    FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty> _default_ = (FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty>)(object)StubRuntime.BindIndexer((Type)typeof(FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty>), this, typeof(Microsoft.Office.Core.PickerProperties), "Item", true, typeof(Microsoft.Office.Core.PickerProperty), typeof(int));
-                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_, (object)Index);
+                    FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty> boundDelegate = (FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty>)(object)StubRuntime.BindIndexer((Type)typeof(FakesDelegates.Func<int, Microsoft.Office.Core.PickerProperty>), this, typeof(Microsoft.Office.Core.PickerProperties), "Item", true, typeof(Microsoft.Office.Core.PickerProperty), typeof(int));
+                    observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)boundDelegate, (object)Index);
                 }
                 // The fallback key does not include Index, so an unset indexer gives the same
                 // behaviour result for every position.
@@ -126,10 +126,10 @@ namespace Microsoft.Office.Core.Fakes {
             {
                 // The recorded delegate is this Add method itself, reached through the interface,
                 // so a replay goes through the stub again.
-                FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty> _default_ = new FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty>(((PickerProperties)this).Add);
+                FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty> boundDelegate = new FakesDelegates.Func<string, string, Microsoft.Office.Core.MsoPickerField, Microsoft.Office.Core.PickerProperty>(((PickerProperties)this).Add);
                 // All three arguments are boxed in declaration order. An observer reading them by
                 // position sees Id, then Value, then Type.
-                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_, (object)Id, (object)Value, (object)Type);
+                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)boundDelegate, (object)Id, (object)Value, (object)Type);
             }
             // Nothing is stored. A stubbed Add does not change Count, the indexer or the
             // enumerators unless the test's own delegates share state.
@@ -146,8 +146,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerProperties)this).GetEnumerator);
-                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_);
+                FakesDelegates.Func<System.Collections.IEnumerator> boundDelegate = new FakesDelegates.Func<System.Collections.IEnumerator>(((PickerProperties)this).GetEnumerator);
+                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)boundDelegate);
             }
             return GetEnumerator != null ? GetEnumerator() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.PickerProperties.GetEnumerator");
         }
@@ -162,8 +162,8 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Func<System.Collections.IEnumerator> _default_ = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)this).GetEnumerator);
-                observer.Enter((Type)typeof(System.Collections.IEnumerable), (Delegate)_default_);
+                FakesDelegates.Func<System.Collections.IEnumerator> boundDelegate = new FakesDelegates.Func<System.Collections.IEnumerator>(((IEnumerable)this).GetEnumerator);
+                observer.Enter((Type)typeof(System.Collections.IEnumerable), (Delegate)boundDelegate);
             }
             return GetEnumerator01 != null ? GetEnumerator01() : ((IStub)this).InstanceBehavior.Result<Microsoft.Office.Core.Fakes.StubPickerProperties, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
         }
@@ -177,10 +177,10 @@ namespace Microsoft.Office.Core.Fakes {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null)
             {
-                FakesDelegates.Action<string> _default_ = new FakesDelegates.Action<string>(((PickerProperties)this).Remove);
+                FakesDelegates.Action<string> boundDelegate = new FakesDelegates.Action<string>(((PickerProperties)this).Remove);
                 // Id is recorded before anything else runs, so the observer sees the call even if
                 // the delegate or the behaviour throws.
-                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)_default_, (object)Id);
+                observer.Enter((Type)typeof(Microsoft.Office.Core.PickerProperties), (Delegate)boundDelegate, (object)Id);
             }
             // With RemoveString set, only that delegate runs and the instance behaviour is
             // skipped. Nothing is taken out of any collection the stub reports.
