@@ -28,24 +28,24 @@ namespace Microsoft.Office.Core.Fakes
       get
       {
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ev1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
         if (observer__h1 != null)
         {
           // BindProperty is called only when an observer is attached, so unobserved calls skip
           // building this delegate. The true argument marks the getter.
-          __ev1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Application", true, typeof(object));
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Application", true, typeof(object));
           // The observer is notified before any user delegate or behaviour runs, so the call is
           // recorded even if the stub throws.
-          observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev1);
+          observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __fn1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub;
         // The field is copied to a local, so the null check and the invocation see the same
         // delegate even if the field is reassigned in between.
-        __fn1 = ApplicationGet;
-        if ((object)__fn1 != null)
+        stub = ApplicationGet;
+        if ((object)stub != null)
         {
           // A test-supplied delegate wins outright, and the behaviour is not consulted.
-          return __fn1();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // With no delegate, the configured behaviour decides the result. The string names the
@@ -62,21 +62,21 @@ namespace Microsoft.Office.Core.Fakes
       get
       {
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ev1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
         if (observer__h1 != null)
         {
           // This getter is reported against _IMsoDispObj rather than ShadowFormat, so observers
           // can tell which interface was used for Application.
-          __ev1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
-          observer__h1.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), __ev1);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
+          observer__h1.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __fn1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub;
         // ApplicationGet01 is separate from ApplicationGet, so stubbing one interface's
         // Application leaves the other falling through to the behaviour.
-        __fn1 = ApplicationGet01;
-        if ((object)__fn1 != null)
+        stub = ApplicationGet01;
+        if ((object)stub != null)
         {
-          return __fn1();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // The name differs from the ShadowFormat version, so the behaviour sees the two
@@ -280,19 +280,19 @@ namespace Microsoft.Office.Core.Fakes
         // first read would go to the behaviour.
         AttachBackingFieldToBlur();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate;
         if (observer__h2 != null)
         {
           // When an observer is attached, BindProperty builds the getter delegate it records.
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Blur", true, typeof(float));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Blur", true, typeof(float));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __fn2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub;
         // A local copy guards against the field changing between check and call.
-        __fn2 = BlurGet;
-        if ((object)__fn2 != null)
+        stub = BlurGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // This is reached only when no delegate is set and no backing field could be attached.
@@ -305,21 +305,21 @@ namespace Microsoft.Office.Core.Fakes
         // value.
         AttachBackingFieldToBlur();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate;
         if (observer__h3 != null)
         {
           // False selects the setter side of the property.
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Blur", false, typeof(float));
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Blur", false, typeof(float));
           // The assigned value is passed to the observer along with the delegate.
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __fn3;
-        __fn3 = BlurSetSingle;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub;
+        stub = BlurSetSingle;
+        if ((object)stub != null)
         {
           // The delegate handles the write, and the early return keeps the behaviour from also
           // seeing it.
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -341,21 +341,21 @@ namespace Microsoft.Office.Core.Fakes
       get
       {
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ev1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
         if (observer__h1 != null)
         {
           // Creator has no setter, so there is no backing-field step. Reads come from CreatorGet
           // or the behaviour only.
-          __ev1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Creator", true, typeof(int));
-          observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev1);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Creator", true, typeof(int));
+          observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __fn1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub;
         // CreatorGet applies only to ShadowFormat.Creator. The _IMsoDispObj read uses
         // CreatorGet01.
-        __fn1 = CreatorGet;
-        if ((object)__fn1 != null)
+        stub = CreatorGet;
+        if ((object)stub != null)
         {
-          return __fn1();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         int result = (int)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, int>(this, "Microsoft.Office.Core.ShadowFormat.get_Creator");
@@ -369,21 +369,21 @@ namespace Microsoft.Office.Core.Fakes
       get
       {
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ev1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
         if (observer__h1 != null)
         {
           // This read is reported under _IMsoDispObj, so it is distinct from the ShadowFormat
           // Creator read.
-          __ev1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
-          observer__h1.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), __ev1);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
+          observer__h1.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __fn1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub;
         // CreatorGet01 is independent of CreatorGet, so both must be set if code reads Creator
         // through both interfaces.
-        __fn1 = CreatorGet01;
-        if ((object)__fn1 != null)
+        stub = CreatorGet01;
+        if ((object)stub != null)
         {
-          return __fn1();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // The behaviour key names _IMsoDispObj, so a behaviour that keys on member names treats
@@ -407,17 +407,17 @@ namespace Microsoft.Office.Core.Fakes
         // Attaching first lets a ForeColor previously stored through the setter be returned here.
         AttachBackingFieldToForeColor();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "ForeColor", true, typeof(global::Microsoft.Office.Core.ColorFormat));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "ForeColor", true, typeof(global::Microsoft.Office.Core.ColorFormat));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> __fn2;
-        __fn2 = ForeColorGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> stub;
+        stub = ForeColorGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         // Without a delegate or field, the ColorFormat comes from the behaviour. Whether it is
@@ -431,18 +431,18 @@ namespace Microsoft.Office.Core.Fakes
         // dropped.
         AttachBackingFieldToForeColor();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "ForeColor", false, typeof(global::Microsoft.Office.Core.ColorFormat));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "ForeColor", false, typeof(global::Microsoft.Office.Core.ColorFormat));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> __fn3;
-        __fn3 = ForeColorSetColorFormat;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.ColorFormat> stub;
+        stub = ForeColorSetColorFormat;
+        if ((object)stub != null)
         {
           // Returning right after the delegate keeps the write from also reaching the behaviour.
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -458,24 +458,24 @@ namespace Microsoft.Office.Core.Fakes
     void global::Microsoft.Office.Core.ShadowFormat.IncrementOffsetX(float Increment)
     {
       global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __ev1;
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate;
       if (observer__h1 != null)
       {
         // Methods are bound directly to the interface method here, not through BindProperty, so
         // the observer sees IncrementOffsetX itself.
-        __ev1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ShadowFormat)this).IncrementOffsetX);
+        boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ShadowFormat)this).IncrementOffsetX);
         // Increment is forwarded to the observer as the call's argument.
-        observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev1, Increment);
+        observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, Increment);
       }
-      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __fn1;
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub;
       // There is no backing field for increments, so with no delegate the call has no effect on
       // OffsetX.
-      __fn1 = IncrementOffsetXSingle;
-      if ((object)__fn1 != null)
+      stub = IncrementOffsetXSingle;
+      if ((object)stub != null)
       {
         // When a delegate is present, it alone receives the increment. For example, a test can add
         // the increment to its own counter here.
-        __fn1(Increment);
+        stub(Increment);
         return;
       }
       global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -491,20 +491,20 @@ namespace Microsoft.Office.Core.Fakes
     void global::Microsoft.Office.Core.ShadowFormat.IncrementOffsetY(float Increment)
     {
       global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __ev1;
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate;
       if (observer__h1 != null)
       {
         // As with IncrementOffsetX, the observer gets a delegate to the interface method itself.
-        __ev1 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ShadowFormat)this).IncrementOffsetY);
-        observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev1, Increment);
+        boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ShadowFormat)this).IncrementOffsetY);
+        observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, Increment);
       }
-      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __fn1;
+      global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub;
       // IncrementOffsetYSingle is the only hook for this call. OffsetY's stored value is left
       // untouched.
-      __fn1 = IncrementOffsetYSingle;
-      if ((object)__fn1 != null)
+      stub = IncrementOffsetYSingle;
+      if ((object)stub != null)
       {
-        __fn1(Increment);
+        stub(Increment);
         return;
       }
       global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -527,17 +527,17 @@ namespace Microsoft.Office.Core.Fakes
         // Attaching first means the getter returns a stored Obscured value once one exists.
         AttachBackingFieldToObscured();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Obscured", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Obscured", true, typeof(global::Microsoft.Office.Core.MsoTriState));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> __fn2;
-        __fn2 = ObscuredGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> stub;
+        stub = ObscuredGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         global::Microsoft.Office.Core.MsoTriState result = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_Obscured");
@@ -548,17 +548,17 @@ namespace Microsoft.Office.Core.Fakes
         // Writing Obscured also attaches the field, so the first write is kept.
         AttachBackingFieldToObscured();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Obscured", false, typeof(global::Microsoft.Office.Core.MsoTriState));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Obscured", false, typeof(global::Microsoft.Office.Core.MsoTriState));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> __fn3;
-        __fn3 = ObscuredSetMsoTriState;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> stub;
+        stub = ObscuredSetMsoTriState;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -582,17 +582,17 @@ namespace Microsoft.Office.Core.Fakes
         // reflected here.
         AttachBackingFieldToOffsetX();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetX", true, typeof(float));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetX", true, typeof(float));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __fn2;
-        __fn2 = OffsetXGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub;
+        stub = OffsetXGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_OffsetX");
@@ -603,17 +603,17 @@ namespace Microsoft.Office.Core.Fakes
         // Only this setter changes the stored OffsetX.
         AttachBackingFieldToOffsetX();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetX", false, typeof(float));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetX", false, typeof(float));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __fn3;
-        __fn3 = OffsetXSetSingle;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub;
+        stub = OffsetXSetSingle;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -637,17 +637,17 @@ namespace Microsoft.Office.Core.Fakes
         // OffsetY.
         AttachBackingFieldToOffsetY();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetY", true, typeof(float));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetY", true, typeof(float));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __fn2;
-        __fn2 = OffsetYGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub;
+        stub = OffsetYGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_OffsetY");
@@ -658,17 +658,17 @@ namespace Microsoft.Office.Core.Fakes
         // Only this setter updates the stored OffsetY. IncrementOffsetY does not.
         AttachBackingFieldToOffsetY();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetY", false, typeof(float));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "OffsetY", false, typeof(float));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __fn3;
-        __fn3 = OffsetYSetSingle;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub;
+        stub = OffsetYSetSingle;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -686,19 +686,19 @@ namespace Microsoft.Office.Core.Fakes
       get
       {
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h1 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ev1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
         if (observer__h1 != null)
         {
-          __ev1 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Parent", true, typeof(object));
-          observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev1);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Parent", true, typeof(object));
+          observer__h1.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __fn1;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub;
         // Parent is read-only and has no backing field, so it comes only from ParentGet or the
         // behaviour.
-        __fn1 = ParentGet;
-        if ((object)__fn1 != null)
+        stub = ParentGet;
+        if ((object)stub != null)
         {
-          return __fn1();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         object result = (object)behavior__h2.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, object>(this, "Microsoft.Office.Core.ShadowFormat.get_Parent");
@@ -720,17 +720,17 @@ namespace Microsoft.Office.Core.Fakes
         // The attach step lets RotateWithShape behave like a field once a value is available.
         AttachBackingFieldToRotateWithShape();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "RotateWithShape", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "RotateWithShape", true, typeof(global::Microsoft.Office.Core.MsoTriState));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> __fn2;
-        __fn2 = RotateWithShapeGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> stub;
+        stub = RotateWithShapeGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         global::Microsoft.Office.Core.MsoTriState result = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_RotateWithShape");
@@ -741,17 +741,17 @@ namespace Microsoft.Office.Core.Fakes
         // A write before any read still attaches and stores the value.
         AttachBackingFieldToRotateWithShape();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "RotateWithShape", false, typeof(global::Microsoft.Office.Core.MsoTriState));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "RotateWithShape", false, typeof(global::Microsoft.Office.Core.MsoTriState));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> __fn3;
-        __fn3 = RotateWithShapeSetMsoTriState;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> stub;
+        stub = RotateWithShapeSetMsoTriState;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -775,17 +775,17 @@ namespace Microsoft.Office.Core.Fakes
         // the holder's getter.
         AttachBackingFieldToSize();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Size", true, typeof(float));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Size", true, typeof(float));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __fn2;
-        __fn2 = SizeGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub;
+        stub = SizeGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Size");
@@ -796,17 +796,17 @@ namespace Microsoft.Office.Core.Fakes
         // Size writes go through the same attach, so set-then-get returns the written size.
         AttachBackingFieldToSize();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Size", false, typeof(float));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Size", false, typeof(float));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __fn3;
-        __fn3 = SizeSetSingle;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub;
+        stub = SizeSetSingle;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -829,17 +829,17 @@ namespace Microsoft.Office.Core.Fakes
         // Style reads attach first, so a stored style is returned without a test delegate.
         AttachBackingFieldToStyle();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Style", true, typeof(global::Microsoft.Office.Core.MsoShadowStyle));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Style", true, typeof(global::Microsoft.Office.Core.MsoShadowStyle));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle> __fn2;
-        __fn2 = StyleGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowStyle> stub;
+        stub = StyleGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         global::Microsoft.Office.Core.MsoShadowStyle result = (global::Microsoft.Office.Core.MsoShadowStyle)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoShadowStyle>(this, "Microsoft.Office.Core.ShadowFormat.get_Style");
@@ -850,17 +850,17 @@ namespace Microsoft.Office.Core.Fakes
         // Writing Style attaches the field on first use, so the value is kept.
         AttachBackingFieldToStyle();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Style", false, typeof(global::Microsoft.Office.Core.MsoShadowStyle));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Style", false, typeof(global::Microsoft.Office.Core.MsoShadowStyle));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle> __fn3;
-        __fn3 = StyleSetMsoShadowStyle;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowStyle> stub;
+        stub = StyleSetMsoShadowStyle;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -883,17 +883,17 @@ namespace Microsoft.Office.Core.Fakes
         // Transparency reads may be served by the attached holder rather than a test delegate.
         AttachBackingFieldToTransparency();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Transparency", true, typeof(float));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Transparency", true, typeof(float));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> __fn2;
-        __fn2 = TransparencyGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub;
+        stub = TransparencyGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         float result = (float)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, float>(this, "Microsoft.Office.Core.ShadowFormat.get_Transparency");
@@ -904,17 +904,17 @@ namespace Microsoft.Office.Core.Fakes
         // A Transparency write attaches the holder first, so the value is retained.
         AttachBackingFieldToTransparency();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Transparency", false, typeof(float));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Transparency", false, typeof(float));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> __fn3;
-        __fn3 = TransparencySetSingle;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub;
+        stub = TransparencySetSingle;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -937,17 +937,17 @@ namespace Microsoft.Office.Core.Fakes
         // Type reads attach the backing field before checking TypeGet.
         AttachBackingFieldToType();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Type", true, typeof(global::Microsoft.Office.Core.MsoShadowType));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Type", true, typeof(global::Microsoft.Office.Core.MsoShadowType));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType> __fn2;
-        __fn2 = TypeGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoShadowType> stub;
+        stub = TypeGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         global::Microsoft.Office.Core.MsoShadowType result = (global::Microsoft.Office.Core.MsoShadowType)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoShadowType>(this, "Microsoft.Office.Core.ShadowFormat.get_Type");
@@ -958,17 +958,17 @@ namespace Microsoft.Office.Core.Fakes
         // A Type write triggers the attach, so the first assigned type is stored.
         AttachBackingFieldToType();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Type", false, typeof(global::Microsoft.Office.Core.MsoShadowType));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Type", false, typeof(global::Microsoft.Office.Core.MsoShadowType));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType> __fn3;
-        __fn3 = TypeSetMsoShadowType;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoShadowType> stub;
+        stub = TypeSetMsoShadowType;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -991,17 +991,17 @@ namespace Microsoft.Office.Core.Fakes
         // Visible reads attach first, so a stored tri-state value is returned when one exists.
         AttachBackingFieldToVisible();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h2 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> __ev2;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> boundDelegate;
         if (observer__h2 != null)
         {
-          __ev2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Visible", true, typeof(global::Microsoft.Office.Core.MsoTriState));
-          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev2);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Visible", true, typeof(global::Microsoft.Office.Core.MsoTriState));
+          observer__h2.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> __fn2;
-        __fn2 = VisibleGet;
-        if ((object)__fn2 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> stub;
+        stub = VisibleGet;
+        if ((object)stub != null)
         {
-          return __fn2();
+          return stub();
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h4 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
         global::Microsoft.Office.Core.MsoTriState result = (global::Microsoft.Office.Core.MsoTriState)behavior__h4.Result<global::Microsoft.Office.Core.Fakes.StubShadowFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ShadowFormat.get_Visible");
@@ -1013,17 +1013,17 @@ namespace Microsoft.Office.Core.Fakes
         // setter.
         AttachBackingFieldToVisible();
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer__h3 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> __ev3;
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> boundDelegate;
         if (observer__h3 != null)
         {
-          __ev3 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Visible", false, typeof(global::Microsoft.Office.Core.MsoTriState));
-          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), __ev3, value);
+          boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ShadowFormat), "Visible", false, typeof(global::Microsoft.Office.Core.MsoTriState));
+          observer__h3.Enter(typeof(global::Microsoft.Office.Core.ShadowFormat), boundDelegate, value);
         }
-        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> __fn3;
-        __fn3 = VisibleSetMsoTriState;
-        if ((object)__fn3 != null)
+        global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> stub;
+        stub = VisibleSetMsoTriState;
+        if ((object)stub != null)
         {
-          __fn3(value);
+          stub(value);
           return;
         }
         global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior__h5 = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
