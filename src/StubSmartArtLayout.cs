@@ -68,13 +68,13 @@ namespace Microsoft.Office.Core.Fakes
                 // The field is copied into a local before the null check. If another thread clears
                 // the field between the check and the call, the copy is still used, so the
                 // delegate is never invoked through a null reference.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ApplicationGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet;
+                if ((getter != null))
                 {
                     // A delegate set by the test always wins. The instance behaviour is not
                     // consulted at all in this case, so its default is ignored even when one is
                     // configured.
-                    return behaved();
+                    return getter();
                 }
                 // The fallback depends on whatever behaviour the stub base holds. The result for
                 // an unset member, such as a default value or an exception, is decided there and
@@ -107,10 +107,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // This reads ApplicationGet01, not ApplicationGet. The two interface views are
                 // deliberately independent and can return different values in the same test.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ApplicationGet01;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet01;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key names _IMsoDispObj, which keeps this fallback distinct from the
@@ -131,10 +131,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.SmartArtLayout), "Category", true, typeof(string))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayout), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved = this.CategoryGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getter = this.CategoryGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayout, string>(this, "Microsoft.Office.Core.SmartArtLayout.get_Category");
@@ -158,10 +158,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
                     observer.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.CreatorGet01;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet01;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The result is an int, so whatever the behaviour supplies must be convertible to
@@ -184,10 +184,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.SmartArtLayout), "Creator", true, typeof(int))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayout), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.CreatorGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key names SmartArtLayout.get_Creator, which separates it from the
@@ -210,10 +210,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.SmartArtLayout), "Description", true, typeof(string))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayout), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved = this.DescriptionGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getter = this.DescriptionGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayout, string>(this, "Microsoft.Office.Core.SmartArtLayout.get_Description");
@@ -234,10 +234,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.SmartArtLayout), "Id", true, typeof(string))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayout), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved = this.IdGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getter = this.IdGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayout, string>(this, "Microsoft.Office.Core.SmartArtLayout.get_Id");
@@ -257,10 +257,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.SmartArtLayout), "Name", true, typeof(string))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayout), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> behaved = this.NameGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> getter = this.NameGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayout, string>(this, "Microsoft.Office.Core.SmartArtLayout.get_Name");
@@ -281,10 +281,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.SmartArtLayout), "Parent", true, typeof(object))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayout), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ParentGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ParentGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key names the getter. A behaviour that returns values by member name must
