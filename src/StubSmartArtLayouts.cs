@@ -60,10 +60,10 @@ namespace Microsoft.Office.Core.Fakes
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayouts), observerDelegate);
                 }
                 // A delegate set by the test overrides the behaviour completely for this member.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ApplicationGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayouts, object>(this, "Microsoft.Office.Core.SmartArtLayouts.get_Application");
@@ -84,10 +84,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
                     observer.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ApplicationGet01;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet01;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key names _IMsoDispObj, so the behaviour can tell this path apart from
@@ -112,10 +112,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.SmartArtLayouts), "Count", true, typeof(int))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayouts), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.CountGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CountGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // When CountGet is null, the count comes from the behaviour and must be
@@ -138,10 +138,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.SmartArtLayouts), "Creator", true, typeof(int))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayouts), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.CreatorGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayouts, int>(this, "Microsoft.Office.Core.SmartArtLayouts.get_Creator");
@@ -161,10 +161,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
                     observer.Enter(typeof(Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> behaved = this.CreatorGet01;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> getter = this.CreatorGet01;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayouts, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -191,12 +191,12 @@ namespace Microsoft.Office.Core.Fakes
                     // was requested.
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayouts), observerDelegate, Index);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, Microsoft.Office.Core.SmartArtLayout> behaved = this.ItemGetObject;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, Microsoft.Office.Core.SmartArtLayout> getter = this.ItemGetObject;
+                if ((getter != null))
                 {
                     // The same Index value goes to the test's delegate. An index with no matching
                     // layout gets whatever the delegate returns, including null.
-                    return behaved(Index);
+                    return getter(Index);
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The fallback key carries only the member name, not the index. A behaviour
@@ -223,10 +223,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Here this.GetEnumerator is the field, not the method. When it is set, it supplies
             // the enumerator with no further wrapping.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> behaved = this.GetEnumerator;
-            if ((behaved != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> func = this.GetEnumerator;
+            if ((func != null))
             {
-                return behaved();
+                return func();
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Without a delegate, the enumerator comes from the behaviour, which decides what an
@@ -248,10 +248,10 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.SmartArtLayouts), "Parent", true, typeof(object))));
                     observer.Enter(typeof(Microsoft.Office.Core.SmartArtLayouts), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> behaved = this.ParentGet;
-                if ((behaved != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ParentGet;
+                if ((getter != null))
                 {
-                    return behaved();
+                    return getter();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubSmartArtLayouts, object>(this, "Microsoft.Office.Core.SmartArtLayouts.get_Parent");
@@ -276,10 +276,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(System.Collections.IEnumerable), observerDelegate);
             }
             // This reads GetEnumerator01. The GetEnumerator field is ignored on this path.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> behaved = this.GetEnumerator01;
-            if ((behaved != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> func = this.GetEnumerator01;
+            if ((func != null))
             {
-                return behaved();
+                return func();
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The key names IEnumerable.GetEnumerator, which keeps this fallback separate from the
