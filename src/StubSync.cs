@@ -81,10 +81,10 @@ observer.Enter(typeof(_IMsoDispObj), d);
 }
 
 // Only the _IMsoDispObj field is consulted here. ApplicationGet is ignored on this path.
-FakesDelegates.Func<object> expected = this.ApplicationGet01;
-if (expected != null)
+FakesDelegates.Func<object> handler = this.ApplicationGet01;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 // With no handler, the result comes entirely from InstanceBehavior. Depending on that behaviour,
 // this may be a default value or an exception.
@@ -108,10 +108,10 @@ observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
 // Only the Sync field is consulted here. ApplicationGet01 is ignored on this path.
-FakesDelegates.Func<object> expected = this.ApplicationGet;
-if (expected != null)
+FakesDelegates.Func<object> handler = this.ApplicationGet;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 object result = behavior.Result<StubSync, object>(this, "Microsoft.Office.Core.Sync.get_Application");
@@ -133,10 +133,10 @@ observer.Enter(typeof(_IMsoDispObj), d);
 }
 
 // Only the _IMsoDispObj field is consulted here. CreatorGet is ignored on this path.
-FakesDelegates.Func<int> expected = this.CreatorGet01;
-if (expected != null)
+FakesDelegates.Func<int> handler = this.CreatorGet01;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 int result = behavior.Result<StubSync, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -157,10 +157,10 @@ observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
 // Only the Sync field is consulted here. CreatorGet01 is ignored on this path.
-FakesDelegates.Func<int> expected = this.CreatorGet;
-if (expected != null)
+FakesDelegates.Func<int> handler = this.CreatorGet;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 int result = behavior.Result<StubSync, int>(this, "Microsoft.Office.Core.Sync.get_Creator");
@@ -179,10 +179,10 @@ FakesDelegates.Func<global::Microsoft.Office.Core.MsoSyncErrorType> d = (FakesDe
 observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
-FakesDelegates.Func<global::Microsoft.Office.Core.MsoSyncErrorType> expected = this.ErrorTypeGet;
-if (expected != null)
+FakesDelegates.Func<global::Microsoft.Office.Core.MsoSyncErrorType> handler = this.ErrorTypeGet;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 global::Microsoft.Office.Core.MsoSyncErrorType result = behavior.Result<StubSync, global::Microsoft.Office.Core.MsoSyncErrorType>(this, "Microsoft.Office.Core.Sync.get_ErrorType");
@@ -202,10 +202,10 @@ observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
 // The value is typed object, so the handler may return any type. Callers cast it themselves.
-FakesDelegates.Func<object> expected = this.LastSyncTimeGet;
-if (expected != null)
+FakesDelegates.Func<object> handler = this.LastSyncTimeGet;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 object result = behavior.Result<StubSync, object>(this, "Microsoft.Office.Core.Sync.get_LastSyncTime");
@@ -224,10 +224,10 @@ if (((object)observer) != null)
 observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
-FakesDelegates.Action expected = this.GetUpdate;
-if (expected != null)
+FakesDelegates.Action handler = this.GetUpdate;
+if (handler != null)
 {
-    expected();
+    handler();
     // Returning right after the handler means the behaviour is never asked for a result once a
     // handler is set.
     return;
@@ -252,11 +252,11 @@ if (((object)observer) != null)
 	observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d, SyncVersionType);
 }
 
-FakesDelegates.Action<global::Microsoft.Office.Core.MsoSyncVersionType> expected = this.OpenVersionMsoSyncVersionType;
-if (expected != null)
+FakesDelegates.Action<global::Microsoft.Office.Core.MsoSyncVersionType> handler = this.OpenVersionMsoSyncVersionType;
+if (handler != null)
 {
     // The argument reaches the handler unchanged. No range check is made on the enum value.
-    expected(SyncVersionType);
+    handler(SyncVersionType);
     return;
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -275,10 +275,10 @@ FakesDelegates.Func<object> d = (FakesDelegates.Func<object>)StubRuntime.BindPro
 observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
-FakesDelegates.Func<object> expected = this.ParentGet;
-if (expected != null)
+FakesDelegates.Func<object> handler = this.ParentGet;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 object result = behavior.Result<StubSync, object>(this, "Microsoft.Office.Core.Sync.get_Parent");
@@ -297,10 +297,10 @@ if (((object)observer) != null)
 observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
-FakesDelegates.Action expected = this.PutUpdate;
-if (expected != null)
+FakesDelegates.Action handler = this.PutUpdate;
+if (handler != null)
 {
-    expected();
+    handler();
     return;
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -320,10 +320,10 @@ if (((object)observer) != null)
 	observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d, SyncConflictResolution);
 }
 
-FakesDelegates.Action<global::Microsoft.Office.Core.MsoSyncConflictResolutionType> expected = this.ResolveConflictMsoSyncConflictResolutionType;
-if (expected != null)
+FakesDelegates.Action<global::Microsoft.Office.Core.MsoSyncConflictResolutionType> handler = this.ResolveConflictMsoSyncConflictResolutionType;
+if (handler != null)
 {
-    expected(SyncConflictResolution);
+    handler(SyncConflictResolution);
     return;
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -342,10 +342,10 @@ FakesDelegates.Func<global::Microsoft.Office.Core.MsoSyncStatusType> d = (FakesD
 observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
-FakesDelegates.Func<global::Microsoft.Office.Core.MsoSyncStatusType> expected = this.StatusGet;
-if (expected != null)
+FakesDelegates.Func<global::Microsoft.Office.Core.MsoSyncStatusType> handler = this.StatusGet;
+if (handler != null)
 {
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 global::Microsoft.Office.Core.MsoSyncStatusType result = behavior.Result<StubSync, global::Microsoft.Office.Core.MsoSyncStatusType>(this, "Microsoft.Office.Core.Sync.get_Status");
@@ -364,10 +364,10 @@ if (((object)observer) != null)
 observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
-FakesDelegates.Action expected = this.Unsuspend;
-if (expected != null)
+FakesDelegates.Action handler = this.Unsuspend;
+if (handler != null)
 {
-    expected();
+    handler();
     return;
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
@@ -386,12 +386,12 @@ FakesDelegates.Func<string> d = (FakesDelegates.Func<string>)StubRuntime.BindPro
 observer.Enter(typeof(global::Microsoft.Office.Core.Sync), d);
 }
 
-FakesDelegates.Func<string> expected = this.WorkspaceLastChangedByGet;
-if (expected != null)
+FakesDelegates.Func<string> handler = this.WorkspaceLastChangedByGet;
+if (handler != null)
 {
     // A null returned by the handler is passed on as is. The fallback runs only when the handler
     // itself is unset.
-    return expected();
+    return handler();
 }
 IStubBehavior behavior = ((IStub)this).InstanceBehavior;
 string result = behavior.Result<StubSync, string>(this, "Microsoft.Office.Core.Sync.get_WorkspaceLastChangedBy");
