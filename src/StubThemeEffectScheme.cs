@@ -38,44 +38,44 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
-                if (l != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer is notified before the user delegate runs, so the call is
                     // recorded even when the delegate or the default behaviour throws.
-                    var r = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(ThemeEffectScheme), "Application", true, (Type) typeof(object));
-                    l.Enter(typeof(ThemeEffectScheme), r);
+                    var observerDelegate = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(ThemeEffectScheme), "Application", true, (Type) typeof(object));
+                    observer.Enter(typeof(ThemeEffectScheme), observerDelegate);
                 }
                 // The delegate is copied to a local first so that a concurrent reset of the field
                 // between the null check and the call cannot produce a null invocation.
-                var p = ApplicationGet;
-                if (p != null)
-                    return p();
+                var handler = ApplicationGet;
+                if (handler != null)
+                    return handler();
                 // With no delegate set, the instance behaviour decides the result; the name string
                 // passed here identifies the member, so it must match the interface member
                 // exactly.
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeEffectScheme, object>(this, "Microsoft.Office.Core.ThemeEffectScheme.get_Application");
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeEffectScheme, object>(this, "Microsoft.Office.Core.ThemeEffectScheme.get_Application");
             }
         }
         object _IMsoDispObj.Application
         {
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
+                var observer = ((IStubObservable) this).InstanceObserver;
                 // Each interface implementation of Application reads its own delegate, so setting
                 // ApplicationGet alone leaves this _IMsoDispObj getter on the default behaviour;
                 // tests calling through both interfaces must set ApplicationGet01 too.
-                if (l != null)
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(_IMsoDispObj), "Application", true, (Type) typeof(object));
-                    l.Enter(typeof(_IMsoDispObj), r);
+                    var observerDelegate = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(_IMsoDispObj), "Application", true, (Type) typeof(object));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
-                var p = ApplicationGet01;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeEffectScheme, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                var handler = ApplicationGet01;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeEffectScheme, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         
@@ -94,36 +94,36 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
-                if (l != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(ThemeEffectScheme), "Creator", true, (Type) typeof(int));
-                    l.Enter(typeof(ThemeEffectScheme), r);
+                    var observerDelegate = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(ThemeEffectScheme), "Creator", true, (Type) typeof(int));
+                    observer.Enter(typeof(ThemeEffectScheme), observerDelegate);
                 }
-                var p = CreatorGet;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeEffectScheme, int>(this, "Microsoft.Office.Core.ThemeEffectScheme.get_Creator");
+                var handler = CreatorGet;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeEffectScheme, int>(this, "Microsoft.Office.Core.ThemeEffectScheme.get_Creator");
             }
         }
         int _IMsoDispObj.Creator
         {
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
+                var observer = ((IStubObservable) this).InstanceObserver;
                 // As with Application, this _IMsoDispObj getter ignores CreatorGet and only
                 // consults CreatorGet01.
-                if (l != null)
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(_IMsoDispObj), "Creator", true, (Type) typeof(int));
-                    l.Enter(typeof(_IMsoDispObj), r);
+                    var observerDelegate = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(_IMsoDispObj), "Creator", true, (Type) typeof(int));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
-                var p = CreatorGet01;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeEffectScheme, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                var handler = CreatorGet01;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeEffectScheme, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         
@@ -143,23 +143,23 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             // The observer receives a delegate bound back to this explicit Load implementation
             // together with the FileName argument, so a recorded call can be replayed with the
             // same input.
-            var r = ((IStubObservable) this).InstanceObserver;
-            if (r != null)
+            var observer = ((IStubObservable) this).InstanceObserver;
+            if (observer != null)
             {
-                var p = new FakesDelegates.Action<string>(((ThemeEffectScheme) this).Load);
-                r.Enter(typeof(ThemeEffectScheme), p, FileName);
+                var observerDelegate = new FakesDelegates.Action<string>(((ThemeEffectScheme) this).Load);
+                observer.Enter(typeof(ThemeEffectScheme), observerDelegate, FileName);
             }
-            var t = LoadString;
+            var handler = LoadString;
             // A set LoadString fully replaces the default; the instance behaviour is consulted
             // only when no handler is assigned.
-            if (t != null)
-                t(FileName);
+            if (handler != null)
+                handler(FileName);
             else
             {
-                var q = ((IStub) this).InstanceBehavior;
+                var behavior = ((IStub) this).InstanceBehavior;
                 // Void members still go through the behaviour so that a throwing default reports
                 // calls no test has configured.
-                q.VoidResult<StubThemeEffectScheme>(this, "Microsoft.Office.Core.ThemeEffectScheme.Load");
+                behavior.VoidResult<StubThemeEffectScheme>(this, "Microsoft.Office.Core.ThemeEffectScheme.Load");
             }
         }
         [SuppressMessage("Microsoft.Design", "CA1033:InterfaceMethodsShouldBeCallableByChildTypes", Justification = "Auto-generated code.")]
@@ -170,17 +170,17 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             {
                 // Parent exists only on ThemeEffectScheme here, so ParentGet is the single handler
                 // for it.
-                var l = ((IStubObservable) this).InstanceObserver;
-                if (l != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(ThemeEffectScheme), "Parent", true, (Type) typeof(object));
-                    l.Enter(typeof(ThemeEffectScheme), r);
+                    var observerDelegate = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeEffectScheme>) this, (Type) typeof(ThemeEffectScheme), "Parent", true, (Type) typeof(object));
+                    observer.Enter(typeof(ThemeEffectScheme), observerDelegate);
                 }
-                var p = ParentGet;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeEffectScheme, object>(this, "Microsoft.Office.Core.ThemeEffectScheme.get_Parent");
+                var handler = ParentGet;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeEffectScheme, object>(this, "Microsoft.Office.Core.ThemeEffectScheme.get_Parent");
             }
         }
         
