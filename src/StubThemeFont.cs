@@ -38,36 +38,36 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
-                if (l != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Application", true, (Type) typeof(object));
-                    l.Enter(typeof(ThemeFont), r);
+                    var observerDelegate = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Application", true, (Type) typeof(object));
+                    observer.Enter(typeof(ThemeFont), observerDelegate);
                 }
-                var p = ApplicationGet;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeFont, object>(this, "Microsoft.Office.Core.ThemeFont.get_Application");
+                var handler = ApplicationGet;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeFont, object>(this, "Microsoft.Office.Core.ThemeFont.get_Application");
             }
         }
         object _IMsoDispObj.Application
         {
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
+                var observer = ((IStubObservable) this).InstanceObserver;
                 // This _IMsoDispObj getter reads ApplicationGet01, not ApplicationGet, so a test
                 // has to set each one for the interface it calls through.
-                if (l != null)
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeFont>) this, (Type) typeof(_IMsoDispObj), "Application", true, (Type) typeof(object));
-                    l.Enter(typeof(_IMsoDispObj), r);
+                    var observerDelegate = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeFont>) this, (Type) typeof(_IMsoDispObj), "Application", true, (Type) typeof(object));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
-                var p = ApplicationGet01;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeFont, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                var handler = ApplicationGet01;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeFont, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         
@@ -84,14 +84,14 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             // Only when both Name delegates are unset and the behaviour supplies a value for this
             // instance are they replaced; a test that set either delegate keeps its own handler,
             // and the backing field is never attached twice because the first attach sets both.
-            string stub0;if (NameSetString == null && NameGet == null && ((IStub) this).InstanceBehavior.TryGetValue((object) this, out stub0))
+            string value;if (NameSetString == null && NameGet == null && ((IStub) this).InstanceBehavior.TryGetValue((object) this, out value))
             {
                     // Getter and setter share one value holder, so a value written through
                     // set_Name is what get_Name returns afterwards, starting from the value the
                     // behaviour supplied.
-                    var p = new StubValueHolder<string>(stub0);
-                    NameGet = p.GetGetter();
-                    NameSetString = p.GetSetter();
+                    var holder = new StubValueHolder<string>(value);
+                    NameGet = holder.GetGetter();
+                    NameSetString = holder.GetSetter();
             }
         }
 
@@ -105,35 +105,35 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
-                if (l != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Creator", true, (Type) typeof(int));
-                    l.Enter(typeof(ThemeFont), r);
+                    var observerDelegate = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Creator", true, (Type) typeof(int));
+                    observer.Enter(typeof(ThemeFont), observerDelegate);
                 }
-                var p = CreatorGet;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeFont, int>(this, "Microsoft.Office.Core.ThemeFont.get_Creator");
+                var handler = CreatorGet;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeFont, int>(this, "Microsoft.Office.Core.ThemeFont.get_Creator");
             }
         }
         int _IMsoDispObj.Creator
         {
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
+                var observer = ((IStubObservable) this).InstanceObserver;
                 // Only CreatorGet01 answers here; CreatorGet serves the ThemeFont view alone.
-                if (l != null)
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeFont>) this, (Type) typeof(_IMsoDispObj), "Creator", true, (Type) typeof(int));
-                    l.Enter(typeof(_IMsoDispObj), r);
+                    var observerDelegate = (FakesDelegates.Func<int>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<int>), (StubBase<ThemeFont>) this, (Type) typeof(_IMsoDispObj), "Creator", true, (Type) typeof(int));
+                    observer.Enter(typeof(_IMsoDispObj), observerDelegate);
                 }
-                var p = CreatorGet01;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeFont, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                var handler = CreatorGet01;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeFont, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         
@@ -150,17 +150,17 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 // Attaching runs before the observer and handler checks, so the first Name access
                 // may swap the default behaviour for stored-value semantics.
                 AttachBackingFieldToName();
-                var l = ((IStubObservable) this).InstanceObserver;
-                if (l != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<string>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<string>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Name", true, (Type) typeof(string));
-                    l.Enter(typeof(ThemeFont), r);
+                    var observerDelegate = (FakesDelegates.Func<string>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<string>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Name", true, (Type) typeof(string));
+                    observer.Enter(typeof(ThemeFont), observerDelegate);
                 }
-                var p = NameGet;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeFont, string>(this, "Microsoft.Office.Core.ThemeFont.get_Name");
+                var handler = NameGet;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeFont, string>(this, "Microsoft.Office.Core.ThemeFont.get_Name");
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
@@ -168,23 +168,23 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
                 // The setter attaches too, so a set before any get is stored rather than passed to
                 // the default behaviour.
                 AttachBackingFieldToName();
-                var n = ((IStubObservable) this).InstanceObserver;
-                if (n != null)
+                var observer = ((IStubObservable) this).InstanceObserver;
+                if (observer != null)
                 {
                     // The false flag binds the setter side of Name, and value is passed to the
                     // observer so the recorded call keeps its argument.
-                    var p = (FakesDelegates.Action<string>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Action<string>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Name", false, (Type) typeof(string));
-                    n.Enter(typeof(ThemeFont), p, value);
+                    var observerDelegate = (FakesDelegates.Action<string>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Action<string>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Name", false, (Type) typeof(string));
+                    observer.Enter(typeof(ThemeFont), observerDelegate, value);
                 }
-                var r = NameSetString;
+                var handler = NameSetString;
                 // Once the backing field is attached this is the holder's setter; otherwise a
                 // test's own handler or, failing that, the instance behaviour handles the write.
-                if (r != null)
-                    r(value);
+                if (handler != null)
+                    handler(value);
                 else
                 {
-                    var q = ((IStub) this).InstanceBehavior;
-                    q.VoidResult<StubThemeFont>(this, "Microsoft.Office.Core.ThemeFont.set_Name");
+                    var behavior = ((IStub) this).InstanceBehavior;
+                    behavior.VoidResult<StubThemeFont>(this, "Microsoft.Office.Core.ThemeFont.set_Name");
                 }
             }
         }
@@ -204,18 +204,18 @@ using Microsoft.QualityTools.Testing.Fakes.Stubs;
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                var l = ((IStubObservable) this).InstanceObserver;
+                var observer = ((IStubObservable) this).InstanceObserver;
                 // Parent is declared only on ThemeFont, so ParentGet is its single handler.
-                if (l != null)
+                if (observer != null)
                 {
-                    var r = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Parent", true, (Type) typeof(object));
-                    l.Enter(typeof(ThemeFont), r);
+                    var observerDelegate = (FakesDelegates.Func<object>) StubRuntime.BindProperty((Type) typeof(FakesDelegates.Func<object>), (StubBase<ThemeFont>) this, (Type) typeof(ThemeFont), "Parent", true, (Type) typeof(object));
+                    observer.Enter(typeof(ThemeFont), observerDelegate);
                 }
-                var p = ParentGet;
-                if (p != null)
-                    return p();
-                var n = ((IStub) this).InstanceBehavior;
-                return n.Result<StubThemeFont, object>(this, "Microsoft.Office.Core.ThemeFont.get_Parent");
+                var handler = ParentGet;
+                if (handler != null)
+                    return handler();
+                var behavior = ((IStub) this).InstanceBehavior;
+                return behavior.Result<StubThemeFont, object>(this, "Microsoft.Office.Core.ThemeFont.get_Parent");
             }
         }
         
