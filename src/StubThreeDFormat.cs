@@ -6,7 +6,7 @@ namespace Microsoft.Office.Core.Fakes
 	[global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Microsoft.Office.Core.ThreeDFormat))]
 	public class StubThreeDFormat : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::Microsoft.Office.Core.ThreeDFormat>, global::Microsoft.Office.Core.ThreeDFormat, global::Microsoft.Office.Core._IMsoDispObj
 	{
-		/// <summary>Sets the stub of IMsoDispObj.Application()</summary>
+		/// <summary>Sets the stub of ThreeDFormat.Application()</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet;
 		/// <summary>Sets the stub of _IMsoDispObj.Application()</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ApplicationGet01;
@@ -40,7 +40,7 @@ namespace Microsoft.Office.Core.Fakes
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ContourWidthGet;
 		/// <summary>Sets the stub of ThreeDFormat.ContourWidth()</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ContourWidthSetSingle;
-		/// <summary>Sets the stub of IMsoDispObj.Creator()</summary>
+		/// <summary>Sets the stub of ThreeDFormat.Creator()</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet;
 		/// <summary>Sets the stub of _IMsoDispObj.Creator()</summary>
 		public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> CreatorGet01;
