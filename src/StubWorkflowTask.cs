@@ -72,9 +72,9 @@ namespace Microsoft.Office.Core.Fakes
                 // The observer is told of the call before any answer is chosen, so it records
                 // every call, even those a test delegate answers. Reading the property once into a
                 // local means the check and the call use the same instance.
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(WorkflowTask), "Application", true, typeof(System.Object)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(WorkflowTask), "Application", true, typeof(System.Object)));
                 // The delegate field is copied to a local before the null check. If another thread
                 // clears the field between the check and the call, the call still uses the copied
                 // delegate rather than failing on a null.
@@ -84,8 +84,8 @@ namespace Microsoft.Office.Core.Fakes
                 // This is reached only when no delegate is set. The default behaviour gets this
                 // stub and the full member name, so the name must match the interface member
                 // exactly for a behaviour keyed on it to apply.
-                var stub0 = this.InstanceBehavior;
-                return (System.Object)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, object>(this, "Microsoft.Office.Core.WorkflowTask.get_Application");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, object>(this, "Microsoft.Office.Core.WorkflowTask.get_Application");
             }
         }
         
@@ -96,19 +96,19 @@ namespace Microsoft.Office.Core.Fakes
             // as the type, so recorded calls can tell the two Application getters apart.
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(_IMsoDispObj), StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(System.Object)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(_IMsoDispObj), StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoDispObj), "Application", true, typeof(System.Object)));
                 // ApplicationGet01 answers only through _IMsoDispObj. Setting ApplicationGet has
                 // no effect here.
                 var func = ApplicationGet01;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // The name passed here is the _IMsoDispObj getter, not the WorkflowTask one. A
                 // behaviour that keys on names treats the two Application getters as different
                 // members.
-                return (System.Object)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         
@@ -117,14 +117,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "AssignedTo", true, typeof(System.String)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "AssignedTo", true, typeof(System.String)));
                 var func = AssignedToGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.String)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_AssignedTo");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_AssignedTo");
             }
         }
         
@@ -133,14 +133,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "CreatedBy", true, typeof(System.String)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "CreatedBy", true, typeof(System.String)));
                 var func = CreatedByGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.String)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_CreatedBy");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_CreatedBy");
             }
         }
         
@@ -152,14 +152,14 @@ namespace Microsoft.Office.Core.Fakes
             // date.
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.DateTime>), this, typeof(WorkflowTask), "CreatedDate", true, typeof(System.DateTime)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.DateTime>), this, typeof(WorkflowTask), "CreatedDate", true, typeof(System.DateTime)));
                 var func = CreatedDateGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.DateTime)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, System.DateTime>(this, "Microsoft.Office.Core.WorkflowTask.get_CreatedDate");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, System.DateTime>(this, "Microsoft.Office.Core.WorkflowTask.get_CreatedDate");
             }
         }
         
@@ -170,14 +170,14 @@ namespace Microsoft.Office.Core.Fakes
             // than becoming 0.
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(WorkflowTask), "Creator", true, typeof(int)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(WorkflowTask), "Creator", true, typeof(int)));
                 var func = CreatorGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.Int32)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, int>(this, "Microsoft.Office.Core.WorkflowTask.get_Creator");
+                var behavior = this.InstanceBehavior;
+                return (System.Int32)behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, int>(this, "Microsoft.Office.Core.WorkflowTask.get_Creator");
             }
         }
         
@@ -188,14 +188,14 @@ namespace Microsoft.Office.Core.Fakes
             // under _IMsoDispObj. It runs independently of CreatorGet.
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(_IMsoDispObj), StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(_IMsoDispObj), StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoDispObj), "Creator", true, typeof(int)));
                 var func = CreatorGet01;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.Int32)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                var behavior = this.InstanceBehavior;
+                return (System.Int32)behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         
@@ -204,14 +204,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "Description", true, typeof(System.String)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "Description", true, typeof(System.String)));
                 var func = DescriptionGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.String)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_Description");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_Description");
             }
         }
         
@@ -220,14 +220,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.DateTime>), this, typeof(WorkflowTask), "DueDate", true, typeof(System.DateTime)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.DateTime>), this, typeof(WorkflowTask), "DueDate", true, typeof(System.DateTime)));
                 var func = DueDateGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.DateTime)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, System.DateTime>(this, "Microsoft.Office.Core.WorkflowTask.get_DueDate");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, System.DateTime>(this, "Microsoft.Office.Core.WorkflowTask.get_DueDate");
             }
         }
         
@@ -236,14 +236,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "Id", true, typeof(System.String)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "Id", true, typeof(System.String)));
                 var func = IdGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.String)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_Id");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_Id");
             }
         }
         
@@ -252,14 +252,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "ListID", true, typeof(System.String)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "ListID", true, typeof(System.String)));
                 var func = ListIDGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.String)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_ListID");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_ListID");
             }
         }
         
@@ -268,21 +268,21 @@ namespace Microsoft.Office.Core.Fakes
         {
             // Show is a method, not a property, so the observer gets a delegate bound to the
             // interface method itself rather than a property binding.
-            var stub = this.InstanceObserver;
+            var observer = this.InstanceObserver;
             // The cast to WorkflowTask is what selects the explicit interface method. Without it,
             // the name Show would resolve to the public delegate field of the same name.
-            if (stub != null)
-                stub.Enter(typeof(WorkflowTask), new FakesDelegates.Func<int>(((global::Microsoft.Office.Core.WorkflowTask)this).Show));
+            if (observer != null)
+                observer.Enter(typeof(WorkflowTask), new FakesDelegates.Func<int>(((global::Microsoft.Office.Core.WorkflowTask)this).Show));
             // Inside this explicit implementation, Show names the public delegate field, because
             // the method can only be reached through the interface. Renaming either the field or
             // the method changes which one this line refers to.
             var func = Show;
             if (func != null)
                 return func();
-            var stub0 = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             // Unlike the getters, the name passed has no get_ prefix. The behaviour sees the bare
             // method name.
-            return (System.Int32)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, int>(this, "Microsoft.Office.Core.WorkflowTask.Show");
+            return (System.Int32)behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, int>(this, "Microsoft.Office.Core.WorkflowTask.Show");
         }
         
         /// <summary>Gets the Name value</summary>
@@ -290,14 +290,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "Name", true, typeof(System.String)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "Name", true, typeof(System.String)));
                 var func = NameGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.String)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_Name");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_Name");
             }
         }
         
@@ -306,14 +306,14 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var stub = this.InstanceObserver;
-                if (stub != null)
-                    stub.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "WorkflowID", true, typeof(System.String)));
+                var observer = this.InstanceObserver;
+                if (observer != null)
+                    observer.Enter(typeof(WorkflowTask), StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(WorkflowTask), "WorkflowID", true, typeof(System.String)));
                 var func = WorkflowIDGet;
                 if (func != null)
                     return func();
-                var stub0 = this.InstanceBehavior;
-                return (System.String)stub0.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_WorkflowID");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Microsoft.Office.Core.Fakes.StubWorkflowTask, string>(this, "Microsoft.Office.Core.WorkflowTask.get_WorkflowID");
             }
         }
     }
