@@ -54,12 +54,12 @@ namespace Microsoft.Office.Core.Fakes
                 if ((observer != null)) {
                     // The bound delegate only identifies the member for the observer; it is passed
                     // to Enter and never invoked here.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> _ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Application", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), _);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Application", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> _1 = this.ApplicationGet;
-                if ((_1 != null)) {
-                    return _1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ApplicationGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The string names the member so the behavior can tell which call it is answering;
@@ -73,14 +73,14 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> _ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), _);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
                 // Read once into a local so a field cleared by another thread between the null
                 // check and the call cannot cause a null invocation.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> _1 = this.ApplicationGet01;
-                if ((_1 != null)) {
-                    return _1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.ApplicationGet01;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubWorkflowTemplates, object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
@@ -91,12 +91,12 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Count", true, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), _);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Count", true, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _1 = this.CountGet;
-                if ((_1 != null)) {
-                    return _1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CountGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubWorkflowTemplates, int>(this, "Microsoft.Office.Core.WorkflowTemplates.get_Count");
@@ -111,12 +111,12 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), _);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _1 = this.CreatorGet01;
-                if ((_1 != null)) {
-                    return _1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CreatorGet01;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubWorkflowTemplates, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -127,12 +127,12 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), _);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), observerDelegate);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> _1 = this.CreatorGet;
-                if ((_1 != null)) {
-                    return _1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> func = this.CreatorGet;
+                if ((func != null)) {
+                    return func();
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubWorkflowTemplates, int>(this, "Microsoft.Office.Core.WorkflowTemplates.get_Creator");
@@ -143,14 +143,14 @@ namespace Microsoft.Office.Core.Fakes
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate> _ = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate>)(StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Item", true, typeof(global::Microsoft.Office.Core.WorkflowTemplate), typeof(int))));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate>)(StubRuntime.BindIndexer(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate>), this, typeof(global::Microsoft.Office.Core.WorkflowTemplates), "Item", true, typeof(global::Microsoft.Office.Core.WorkflowTemplate), typeof(int))));
                     // Unlike the properties, the index argument is forwarded to the observer so
                     // recorded calls keep the value asked for.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), _, Index);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), observerDelegate, Index);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate> _1 = this.ItemGetInt32;
-                if ((_1 != null)) {
-                    return _1(Index);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Microsoft.Office.Core.WorkflowTemplate> func = this.ItemGetInt32;
+                if ((func != null)) {
+                    return func(Index);
                 }
                 IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
                 // The fallback is given only the member name, not Index, so a behavior cannot vary
@@ -165,12 +165,12 @@ namespace Microsoft.Office.Core.Fakes
                 // Binds the explicit interface method itself rather than the GetEnumerator field,
                 // because inside this class the bare name GetEnumerator would resolve to the
                 // delegate field and the observer would record the wrong member.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> _ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((global::Microsoft.Office.Core.WorkflowTemplates)(this)).GetEnumerator);
-                observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), _);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((global::Microsoft.Office.Core.WorkflowTemplates)(this)).GetEnumerator);
+                observer.Enter(typeof(global::Microsoft.Office.Core.WorkflowTemplates), observerDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> _1 = this.GetEnumerator;
-            if ((_1 != null)) {
-                return _1();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> func = this.GetEnumerator;
+            if ((func != null)) {
+                return func();
             }
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             return behavior.Result<StubWorkflowTemplates, System.Collections.IEnumerator>(this, "Microsoft.Office.Core.WorkflowTemplates.GetEnumerator");
@@ -179,14 +179,14 @@ namespace Microsoft.Office.Core.Fakes
         System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> _ = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((System.Collections.IEnumerable)(this)).GetEnumerator);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> observerDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((System.Collections.IEnumerable)(this)).GetEnumerator);
                 // Reported under IEnumerable rather than WorkflowTemplates, so observers can tell
                 // which of the two enumeration paths was taken.
-                observer.Enter(typeof(System.Collections.IEnumerable), _);
+                observer.Enter(typeof(System.Collections.IEnumerable), observerDelegate);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> _1 = this.GetEnumerator01;
-            if ((_1 != null)) {
-                return _1();
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> func = this.GetEnumerator01;
+            if ((func != null)) {
+                return func();
             }
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             return behavior.Result<StubWorkflowTemplates, System.Collections.IEnumerator>(this, "System.Collections.IEnumerable.GetEnumerator");
