@@ -20,23 +20,23 @@ namespace Microsoft.Office.Core.Fakes
                 // The delegate given to the observer is bound to this interface member, not to the
                 // handler field. The observer therefore records which member was called even when
                 // no handler is set.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((CommandBarControl)(this)).set_accName);
-                @__observer.Enter(typeof(CommandBarControl), @__dt, varChild, pszName);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((CommandBarControl)(this)).set_accName);
+                @__observer.Enter(typeof(CommandBarControl), @__observerDelegate, varChild, pszName);
             }
             // The handler field is read into a local once. Null is checked on that same copy, so a
             // handler cleared between the check and the call cannot cause a null call.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccNameSetObjectString01;
-            if ((@__fd != null)) {
-                @__fd(varChild, pszName);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__handler = this.AccNameSetObjectString01;
+            if ((@__handler != null)) {
+                @__handler(varChild, pszName);
             }
             else {
                 // With no handler set, the behavior decides the outcome. It may return silently or
                 // throw, and the string passed here is the name that behavior sees for this call.
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
                 // This is the CommandBarControl.set_accName path. It uses the field ending in 01,
                 // which is separate from the IAccessible.set_accName field ending in 03, so the
                 // two interfaces can be given different handlers.
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_accName");
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_accName");
             }
         }
 
@@ -45,21 +45,21 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((CommandBarControl)(this)).set_accValue);
-                @__observer.Enter(typeof(CommandBarControl), @__dt, varChild, pszValue);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((CommandBarControl)(this)).set_accValue);
+                @__observer.Enter(typeof(CommandBarControl), @__observerDelegate, varChild, pszValue);
             }
             // This field is distinct from AccValueSetObjectString03, which the IAccessible version
             // uses. Setting one does not affect the other.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccValueSetObjectString01;
-            if ((@__fd != null)) {
-                @__fd(varChild, pszValue);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__handler = this.AccValueSetObjectString01;
+            if ((@__handler != null)) {
+                @__handler(varChild, pszValue);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
                 // The behavior name is qualified with CommandBarControl. It is distinct from the
                 // IAccessible.set_accValue name, so a behavior that records calls by name keeps
                 // the two apart.
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_accValue");
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_accValue");
             }
         }
 
@@ -68,17 +68,17 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((IAccessible)(this)).accDoDefaultAction);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((IAccessible)(this)).accDoDefaultAction);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
             // When a handler is set, it runs alone and the behavior is not consulted.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__fd = this.AccDoDefaultActionObject03;
-            if ((@__fd != null)) {
-                @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__handler = this.AccDoDefaultActionObject03;
+            if ((@__handler != null)) {
+                @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.accDoDefaultAction");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.accDoDefaultAction");
             }
         }
 
@@ -87,19 +87,19 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>(((IAccessible)(this)).accHitTest);
-                @__observer.Enter(typeof(IAccessible), @__dt, xLeft, yTop);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object>(((IAccessible)(this)).accHitTest);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, xLeft, yTop);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> @__fd = this.AccHitTestInt32Int3203;
-            if ((@__fd != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object> @__handler = this.AccHitTestInt32Int3203;
+            if ((@__handler != null)) {
                 // A handler's return value is passed back unchanged, and null is allowed.
-                return @__fd(xLeft, yTop);
+                return @__handler(xLeft, yTop);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
                 // The default object result comes entirely from the behavior, keyed by the
                 // IAccessible-qualified name.
-                return @__bh.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.accHitTest");
+                return @__behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.accHitTest");
             }
         }
 
@@ -108,10 +108,10 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object>(((IAccessible)(this)).accLocation);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object>(((IAccessible)(this)).accLocation);
                 // Out parameters have no value yet when the observer is told of the call, so each
                 // of the four out slots is passed as null; only varChild carries a real argument.
-                @__observer.Enter(typeof(IAccessible), @__dt, new object[] {
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, new object[] {
                         null,
                         null,
                         null,
@@ -120,25 +120,25 @@ namespace Microsoft.Office.Core.Fakes
             }
             // The handler must assign all four out parameters itself. Its delegate type declares
             // them as out, so the compiler enforces this.
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> @__fd = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
-            if ((@__fd != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Out1Out2Out3Action5<int, int, int, int, object> @__handler = this.AccLocationInt32OutInt32OutInt32OutInt32OutObject03;
+            if ((@__handler != null)) {
                 // With a handler set, the behavior is never asked for out values, so nothing from
                 // it overwrites what the handler assigned.
-                @__fd(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                @__handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
                 // Each out parameter is filled by asking the behavior for a value keyed by the
                 // method name plus the parameter name. The behavior cannot tell pxLeft from pyTop
                 // by type alone, since all four are int.
-                @__bh.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pxLeft", out pxLeft);
-                @__bh.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pyTop", out pyTop);
-                @__bh.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pcxWidth", out pcxWidth);
-                @__bh.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pcyHeight", out pcyHeight);
+                @__behavior.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pxLeft", out pxLeft);
+                @__behavior.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pyTop", out pyTop);
+                @__behavior.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pcxWidth", out pcxWidth);
+                @__behavior.ValueAtReturn<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.accLocation.pcyHeight", out pcyHeight);
                 // The out values are assigned first and the void result is checked last. The C#
                 // compiler requires every out parameter to be definitely assigned before the
                 // method can return normally, so this order must hold.
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.accLocation");
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.accLocation");
             }
         }
 
@@ -147,18 +147,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object>(((IAccessible)(this)).accNavigate);
-                @__observer.Enter(typeof(IAccessible), @__dt, navDir, varStart);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object>(((IAccessible)(this)).accNavigate);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, navDir, varStart);
             }
             // navDir and varStart are passed to the handler unchanged. The stub does no range or
             // null checking.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> @__fd = this.AccNavigateInt32Object03;
-            if ((@__fd != null)) {
-                return @__fd(navDir, varStart);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> @__handler = this.AccNavigateInt32Object03;
+            if ((@__handler != null)) {
+                return @__handler(navDir, varStart);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.accNavigate");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.accNavigate");
             }
         }
 
@@ -167,16 +167,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>(((IAccessible)(this)).accSelect);
-                @__observer.Enter(typeof(IAccessible), @__dt, flagsSelect, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>(((IAccessible)(this)).accSelect);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, flagsSelect, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> @__fd = this.AccSelectInt32Object03;
-            if ((@__fd != null)) {
-                @__fd(flagsSelect, varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> @__handler = this.AccSelectInt32Object03;
+            if ((@__handler != null)) {
+                @__handler(flagsSelect, varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.accSelect");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.accSelect");
             }
         }
 
@@ -185,18 +185,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accChild);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accChild);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
             // varChild may be any object, including null. The stub passes it through without
             // looking at it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = this.AccChildGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__handler = this.AccChildGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accChild");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accChild");
             }
         }
         
@@ -205,19 +205,19 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accDefaultAction);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accDefaultAction);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
             // Each string-returning accessor has its own handler field. Setting one, for example
             // the name getter, leaves the description, help and value getters on the default
             // behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccDefaultActionGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__handler = this.AccDefaultActionGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accDefaultAction");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accDefaultAction");
             }
         }
         
@@ -226,16 +226,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accDescription);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accDescription);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccDescriptionGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__handler = this.AccDescriptionGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accDescription");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accDescription");
             }
         }
         
@@ -244,16 +244,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accHelp);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accHelp);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccHelpGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__handler = this.AccHelpGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accHelp");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accHelp");
             }
         }
         
@@ -262,27 +262,27 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int>(((IAccessible)(this)).get_accHelpTopic);
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int>(((IAccessible)(this)).get_accHelpTopic);
                 // The observer gets null where the out pszHelpFile goes, because that argument has
                 // no value on entry.
-                @__observer.Enter(typeof(IAccessible), @__dt, null, varChild);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, null, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> @__fd = this.AccHelpTopicGetStringOutObject03;
-            if ((@__fd != null)) {
+            global::Microsoft.QualityTools.Testing.Fakes.Delegates.OfficeDelegates.Out0Func3<string, object, int> @__handler = this.AccHelpTopicGetStringOutObject03;
+            if ((@__handler != null)) {
                 // The handler's int return and its assigned out string both go straight back to
                 // the caller.
-                return @__fd(out pszHelpFile, varChild);
+                return @__handler(out pszHelpFile, varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
                 // pszHelpFile must be assigned before the int result is produced. If the behavior
                 // throws from Result, the out value has already been set, but the caller never
                 // sees it.
-                @__bh.ValueAtReturn<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accHelpTopic.pszHelpFile", out pszHelpFile);
+                @__behavior.ValueAtReturn<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accHelpTopic.pszHelpFile", out pszHelpFile);
                 // The int result is asked for under the method name alone, while the out string is
                 // asked for under the name with ".pszHelpFile" added. This keeps the two lookups
                 // from colliding.
-                return @__bh.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.get_accHelpTopic");
+                return @__behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.get_accHelpTopic");
             }
         }
         
@@ -291,16 +291,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accKeyboardShortcut);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accKeyboardShortcut);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccKeyboardShortcutGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__handler = this.AccKeyboardShortcutGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accKeyboardShortcut");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accKeyboardShortcut");
             }
         }
         
@@ -309,16 +309,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accName);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accName);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccNameGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__handler = this.AccNameGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accName");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accName");
             }
         }
         
@@ -327,16 +327,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accRole);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accRole);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = this.AccRoleGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__handler = this.AccRoleGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accRole");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accRole");
             }
         }
         
@@ -345,16 +345,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accState);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object>(((IAccessible)(this)).get_accState);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__fd = this.AccStateGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__handler = this.AccStateGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accState");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accState");
             }
         }
         
@@ -363,16 +363,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accValue);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string>(((IAccessible)(this)).get_accValue);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__fd = this.AccValueGetObject03;
-            if ((@__fd != null)) {
-                return @__fd(varChild);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, string> @__handler = this.AccValueGetObject03;
+            if ((@__handler != null)) {
+                return @__handler(varChild);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accValue");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, string>(this, "Microsoft.Office.Core.IAccessible.get_accValue");
             }
         }
 
@@ -381,18 +381,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((IAccessible)(this)).set_accName);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild, pszName);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((IAccessible)(this)).set_accName);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild, pszName);
             }
             // This IAccessible setter reads the field ending in 03, not the one ending in 01 that
             // the CommandBarControl setter reads.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccNameSetObjectString03;
-            if ((@__fd != null)) {
-                @__fd(varChild, pszName);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__handler = this.AccNameSetObjectString03;
+            if ((@__handler != null)) {
+                @__handler(varChild, pszName);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.set_accName");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.set_accName");
             }
         }
 
@@ -401,16 +401,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((IAccessible)(this)).set_accValue);
-                @__observer.Enter(typeof(IAccessible), @__dt, varChild, pszValue);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string>(((IAccessible)(this)).set_accValue);
+                @__observer.Enter(typeof(IAccessible), @__observerDelegate, varChild, pszValue);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__fd = this.AccValueSetObjectString03;
-            if ((@__fd != null)) {
-                @__fd(varChild, pszValue);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, string> @__handler = this.AccValueSetObjectString03;
+            if ((@__handler != null)) {
+                @__handler(varChild, pszValue);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.set_accValue");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.IAccessible.set_accValue");
             }
         }
 
@@ -421,19 +421,19 @@ namespace Microsoft.Office.Core.Fakes
             if ((@__observer != null)) {
                 // The observer sees the call under _CommandBarActiveX, not under
                 // CommandBarControl, even though this class implements both.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl>(((_CommandBarActiveX)(this)).Copy);
-                @__observer.Enter(typeof(_CommandBarActiveX), @__dt, Bar, Before);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl>(((_CommandBarActiveX)(this)).Copy);
+                @__observer.Enter(typeof(_CommandBarActiveX), @__observerDelegate, Bar, Before);
             }
             // Copy and Move each have their own handler field, even though their signatures match.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__fd = this.CopyObjectObject;
-            if ((@__fd != null)) {
-                return @__fd(Bar, Before);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__handler = this.CopyObjectObject;
+            if ((@__handler != null)) {
+                return @__handler(Bar, Before);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
                 // The returned control comes from the behavior when no handler is set. It may be
                 // null, depending on that behavior.
-                return @__bh.Result<Stub_CommandBarActiveX, global::Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core._CommandBarActiveX.Copy");
+                return @__behavior.Result<Stub_CommandBarActiveX, global::Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core._CommandBarActiveX.Copy");
             }
         }
         
@@ -442,17 +442,17 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((_CommandBarActiveX)(this)).Delete);
-                @__observer.Enter(typeof(_CommandBarActiveX), @__dt, Temporary);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>(((_CommandBarActiveX)(this)).Delete);
+                @__observer.Enter(typeof(_CommandBarActiveX), @__observerDelegate, Temporary);
             }
             // Temporary is passed through as an object, and the stub does not read or convert it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__fd = this.DeleteObject;
-            if ((@__fd != null)) {
-                @__fd(Temporary);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__handler = this.DeleteObject;
+            if ((@__handler != null)) {
+                @__handler(Temporary);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Delete");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Delete");
             }
         }
         
@@ -461,18 +461,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).EnsureControl);
-                @__observer.Enter(typeof(_CommandBarActiveX), @__dt);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).EnsureControl);
+                @__observer.Enter(typeof(_CommandBarActiveX), @__observerDelegate);
             }
             // A parameterless handler field has the same name as the interface method. Inside this
             // class, this.EnsureControl refers to the field, not to the method.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.EnsureControl;
-            if ((@__fd != null)) {
-                @__fd();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__handler = this.EnsureControl;
+            if ((@__handler != null)) {
+                @__handler();
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.EnsureControl");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.EnsureControl");
             }
         }
         
@@ -481,18 +481,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).Execute);
-                @__observer.Enter(typeof(_CommandBarActiveX), @__dt);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).Execute);
+                @__observer.Enter(typeof(_CommandBarActiveX), @__observerDelegate);
             }
             // Execute follows the same pattern. The bare name here reads the handler field, not
             // the explicit interface method.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.Execute;
-            if ((@__fd != null)) {
-                @__fd();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__handler = this.Execute;
+            if ((@__handler != null)) {
+                @__handler();
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Execute");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Execute");
             }
         }
         
@@ -501,16 +501,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl>(((_CommandBarActiveX)(this)).Move);
-                @__observer.Enter(typeof(_CommandBarActiveX), @__dt, Bar, Before);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl>(((_CommandBarActiveX)(this)).Move);
+                @__observer.Enter(typeof(_CommandBarActiveX), @__observerDelegate, Bar, Before);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__fd = this.MoveObjectObject;
-            if ((@__fd != null)) {
-                return @__fd(Bar, Before);
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, global::Microsoft.Office.Core.CommandBarControl> @__handler = this.MoveObjectObject;
+            if ((@__handler != null)) {
+                return @__handler(Bar, Before);
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                return @__bh.Result<Stub_CommandBarActiveX, global::Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core._CommandBarActiveX.Move");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                return @__behavior.Result<Stub_CommandBarActiveX, global::Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core._CommandBarActiveX.Move");
             }
         }
         
@@ -519,18 +519,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).Reserved1);
-                @__observer.Enter(typeof(_CommandBarActiveX), @__dt);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).Reserved1);
+                @__observer.Enter(typeof(_CommandBarActiveX), @__observerDelegate);
             }
             // Reserved1 and Reserved2 are stubbed like any other member. Calls to them are
             // reported to the observer and are subject to the behavior.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.Reserved1;
-            if ((@__fd != null)) {
-                @__fd();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__handler = this.Reserved1;
+            if ((@__handler != null)) {
+                @__handler();
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Reserved1");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Reserved1");
             }
         }
         
@@ -539,16 +539,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             var @__observer = ((IStubObservable)this).InstanceObserver;
             if ((@__observer != null)) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__dt = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).Reserved2);
-                @__observer.Enter(typeof(_CommandBarActiveX), @__dt);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((_CommandBarActiveX)(this)).Reserved2);
+                @__observer.Enter(typeof(_CommandBarActiveX), @__observerDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__fd = this.Reserved2;
-            if ((@__fd != null)) {
-                @__fd();
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action @__handler = this.Reserved2;
+            if ((@__handler != null)) {
+                @__handler();
             }
             else {
-                IStubBehavior @__bh = ((IStub)(this)).InstanceBehavior;
-                @__bh.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Reserved2");
+                IStubBehavior @__behavior = ((IStub)(this)).InstanceBehavior;
+                @__behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.Reserved2");
             }
         }
     }
