@@ -25,8 +25,8 @@ namespace Microsoft.Office.Core.Fakes
                 // Fallback when no delegate is set. The behaviour receives the fully qualified
                 // accessor name, so it can tell this getter apart from the same-named getters on
                 // the other interfaces.
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Top");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Top");
             }
         }
         
@@ -40,8 +40,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_CommandBarActiveX), (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_CommandBarActiveX), "Top", true, typeof(int)));
                 if ((TopGet != null))
                     return TopGet();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Top");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Top");
             }
         }
         
@@ -56,8 +56,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_CommandBarActiveX), (FakesDelegates.Func<MsoControlType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoControlType>), this, typeof(_CommandBarActiveX), "Type", true, typeof(MsoControlType)));
                 if ((TypeGet != null))
                     return TypeGet();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, MsoControlType>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Type");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, MsoControlType>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Type");
             }
         }
         
@@ -68,8 +68,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(CommandBarControl), (FakesDelegates.Func<MsoControlType>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoControlType>), this, typeof(CommandBarControl), "Type", true, typeof(MsoControlType)));
                 if ((TypeGet01 != null))
                     return TypeGet01();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, MsoControlType>(this, "Microsoft.Office.Core.CommandBarControl.get_Type");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, MsoControlType>(this, "Microsoft.Office.Core.CommandBarControl.get_Type");
             }
         }
         
@@ -98,8 +98,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_CommandBarActiveX), (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(_CommandBarActiveX), "Visible", true, typeof(bool)));
                 if ((VisibleGet != null))
                     return VisibleGet();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, bool>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, bool>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Visible");
             }
             // The setter makes the same check against its own delegate and its own key. A first
             // write can therefore attach the field before any read has happened.
@@ -123,8 +123,8 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // Only reached when no setter delegate exists after the attach step, which means
                 // the test has configured the behaviour for this setter.
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                ___value.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.set_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.set_Visible");
             }
         }
         
@@ -148,8 +148,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(CommandBarControl), (FakesDelegates.Func<bool>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(CommandBarControl), "Visible", true, typeof(bool)));
                 if ((VisibleGet01 != null))
                     return VisibleGet01();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_Visible");
             }
             set
             {
@@ -167,8 +167,8 @@ namespace Microsoft.Office.Core.Fakes
                     VisibleSetBoolean01(value);
                     return;
                 }
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                ___value.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_Visible");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_Visible");
             }
         }
         
@@ -191,8 +191,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(CommandBarControl), (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(CommandBarControl), "Width", true, typeof(int)));
                 if ((WidthGet01 != null))
                     return WidthGet01();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Width");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Width");
             }
             set
             {
@@ -210,8 +210,8 @@ namespace Microsoft.Office.Core.Fakes
                     WidthSetInt3201(value);
                     return;
                 }
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                ___value.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_Width");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core.CommandBarControl.set_Width");
             }
         }
         
@@ -234,8 +234,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_CommandBarActiveX), (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_CommandBarActiveX), "Width", true, typeof(int)));
                 if ((WidthGet != null))
                     return WidthGet();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Width");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._CommandBarActiveX.get_Width");
             }
             set
             {
@@ -253,8 +253,8 @@ namespace Microsoft.Office.Core.Fakes
                     WidthSetInt32(value);
                     return;
                 }
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                ___value.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.set_Width");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarActiveX>(this, "Microsoft.Office.Core._CommandBarActiveX.set_Width");
             }
         }
         
@@ -271,8 +271,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_CommandBarActiveX), (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_CommandBarActiveX), "accChildCount", true, typeof(int)));
                 if ((AccChildCountGet != null))
                     return AccChildCountGet();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accChildCount");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accChildCount");
             }
         }
         
@@ -286,8 +286,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(IAccessible), (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(IAccessible), "accChildCount", true, typeof(int)));
                 if ((AccChildCountGet03 != null))
                     return AccChildCountGet03();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.get_accChildCount");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.IAccessible.get_accChildCount");
             }
         }
         
@@ -301,8 +301,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_IMsoOleAccDispObj), (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(_IMsoOleAccDispObj), "accChildCount", true, typeof(int)));
                 if ((AccChildCountGet02 != null))
                     return AccChildCountGet02();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accChildCount");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accChildCount");
             }
         }
         
@@ -313,8 +313,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(CommandBarControl), (FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(CommandBarControl), "accChildCount", true, typeof(int)));
                 if ((AccChildCountGet01 != null))
                     return AccChildCountGet01();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.CommandBarControl.get_accChildCount");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, int>(this, "Microsoft.Office.Core.CommandBarControl.get_accChildCount");
             }
         }
         
@@ -329,10 +329,10 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(CommandBarControl), (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CommandBarControl), "accFocus", true, typeof(object)));
                 if ((AccFocusGet01 != null))
                     return AccFocusGet01();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The result is typed object, so whatever the behaviour supplies for this name is
                 // returned as is.
-                return ___value.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.CommandBarControl.get_accFocus");
+                return behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.CommandBarControl.get_accFocus");
             }
         }
         
@@ -343,8 +343,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(IAccessible), (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(IAccessible), "accFocus", true, typeof(object)));
                 if ((AccFocusGet03 != null))
                     return AccFocusGet03();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accFocus");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.IAccessible.get_accFocus");
             }
         }
         
@@ -355,8 +355,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_CommandBarActiveX), (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_CommandBarActiveX), "accFocus", true, typeof(object)));
                 if ((AccFocusGet != null))
                     return AccFocusGet();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accFocus");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accFocus");
             }
         }
         
@@ -367,8 +367,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_IMsoOleAccDispObj), (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_IMsoOleAccDispObj), "accFocus", true, typeof(object)));
                 if ((AccFocusGet02 != null))
                     return AccFocusGet02();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accFocus");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_accFocus");
             }
         }
         
@@ -383,8 +383,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(_CommandBarActiveX), (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(_CommandBarActiveX), "accParent", true, typeof(object)));
                 if ((AccParentGet != null))
                     return AccParentGet();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accParent");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core._CommandBarActiveX.get_accParent");
             }
         }
         
@@ -395,8 +395,8 @@ namespace Microsoft.Office.Core.Fakes
                 InstanceObserver.Enter(typeof(CommandBarControl), (FakesDelegates.Func<object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(CommandBarControl), "accParent", true, typeof(object)));
                 if ((AccParentGet01 != null))
                     return AccParentGet01();
-                IStubBehavior ___value = ((IStub)this).InstanceBehavior;
-                return ___value.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.CommandBarControl.get_accParent");
+                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarActiveX, object>(this, "Microsoft.Office.Core.CommandBarControl.get_accParent");
             }
         }
     }
