@@ -28,9 +28,9 @@ namespace Microsoft.Office.Core.Fakes
                 // A user-assigned delegate or an attached backing field wins over the behaviour.
                 // The field is copied to a local first, so the null check and the call both use
                 // the same delegate.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> dynamicValue1 = BeginGroupGet01;
-                if ((dynamicValue1 != null)) {
-                    return dynamicValue1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = BeginGroupGet01;
+                if ((handler != null)) {
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // This line is reached only when no delegate is set. The string names the
@@ -52,9 +52,9 @@ namespace Microsoft.Office.Core.Fakes
                 // BeginGroupSetBoolean01 is separate from BeginGroupSetBoolean. A value set
                 // through CommandBarControl is not seen through _CommandBarActiveX, and the
                 // reverse is also true.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> dynamicValue1 = BeginGroupSetBoolean01;
-                if ((dynamicValue1 != null)) {
-                    dynamicValue1(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = BeginGroupSetBoolean01;
+                if ((handler != null)) {
+                    handler(value);
                     // The early return keeps the behaviour from being consulted once a setter
                     // delegate has handled the value. Without it, a behaviour that throws on unset
                     // members would fail every set.
@@ -82,9 +82,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> callback1 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core._CommandBarActiveX), "BeginGroup", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core._CommandBarActiveX), callback1);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> dynamicValue1 = BeginGroupGet;
-                if ((dynamicValue1 != null)) {
-                    return dynamicValue1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = BeginGroupGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The accessor name given to the behaviour includes the _CommandBarActiveX
@@ -100,9 +100,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> callback1 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core._CommandBarActiveX), "BeginGroup", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core._CommandBarActiveX), callback1, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> dynamicValue1 = BeginGroupSetBoolean;
-                if ((dynamicValue1 != null)) {
-                    dynamicValue1(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> handler = BeginGroupSetBoolean;
+                if ((handler != null)) {
+                    handler(value);
                     // Returning after the delegate skips the behaviour's VoidResult for this
                     // accessor.
                     return;
@@ -125,9 +125,9 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // BuiltInGet serves only the _CommandBarActiveX view. The CommandBarControl view
                 // reads BuiltInGet01.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> dynamicValue1 = BuiltInGet;
-                if ((dynamicValue1 != null)) {
-                    return dynamicValue1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = BuiltInGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior1.Result<Stub_CommandBarActiveX, bool>(this, "Microsoft.Office.Core._CommandBarActiveX.get_BuiltIn");
@@ -147,9 +147,9 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // Setting only BuiltInGet leaves this path to the behaviour, because the two
                 // interfaces do not share delegates.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> dynamicValue1 = BuiltInGet01;
-                if ((dynamicValue1 != null)) {
-                    return dynamicValue1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> handler = BuiltInGet01;
+                if ((handler != null)) {
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior1.Result<Stub_CommandBarActiveX, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_BuiltIn");
@@ -170,9 +170,9 @@ namespace Microsoft.Office.Core.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> callback1 = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core._CommandBarActiveX), "Caption", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core._CommandBarActiveX), callback1);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> dynamicValue1 = CaptionGet;
-                if ((dynamicValue1 != null)) {
-                    return dynamicValue1();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = CaptionGet;
+                if ((handler != null)) {
+                    return handler();
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // With no delegate and no backing value, the result is whatever the behaviour
@@ -189,9 +189,9 @@ namespace Microsoft.Office.Core.Fakes
                 // A CaptionSetString assigned by a test takes the value. The behaviour is then not
                 // consulted, and CaptionGet is not updated unless the test's own delegates share
                 // state.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> dynamicValue1 = CaptionSetString;
-                if ((dynamicValue1 != null)) {
-                    dynamicValue1(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = CaptionSetString;
+                if ((handler != null)) {
+                    handler(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior1 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
