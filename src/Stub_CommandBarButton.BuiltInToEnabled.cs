@@ -30,11 +30,11 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
                 // The name string is the interface-qualified accessor name, for example
                 // "Microsoft.Office.Core.CommandBarControl.get_BuiltIn". The behaviour receives
                 // this string, so it must stay in step with the interface that is implemented.
-                return @__relay.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_BuiltIn");
+                return behavior.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_BuiltIn");
             }
         }
 
@@ -53,8 +53,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core._CommandBarButton.get_BuiltIn");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core._CommandBarButton.get_BuiltIn");
             }
         }
 
@@ -77,8 +77,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core._CommandBarButton.get_BuiltInFace");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core._CommandBarButton.get_BuiltInFace");
             }
             // The setter passes value to the observer so the recorded call carries the argument
             // the test assigned.
@@ -97,10 +97,10 @@ namespace Microsoft.Office.Core.Fakes {
                     @__callback(value);
                     return;
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
                 // With no delegate, the behaviour decides what a set does. VoidResult returns
                 // nothing, so any effect comes from the behaviour itself.
-                @__relay.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_BuiltInFace");
+                behavior.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_BuiltInFace");
                 return;
             }
         }
@@ -123,8 +123,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Caption");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_Caption");
             }
             set {
                 AttachBackingFieldToCaption01();
@@ -138,8 +138,8 @@ namespace Microsoft.Office.Core.Fakes {
                     @__callback(value);
                     return;
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                @__relay.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Caption");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Caption");
                 return;
             }
         }
@@ -159,8 +159,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_Caption");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_Caption");
             }
             set {
                 AttachBackingFieldToCaption();
@@ -174,8 +174,8 @@ namespace Microsoft.Office.Core.Fakes {
                     @__callback(value);
                     return;
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                @__relay.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Caption");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Caption");
                 return;
             }
         }
@@ -195,8 +195,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Control");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Control");
             }
         }
 
@@ -211,8 +211,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, object>(this, "Microsoft.Office.Core._CommandBarButton.get_Control");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, object>(this, "Microsoft.Office.Core._CommandBarButton.get_Control");
             }
         }
 
@@ -233,8 +233,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_Creator");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, int>(this, "Microsoft.Office.Core._CommandBarButton.get_Creator");
             }
         }
 
@@ -249,8 +249,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Creator");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, int>(this, "Microsoft.Office.Core.CommandBarControl.get_Creator");
             }
         }
 
@@ -269,8 +269,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, int>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Creator");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, int>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Creator");
             }
         }
 
@@ -291,8 +291,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_DescriptionText");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core._CommandBarButton.get_DescriptionText");
             }
             set {
                 AttachBackingFieldToDescriptionText();
@@ -306,8 +306,8 @@ namespace Microsoft.Office.Core.Fakes {
                     @__callback(value);
                     return;
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                @__relay.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_DescriptionText");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_DescriptionText");
                 return;
             }
         }
@@ -328,8 +328,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_DescriptionText");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, string>(this, "Microsoft.Office.Core.CommandBarControl.get_DescriptionText");
             }
             set {
                 AttachBackingFieldToDescriptionText01();
@@ -343,8 +343,8 @@ namespace Microsoft.Office.Core.Fakes {
                     @__callback(value);
                     return;
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                @__relay.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_DescriptionText");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_DescriptionText");
                 return;
             }
         }
@@ -366,8 +366,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_Enabled");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core.CommandBarControl.get_Enabled");
             }
             set {
                 AttachBackingFieldToEnabled01();
@@ -383,8 +383,8 @@ namespace Microsoft.Office.Core.Fakes {
                     @__callback(value);
                     return;
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                @__relay.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Enabled");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core.CommandBarControl.set_Enabled");
                 return;
             }
         }
@@ -404,8 +404,8 @@ namespace Microsoft.Office.Core.Fakes {
                 if (@__callback != null) {
                     return @__callback();
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                return @__relay.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core._CommandBarButton.get_Enabled");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                return behavior.Result<Stub_CommandBarButton, bool>(this, "Microsoft.Office.Core._CommandBarButton.get_Enabled");
             }
             set {
                 AttachBackingFieldToEnabled();
@@ -421,8 +421,8 @@ namespace Microsoft.Office.Core.Fakes {
                     @__callback(value);
                     return;
                 }
-                var @__relay = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
-                @__relay.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Enabled");
+                var behavior = (this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub).InstanceBehavior;
+                behavior.VoidResult<Stub_CommandBarButton>(this, "Microsoft.Office.Core._CommandBarButton.set_Enabled");
                 return;
             }
         }
