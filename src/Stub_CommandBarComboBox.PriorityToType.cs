@@ -32,8 +32,8 @@ namespace Microsoft.Office.Core.Fakes
                     // The accessor is bound with true for a getter and false for a setter. The
                     // observer receives it as a delegate that can replay the call against the same
                     // interface member.
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 // The field is copied to a local once. The null check and the call then see the
                 // same delegate, even if a test clears the field between them.
@@ -55,8 +55,8 @@ namespace Microsoft.Office.Core.Fakes
                     // A setter reports the incoming value to the observer as well. The recorded
                     // call then shows what was assigned, including a value the delegate goes on to
                     // reject.
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Priority", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate, value);
                 }
                 // A setter delegate takes over the assignment completely. Nothing is stored on the
                 // stub unless the delegate stores it, so a later get still goes through its own
@@ -96,8 +96,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Priority", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Priority", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate);
                 }
                 var callback = this.PriorityGet;
                 if (callback != null)
@@ -111,8 +111,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Priority", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Priority", false, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate, value);
                 }
                 var callback = this.PrioritySetInt32;
                 if (callback != null)
@@ -141,8 +141,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoComboStyle>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoComboStyle>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Style", true, typeof(global::Microsoft.Office.Core.MsoComboStyle));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoComboStyle>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoComboStyle>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Style", true, typeof(global::Microsoft.Office.Core.MsoComboStyle));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate);
                 }
                 var callback = this.StyleGet;
                 if (callback != null)
@@ -158,8 +158,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoComboStyle>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoComboStyle>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Style", false, typeof(global::Microsoft.Office.Core.MsoComboStyle));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoComboStyle>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoComboStyle>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Style", false, typeof(global::Microsoft.Office.Core.MsoComboStyle));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate, value);
                 }
                 var callback = this.StyleSetMsoComboStyle;
                 if (callback != null)
@@ -188,8 +188,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Tag", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Tag", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var callback = this.TagGet01;
                 if (callback != null)
@@ -205,8 +205,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Tag", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Tag", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate, value);
                 }
                 var callback = this.TagSetString01;
                 if (callback != null)
@@ -236,8 +236,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Tag", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Tag", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate);
                 }
                 var callback = this.TagGet;
                 if (callback != null)
@@ -251,8 +251,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Tag", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Tag", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate, value);
                 }
                 var callback = this.TagSetString;
                 if (callback != null)
@@ -280,8 +280,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Text", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Text", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate);
                 }
                 var callback = this.TextGet;
                 if (callback != null)
@@ -297,8 +297,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Text", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Text", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate, value);
                 }
                 var callback = this.TextSetString;
                 if (callback != null)
@@ -327,8 +327,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "TooltipText", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "TooltipText", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate);
                 }
                 var callback = this.TooltipTextGet;
                 if (callback != null)
@@ -342,8 +342,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "TooltipText", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "TooltipText", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate, value);
                 }
                 var callback = this.TooltipTextSetString;
                 if (callback != null)
@@ -378,8 +378,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "TooltipText", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "TooltipText", true, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var callback = this.TooltipTextGet01;
                 if (callback != null)
@@ -393,8 +393,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "TooltipText", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase, value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "TooltipText", false, typeof(string));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate, value);
                 }
                 var callback = this.TooltipTextSetString01;
                 if (callback != null)
@@ -417,8 +417,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Top", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Top", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 // TopGet01 only affects callers typed as CommandBarControl. Callers through
                 // _CommandBarComboBox need TopGet.
@@ -442,8 +442,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Top", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Top", true, typeof(int));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate);
                 }
                 var callback = this.TopGet;
                 if (callback != null)
@@ -466,8 +466,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Type", true, typeof(global::Microsoft.Office.Core.MsoControlType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>), this, typeof(global::Microsoft.Office.Core.CommandBarControl), "Type", true, typeof(global::Microsoft.Office.Core.MsoControlType));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.CommandBarControl), observerDelegate);
                 }
                 var callback = this.TypeGet01;
                 if (callback != null)
@@ -490,8 +490,8 @@ namespace Microsoft.Office.Core.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var shouldCallBase = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Type", true, typeof(global::Microsoft.Office.Core.MsoControlType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), shouldCallBase);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>)StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoControlType>), this, typeof(global::Microsoft.Office.Core._CommandBarComboBox), "Type", true, typeof(global::Microsoft.Office.Core.MsoControlType));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._CommandBarComboBox), observerDelegate);
                 }
                 var callback = this.TypeGet;
                 if (callback != null)
