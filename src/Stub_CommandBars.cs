@@ -202,10 +202,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The field is copied to a local first, so the null check and the call use the
                 // same delegate even if the field is reassigned in between.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBarControl> t0 = this.ActionControlGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBarControl> stubDelegate = this.ActionControlGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 // Reached only when no delegate is set. What comes back, whether a default value
                 // or a failure, depends entirely on the configured instance behavior.
@@ -228,10 +228,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar>), this, typeof(global::Microsoft.Office.Core._CommandBars), "ActiveMenuBar", true, typeof(global::Microsoft.Office.Core.CommandBar))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> t0 = this.ActiveMenuBarGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.CommandBar> stubDelegate = this.ActiveMenuBarGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, global::Microsoft.Office.Core.CommandBar>(this, "Microsoft.Office.Core._CommandBars.get_ActiveMenuBar");
@@ -256,10 +256,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // After a successful attach this holds the value holder's getter, so the read
                 // returns the last value written through the setter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> t0 = this.AdaptiveMenusGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.AdaptiveMenusGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Reached only when no getter was supplied and the behavior offered no initial
@@ -280,12 +280,12 @@ namespace Microsoft.Office.Core.Fakes
                     // The new value goes to the observer before it is stored or forwarded.
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> t0 = this.AdaptiveMenusSetBoolean;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubDelegate = this.AdaptiveMenusSetBoolean;
+                if ((stubDelegate != null))
                 {
                     // When the setter is the holder's setter, this stores the value for later
                     // reads.
-                    t0(value);
+                    stubDelegate(value);
                     // Returning here skips VoidResult, so a supplied setter fully replaces the
                     // default behavior.
                     return;
@@ -311,10 +311,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // Reads ApplicationGet01 and not ApplicationGet. The two Application members never
                 // share a delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> t0 = this.ApplicationGet01;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubDelegate = this.ApplicationGet01;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior key names _IMsoDispObj, so defaults can be set separately from
@@ -335,10 +335,10 @@ namespace Microsoft.Office.Core.Fakes
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
                 // Only the _CommandBars-specific delegate is consulted here.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> t0 = this.ApplicationGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubDelegate = this.ApplicationGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, object>(this, "Microsoft.Office.Core._CommandBars.get_Application");
@@ -518,10 +518,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._CommandBars), "Count", true, typeof(int))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> t0 = this.CountGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubDelegate = this.CountGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The count comes from the behavior when no delegate is set. Nothing here ties it
@@ -543,10 +543,10 @@ namespace Microsoft.Office.Core.Fakes
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
                 // Reads CreatorGet. CreatorGet01 is used only by the _IMsoDispObj view.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> t0 = this.CreatorGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubDelegate = this.CreatorGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, int>(this, "Microsoft.Office.Core._CommandBars.get_Creator");
@@ -566,10 +566,10 @@ namespace Microsoft.Office.Core.Fakes
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observed);
                 }
                 // Reads CreatorGet01 only.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> t0 = this.CreatorGet01;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stubDelegate = this.CreatorGet01;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The behavior key differs from the _CommandBars one, so each view can have its
@@ -592,10 +592,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisableAskAQuestionDropdown", true, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> t0 = this.DisableAskAQuestionDropdownGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.DisableAskAQuestionDropdownGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.get_DisableAskAQuestionDropdown");
@@ -611,10 +611,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisableAskAQuestionDropdown", false, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> t0 = this.DisableAskAQuestionDropdownSetBoolean;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubDelegate = this.DisableAskAQuestionDropdownSetBoolean;
+                if ((stubDelegate != null))
                 {
-                    t0(value);
+                    stubDelegate(value);
                     // Skips VoidResult once a setter exists, whether the test supplied it or the
                     // attach step did.
                     return;
@@ -637,10 +637,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisableCustomize", true, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> t0 = this.DisableCustomizeGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.DisableCustomizeGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.get_DisableCustomize");
@@ -656,10 +656,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisableCustomize", false, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> t0 = this.DisableCustomizeSetBoolean;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubDelegate = this.DisableCustomizeSetBoolean;
+                if ((stubDelegate != null))
                 {
-                    t0(value);
+                    stubDelegate(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -680,10 +680,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisplayFonts", true, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> t0 = this.DisplayFontsGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.DisplayFontsGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.get_DisplayFonts");
@@ -699,10 +699,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisplayFonts", false, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> t0 = this.DisplayFontsSetBoolean;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubDelegate = this.DisplayFontsSetBoolean;
+                if ((stubDelegate != null))
                 {
-                    t0(value);
+                    stubDelegate(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -722,10 +722,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisplayKeysInTooltips", true, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> t0 = this.DisplayKeysInTooltipsGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.DisplayKeysInTooltipsGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.get_DisplayKeysInTooltips");
@@ -740,10 +740,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisplayKeysInTooltips", false, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> t0 = this.DisplayKeysInTooltipsSetBoolean;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubDelegate = this.DisplayKeysInTooltipsSetBoolean;
+                if ((stubDelegate != null))
                 {
-                    t0(value);
+                    stubDelegate(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -763,10 +763,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisplayTooltips", true, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> t0 = this.DisplayTooltipsGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.DisplayTooltipsGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.get_DisplayTooltips");
@@ -782,10 +782,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "DisplayTooltips", false, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> t0 = this.DisplayTooltipsSetBoolean;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubDelegate = this.DisplayTooltipsSetBoolean;
+                if ((stubDelegate != null))
                 {
-                    t0(value);
+                    stubDelegate(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -810,12 +810,12 @@ namespace Microsoft.Office.Core.Fakes
                 // The index object is passed to the observer as given, before any lookup.
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, Index);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.CommandBar> t0 = this.ItemGetObject;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::Microsoft.Office.Core.CommandBar> stubDelegate = this.ItemGetObject;
+            if ((stubDelegate != null))
             {
                 // ItemGetObject receives the raw index. Any meaning of a string name versus a
                 // number is left to the test's delegate.
-                return t0(Index);
+                return stubDelegate(Index);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Without a delegate, the result comes from the behavior regardless of the index
@@ -835,10 +835,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "LargeButtons", true, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> t0 = this.LargeButtonsGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> stubDelegate = this.LargeButtonsGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.get_LargeButtons");
@@ -853,10 +853,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core._CommandBars), "LargeButtons", false, typeof(bool))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> t0 = this.LargeButtonsSetBoolean;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> stubDelegate = this.LargeButtonsSetBoolean;
+                if ((stubDelegate != null))
                 {
-                    t0(value);
+                    stubDelegate(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -878,10 +878,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMenuAnimation> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMenuAnimation>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMenuAnimation>), this, typeof(global::Microsoft.Office.Core._CommandBars), "MenuAnimationStyle", true, typeof(global::Microsoft.Office.Core.MsoMenuAnimation))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMenuAnimation> t0 = this.MenuAnimationStyleGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoMenuAnimation> stubDelegate = this.MenuAnimationStyleGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, global::Microsoft.Office.Core.MsoMenuAnimation>(this, "Microsoft.Office.Core._CommandBars.get_MenuAnimationStyle");
@@ -896,12 +896,12 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoMenuAnimation> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoMenuAnimation>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoMenuAnimation>), this, typeof(global::Microsoft.Office.Core._CommandBars), "MenuAnimationStyle", false, typeof(global::Microsoft.Office.Core.MsoMenuAnimation))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoMenuAnimation> t0 = this.MenuAnimationStyleSetMsoMenuAnimation;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoMenuAnimation> stubDelegate = this.MenuAnimationStyleSetMsoMenuAnimation;
+                if ((stubDelegate != null))
                 {
                     // Stores into the holder when backing was attached. Otherwise the value goes
                     // to the test's own setter.
-                    t0(value);
+                    stubDelegate(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -929,12 +929,12 @@ namespace Microsoft.Office.Core.Fakes
                 // consulted.
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBar> t0 = this.AddObjectObjectObjectObject;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBar> stubDelegate = this.AddObjectObjectObjectObject;
+            if ((stubDelegate != null))
             {
                 // The arguments are forwarded unchanged. Absent optional values arrive as whatever
                 // the caller passed.
-                return t0(Name, Position, MenuBar, Temporary);
+                return stubDelegate(Name, Position, MenuBar, Temporary);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, global::Microsoft.Office.Core.CommandBar>(this, "Microsoft.Office.Core._CommandBars.Add");
@@ -958,12 +958,12 @@ namespace Microsoft.Office.Core.Fakes
                         TbtrProtection};
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, object, global::Microsoft.Office.Core.CommandBar> t0 = this.AddExObjectObjectObjectObjectObject;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, object, global::Microsoft.Office.Core.CommandBar> stubDelegate = this.AddExObjectObjectObjectObjectObject;
+            if ((stubDelegate != null))
             {
                 // The result of the delegate is returned without checks. A null return reaches the
                 // caller as null.
-                return t0(TbidOrName, Position, MenuBar, Temporary, TbtrProtection);
+                return stubDelegate(TbidOrName, Position, MenuBar, Temporary, TbtrProtection);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Without a delegate, the command bar returned comes from the behavior under the AddEx
@@ -984,10 +984,10 @@ namespace Microsoft.Office.Core.Fakes
                 // A single argument is passed directly, without an array.
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, hwnd);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> t0 = this.CommitRenderingTransactionInt32;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stubDelegate = this.CommitRenderingTransactionInt32;
+            if ((stubDelegate != null))
             {
-                t0(hwnd);
+                stubDelegate(hwnd);
                 // Returning here keeps the behavior from also being consulted after the delegate
                 // ran.
                 return;
@@ -1009,10 +1009,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::Microsoft.Office.Core._CommandBars)(this)).ExecuteMso);
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, idMso);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> t0 = this.ExecuteMsoString;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> stubDelegate = this.ExecuteMsoString;
+            if ((stubDelegate != null))
             {
-                t0(idMso);
+                stubDelegate(idMso);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1036,12 +1036,12 @@ namespace Microsoft.Office.Core.Fakes
                         Visible};
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControl> t0 = this.FindControlObjectObjectObjectObject;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControl> stubDelegate = this.FindControlObjectObjectObjectObject;
+            if ((stubDelegate != null))
             {
                 // FindControl and FindControls have separate delegates, so stubbing one does not
                 // feed the other.
-                return t0(Type, Id, Tag, Visible);
+                return stubDelegate(Type, Id, Tag, Visible);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, global::Microsoft.Office.Core.CommandBarControl>(this, "Microsoft.Office.Core._CommandBars.FindControl");
@@ -1061,12 +1061,12 @@ namespace Microsoft.Office.Core.Fakes
                         Visible};
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControls> t0 = this.FindControlsObjectObjectObjectObject;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object, object, global::Microsoft.Office.Core.CommandBarControls> stubDelegate = this.FindControlsObjectObjectObjectObject;
+            if ((stubDelegate != null))
             {
                 // The returned collection comes only from the delegate. Nothing links it to
                 // FindControl's result.
-                return t0(Type, Id, Tag, Visible);
+                return stubDelegate(Type, Id, Tag, Visible);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, global::Microsoft.Office.Core.CommandBarControls>(this, "Microsoft.Office.Core._CommandBars.FindControls");
@@ -1084,10 +1084,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Microsoft.Office.Core._CommandBars)(this)).GetEnabledMso);
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, idMso);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> t0 = this.GetEnabledMsoString;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> stubDelegate = this.GetEnabledMsoString;
+            if ((stubDelegate != null))
             {
-                return t0(idMso);
+                return stubDelegate(idMso);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.GetEnabledMso");
@@ -1109,12 +1109,12 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Here this.GetEnumerator is the delegate field, not a method call. Explicit
             // implementation is what makes the two names coexist.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> t0 = this.GetEnumerator;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> stubDelegate = this.GetEnumerator;
+            if ((stubDelegate != null))
             {
                 // The returned enumerator is not checked against Count or Item. Any mismatch comes
                 // from the test's own setup.
-                return t0();
+                return stubDelegate();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The default enumerator depends on the behavior. Nothing here produces items from
@@ -1136,12 +1136,12 @@ namespace Microsoft.Office.Core.Fakes
                         Height};
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, global::stdole.IPictureDisp> t0 = this.GetImageMsoStringInt32Int32;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, int, global::stdole.IPictureDisp> stubDelegate = this.GetImageMsoStringInt32Int32;
+            if ((stubDelegate != null))
             {
                 // Width and Height go through unchanged. Zero or negative sizes are not rejected
                 // here.
-                return t0(idMso, Width, Height);
+                return stubDelegate(idMso, Width, Height);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, global::stdole.IPictureDisp>(this, "Microsoft.Office.Core._CommandBars.GetImageMso");
@@ -1158,10 +1158,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(((global::Microsoft.Office.Core._CommandBars)(this)).GetLabelMso);
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, idMso);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> t0 = this.GetLabelMsoString;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> stubDelegate = this.GetLabelMsoString;
+            if ((stubDelegate != null))
             {
-                return t0(idMso);
+                return stubDelegate(idMso);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // With no delegate, the string result, null included, is whatever the behavior yields.
@@ -1180,10 +1180,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Microsoft.Office.Core._CommandBars)(this)).GetPressedMso);
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, idMso);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> t0 = this.GetPressedMsoString;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> stubDelegate = this.GetPressedMsoString;
+            if ((stubDelegate != null))
             {
-                return t0(idMso);
+                return stubDelegate(idMso);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.GetPressedMso");
@@ -1200,10 +1200,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(((global::Microsoft.Office.Core._CommandBars)(this)).GetScreentipMso);
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, idMso);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> t0 = this.GetScreentipMsoString;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> stubDelegate = this.GetScreentipMsoString;
+            if ((stubDelegate != null))
             {
-                return t0(idMso);
+                return stubDelegate(idMso);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, string>(this, "Microsoft.Office.Core._CommandBars.GetScreentipMso");
@@ -1220,10 +1220,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string>(((global::Microsoft.Office.Core._CommandBars)(this)).GetSupertipMso);
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, idMso);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> t0 = this.GetSupertipMsoString;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string> stubDelegate = this.GetSupertipMsoString;
+            if ((stubDelegate != null))
             {
-                return t0(idMso);
+                return stubDelegate(idMso);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, string>(this, "Microsoft.Office.Core._CommandBars.GetSupertipMso");
@@ -1241,10 +1241,10 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool>(((global::Microsoft.Office.Core._CommandBars)(this)).GetVisibleMso);
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, idMso);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> t0 = this.GetVisibleMsoString;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool> stubDelegate = this.GetVisibleMsoString;
+            if ((stubDelegate != null))
             {
-                return t0(idMso);
+                return stubDelegate(idMso);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, bool>(this, "Microsoft.Office.Core._CommandBars.GetVisibleMso");
@@ -1263,10 +1263,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Reads the delegate field named ReleaseFocus, not the interface method, so this is
             // not a recursive call.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action t0 = this.ReleaseFocus;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action stubDelegate = this.ReleaseFocus;
+            if ((stubDelegate != null))
             {
-                t0();
+                stubDelegate();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1292,12 +1292,12 @@ namespace Microsoft.Office.Core.Fakes
                         default(string)};
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> t0 = this.IdsStringGetInt32StringOut;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> stubDelegate = this.IdsStringGetInt32StringOut;
+            if ((stubDelegate != null))
             {
                 // Assignment of the out string is left entirely to the delegate. The C# compiler
                 // enforces that for the out parameter.
-                return t0(ids, out pbstrName);
+                return stubDelegate(ids, out pbstrName);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Fills the out string from the behavior first, so pbstrName is assigned even when
@@ -1323,11 +1323,11 @@ namespace Microsoft.Office.Core.Fakes
                         default(string)};
                 stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed, arguments);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> t0 = this.TmcGetNameGetInt32StringOut;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, int> stubDelegate = this.TmcGetNameGetInt32StringOut;
+            if ((stubDelegate != null))
             {
                 // The delegate must set pbstrName. Its int result is returned unchanged.
-                return t0(tmc, out pbstrName);
+                return stubDelegate(tmc, out pbstrName);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // Assigns the out string before asking for the result, so every path leaves pbstrName
@@ -1350,10 +1350,10 @@ namespace Microsoft.Office.Core.Fakes
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._CommandBars), "Parent", true, typeof(object))));
                     stubObserver.Enter(typeof(global::Microsoft.Office.Core._CommandBars), observed);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> t0 = this.ParentGet;
-                if ((t0 != null))
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stubDelegate = this.ParentGet;
+                if ((stubDelegate != null))
                 {
-                    return t0();
+                    return stubDelegate();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return stubBehavior.Result<global::Microsoft.Office.Core.Fakes.Stub_CommandBars, object>(this, "Microsoft.Office.Core._CommandBars.get_Parent");
@@ -1379,10 +1379,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Only GetEnumerator01 is checked here. A test that sets only GetEnumerator still gets
             // the behavior's result on this path.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> t0 = this.GetEnumerator01;
-            if ((t0 != null))
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> stubDelegate = this.GetEnumerator01;
+            if ((stubDelegate != null))
             {
-                return t0();
+                return stubDelegate();
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The behavior key is System.Collections.IEnumerable.GetEnumerator, so its default can
