@@ -253,20 +253,20 @@ namespace Microsoft.Office.Core.Fakes {
                 // implementation of Application has its own delegate slot, so a delegate assigned
                 // to ApplicationGet has no effect when the stub is called through
                 // _IMsoOleAccDispObj.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> f = this.ApplicationGet02;
-                if ((f != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet02;
+                if ((getter != null)) {
                     // A delegate the test has assigned always wins over the configured default
                     // behaviour. Whatever it returns, including null, is passed straight back to
                     // the caller.
-                    return f();
+                    return getter();
                 }
                 // The behaviour is read only when no delegate is set, so it decides the result
                 // only for members the test did not replace.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The member name passed here is qualified with the interface and uses the get_
                 // accessor form. A behaviour that tells members apart by name sees three distinct
                 // Application getters, one per interface.
-                return ((object)(b.Result<Stub_CommandBarComboBox, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Application")));
+                return behavior.Result<Stub_CommandBarComboBox, object>(this, "Microsoft.Office.Core._IMsoOleAccDispObj.get_Application");
             }
         }
         
@@ -284,15 +284,15 @@ namespace Microsoft.Office.Core.Fakes {
                 // _CommandBarComboBox. The other two are bound to the other interfaces, so a test
                 // that reaches the stub through more than one interface has to set each slot it
                 // uses.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> f = this.ApplicationGet;
-                if ((f != null)) {
-                    return f();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet;
+                if ((getter != null)) {
+                    return getter();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The name here differs from the other two Application getters only by its
                 // interface prefix. This keeps the three views apart in any behaviour that matches
                 // on names.
-                return ((object)(b.Result<Stub_CommandBarComboBox, object>(this, "Microsoft.Office.Core._CommandBarComboBox.get_Application")));
+                return behavior.Result<Stub_CommandBarComboBox, object>(this, "Microsoft.Office.Core._CommandBarComboBox.get_Application");
             }
         }
         
@@ -307,14 +307,14 @@ namespace Microsoft.Office.Core.Fakes {
                 // This getter reads ApplicationGet01. A test that reaches the stub through
                 // CommandBarControl must set this field. Setting ApplicationGet or
                 // ApplicationGet02 leaves this view on the default behaviour.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> f = this.ApplicationGet01;
-                if ((f != null)) {
-                    return f();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> getter = this.ApplicationGet01;
+                if ((getter != null)) {
+                    return getter();
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior b = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // Falls back to the instance behaviour, keyed by the CommandBarControl form of the
                 // getter name.
-                return ((object)(b.Result<Stub_CommandBarComboBox, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Application")));
+                return behavior.Result<Stub_CommandBarComboBox, object>(this, "Microsoft.Office.Core.CommandBarControl.get_Application");
             }
         }
         
