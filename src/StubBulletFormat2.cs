@@ -32,23 +32,23 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The observer is told about the call before the delegate or the behaviour runs.
                 // The call is recorded even when the user delegate or the behaviour throws.
-                var observer_3 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_3 != null){
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
                     // Passing true binds the getter of the property on _IMsoDispObj. This is the
                     // accessor the observer records, not the one on BulletFormat2.
-                    var delegate_3 = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), (object)this, (Type)typeof(_IMsoDispObj), "Application", true, (Type)typeof(object));
-                    observer_3.Enter((Type)typeof(_IMsoDispObj), delegate_3);
+                    var observed = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), (object)this, (Type)typeof(_IMsoDispObj), "Application", true, (Type)typeof(object));
+                    observer.Enter((Type)typeof(_IMsoDispObj), observed);
                 }
                 // The field is copied to a local before the null check. If another thread clears
                 // the field between the check and the call, the call still uses a non-null
                 // delegate.
-                var del_3 = ApplicationGet01;
-                if ((object)del_3 != null)
-                    return del_3();
-                var behavior_3 = ((IStub)this).InstanceBehavior;
+                var del = ApplicationGet01;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
                 // The string names the interface accessor. The behaviour uses it to report or
                 // resolve the call, so it must stay in step with the member it stands for.
-                return (global::System.Object)behavior_3.Result<StubBulletFormat2, global::System.Object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                return (global::System.Object)behavior.Result<StubBulletFormat2, global::System.Object>(this, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
 
@@ -66,18 +66,18 @@ namespace Microsoft.Office.Core.Fakes
                 // This property has the same name as _IMsoDispObj.Application, but it is a
                 // separate explicit implementation. Reading through a BulletFormat2 reference uses
                 // ApplicationGet, never ApplicationGet01.
-                var observer_2 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_2 != null){
-                    var delegate_2 = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), (object)this, (Type)typeof(BulletFormat2), "Application", true, (Type)typeof(object));
-                    observer_2.Enter((Type)typeof(BulletFormat2), delegate_2);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), (object)this, (Type)typeof(BulletFormat2), "Application", true, (Type)typeof(object));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
                 // Setting ApplicationGet01 has no effect here. Each interface view of Application
                 // needs its own delegate.
-                var del_2 = ApplicationGet;
-                if ((object)del_2 != null)
-                    return del_2();
-                var behavior_2 = ((IStub)this).InstanceBehavior;
-                return (global::System.Object)behavior_2.Result<StubBulletFormat2, global::System.Object>(this, "Microsoft.Office.Core.BulletFormat2.get_Application");
+                var del = ApplicationGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Object)behavior.Result<StubBulletFormat2, global::System.Object>(this, "Microsoft.Office.Core.BulletFormat2.get_Application");
             }
         }
 
@@ -92,16 +92,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             // Both delegates must still be null for this to run. So a delegate the test set itself
             // is never overwritten, even if the behaviour could supply a value.
-            var behavior_5 = ((IStub)this).InstanceBehavior;
-            int value_5;
+            var behavior = ((IStub)this).InstanceBehavior;
+            int value;
             // Only one holder is created, and both the getter and the setter use it. A value
             // written through the property is therefore the value read back. If the test set just
             // one of the two delegates, nothing is attached, and the other accessor keeps going to
             // the behaviour.
-            if (((object)CharacterSetInt32) == null && (((object)CharacterGet) == null) && behavior_5.TryGetValue<int>((object)this, out value_5)) {
-                var holder_5 = new StubValueHolder<int>(value_5);
-                CharacterGet = holder_5.GetGetter();
-                CharacterSetInt32 = holder_5.GetSetter();
+            if (((object)CharacterSetInt32) == null && (((object)CharacterGet) == null) && behavior.TryGetValue<int>((object)this, out value)) {
+                var holder = new StubValueHolder<int>(value);
+                CharacterGet = holder.GetGetter();
+                CharacterSetInt32 = holder.GetSetter();
             }
         }
 
@@ -120,40 +120,40 @@ namespace Microsoft.Office.Core.Fakes
                 // a behaviour assigned after construction still decides the backing field. Once
                 // both delegates are set, later calls skip the attach.
                 AttachBackingFieldToCharacter();
-                var observer_5 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_5 != null){
-                    var delegate_5 = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "Character", true, (Type)typeof(int));
-                    observer_5.Enter((Type)typeof(BulletFormat2), delegate_5);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "Character", true, (Type)typeof(int));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_5 = CharacterGet;
-                if ((object)del_5 != null)
-                    return del_5();
-                var behavior_5 = ((IStub)this).InstanceBehavior;
-                return (global::System.Int32)behavior_5.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_Character");
+                var del = CharacterGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Int32)behavior.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_Character");
             }
             set
             {
                 // The setter attaches too, so writing before any read still stores into the shared
                 // holder and does not go to the behaviour.
                 AttachBackingFieldToCharacter();
-                var observer_6 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_6 != null){
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
                     // Passing false binds the setter. The value is passed on so the observer sees
                     // the argument that was written.
-                    var delegate_6 = (FakesDelegates.Action<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<int>), (object)this, (Type)typeof(BulletFormat2), "Character", false, (Type)typeof(int));
-                    observer_6.Enter((Type)typeof(BulletFormat2), delegate_6, value);
+                    var observed = (FakesDelegates.Action<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<int>), (object)this, (Type)typeof(BulletFormat2), "Character", false, (Type)typeof(int));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
                 // A user setter replaces the behaviour completely. The return stops VoidResult
                 // from also being called.
-                var del_6 = CharacterSetInt32;
-                if ((object)del_6 != null) {
-                    del_6(value);
+                var del = CharacterSetInt32;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_6 = ((IStub)this).InstanceBehavior;
+                var behavior = ((IStub)this).InstanceBehavior;
                 // With no setter delegate, the write is handed to the behaviour. Whether that
                 // stores the value, ignores it or throws depends on the behaviour.
-                behavior_6.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Character");
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Character");
             }
         }
         #endregion
@@ -165,18 +165,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var observer_4 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_4 != null){
-                    var delegate_4 = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(_IMsoDispObj), "Creator", true, (Type)typeof(int));
-                    observer_4.Enter((Type)typeof(_IMsoDispObj), delegate_4);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(_IMsoDispObj), "Creator", true, (Type)typeof(int));
+                    observer.Enter((Type)typeof(_IMsoDispObj), observed);
                 }
                 // The _IMsoDispObj view of Creator reads CreatorGet01. The BulletFormat2 view
                 // reads CreatorGet, so a test that sets one does not get the other.
-                var del_4 = CreatorGet01;
-                if ((object)del_4 != null)
-                    return del_4();
-                var behavior_4 = ((IStub)this).InstanceBehavior;
-                return (global::System.Int32)behavior_4.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                var del = CreatorGet01;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Int32)behavior.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
 
@@ -191,16 +191,16 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var observer_3 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_3 != null){
-                    var delegate_3 = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "Creator", true, (Type)typeof(int));
-                    observer_3.Enter((Type)typeof(BulletFormat2), delegate_3);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "Creator", true, (Type)typeof(int));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_3 = CreatorGet;
-                if ((object)del_3 != null)
-                    return del_3();
-                var behavior_3 = ((IStub)this).InstanceBehavior;
-                return (global::System.Int32)behavior_3.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_Creator");
+                var del = CreatorGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Int32)behavior.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_Creator");
             }
         }
 
@@ -215,18 +215,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var observer_0 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_0 != null){
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
                     // Font has no setter and no backing-field attach. Without FontGet, every read
                     // goes to the behaviour.
-                    var delegate_0 = (FakesDelegates.Func<global::Microsoft.Office.Core.Font2>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.Font2>), (object)this, (Type)typeof(BulletFormat2), "Font", true, (Type)typeof(global::Microsoft.Office.Core.Font2));
-                    observer_0.Enter((Type)typeof(BulletFormat2), delegate_0);
+                    var observed = (FakesDelegates.Func<global::Microsoft.Office.Core.Font2>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.Font2>), (object)this, (Type)typeof(BulletFormat2), "Font", true, (Type)typeof(global::Microsoft.Office.Core.Font2));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_0 = FontGet;
-                if ((object)del_0 != null)
-                    return del_0();
-                var behavior_0 = ((IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.Font2)behavior_0.Result<StubBulletFormat2, global::Microsoft.Office.Core.Font2>(this, "Microsoft.Office.Core.BulletFormat2.get_Font");
+                var del = FontGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.Font2)behavior.Result<StubBulletFormat2, global::Microsoft.Office.Core.Font2>(this, "Microsoft.Office.Core.BulletFormat2.get_Font");
             }
         }
 
@@ -241,22 +241,22 @@ namespace Microsoft.Office.Core.Fakes
         {
             // Picture is a method, not a property. The observer gets a delegate bound straight to
             // the interface method, not one made through BindProperty.
-            var behavior_1 = ((IStubObservable)this).InstanceObserver;
-            if ((object)behavior_1 != null){
-                var delegate_1 = new FakesDelegates.Action<string>(((BulletFormat2)this).Picture);
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null){
+                var observed = new FakesDelegates.Action<string>(((BulletFormat2)this).Picture);
                 // FileName is passed on as given, null included. The stub does not check it.
-                behavior_1.Enter((Type)typeof(BulletFormat2), delegate_1, FileName);
+                observer.Enter((Type)typeof(BulletFormat2), observed, FileName);
             }
-            var del_1 = PictureString;
+            var del = PictureString;
             // When PictureString is set, it alone handles the call, and the behaviour is not
             // consulted.
-            if ((object)del_1 != null) {
-                del_1(FileName);
+            if ((object)del != null) {
+                del(FileName);
                 return;
             }
-            var behavior_2 = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             // Without PictureString, the behaviour decides what Picture does.
-            behavior_2.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.Picture");
+            behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.Picture");
         }
 
         /// <summary>Sets the stub of BulletFormat2.Picture(String FileName)</summary>
@@ -272,16 +272,16 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Number is read-only, so nothing is attached. NumberGet or the behaviour decides
                 // every read.
-                var observer_6 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_6 != null){
-                    var delegate_6 = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "Number", true, (Type)typeof(int));
-                    observer_6.Enter((Type)typeof(BulletFormat2), delegate_6);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "Number", true, (Type)typeof(int));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_6 = NumberGet;
-                if ((object)del_6 != null)
-                    return del_6();
-                var behavior_6 = ((IStub)this).InstanceBehavior;
-                return (global::System.Int32)behavior_6.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_Number");
+                var del = NumberGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Int32)behavior.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_Number");
             }
         }
 
@@ -298,16 +298,16 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // Parent is read-only and has no backing field. Each read is reported and then
                 // goes to ParentGet or the behaviour.
-                var observer_0 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_0 != null){
-                    var delegate_0 = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), (object)this, (Type)typeof(BulletFormat2), "Parent", true, (Type)typeof(object));
-                    observer_0.Enter((Type)typeof(BulletFormat2), delegate_0);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<object>), (object)this, (Type)typeof(BulletFormat2), "Parent", true, (Type)typeof(object));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_0 = ParentGet;
-                if ((object)del_0 != null)
-                    return del_0();
-                var behavior_0 = ((IStub)this).InstanceBehavior;
-                return (global::System.Object)behavior_0.Result<StubBulletFormat2, global::System.Object>(this, "Microsoft.Office.Core.BulletFormat2.get_Parent");
+                var del = ParentGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Object)behavior.Result<StubBulletFormat2, global::System.Object>(this, "Microsoft.Office.Core.BulletFormat2.get_Parent");
             }
         }
 
@@ -320,14 +320,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubBulletFormat2.Microsoft.Office.Core.BulletFormat2.RelativeSize" /> as a property using a field. The stub behavior must be set using <code>Fakes.StubsContext.Create()</code>, <code>BehaveAs</code> method to attach the delegates.</summary>
         public void AttachBackingFieldToRelativeSize()
         {
-            var behavior_4 = ((IStub)this).InstanceBehavior;
-            float value_4;
+            var behavior = ((IStub)this).InstanceBehavior;
+            float value;
             // The backing value is a float taken from the behaviour. The same rule applies: it is
             // attached only when both RelativeSize delegates are null.
-            if (((object)RelativeSizeSetSingle) == null && (((object)RelativeSizeGet) == null) && behavior_4.TryGetValue<float>((object)this, out value_4)) {
-                var holder_4 = new StubValueHolder<float>(value_4);
-                RelativeSizeGet = holder_4.GetGetter();
-                RelativeSizeSetSingle = holder_4.GetSetter();
+            if (((object)RelativeSizeSetSingle) == null && (((object)RelativeSizeGet) == null) && behavior.TryGetValue<float>((object)this, out value)) {
+                var holder = new StubValueHolder<float>(value);
+                RelativeSizeGet = holder.GetGetter();
+                RelativeSizeSetSingle = holder.GetSetter();
             }
         }
 
@@ -344,33 +344,33 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // This attaches on first read, so a later write and read share one stored float.
                 AttachBackingFieldToRelativeSize();
-                var observer_4 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_4 != null){
-                    var delegate_4 = (FakesDelegates.Func<float>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<float>), (object)this, (Type)typeof(BulletFormat2), "RelativeSize", true, (Type)typeof(float));
-                    observer_4.Enter((Type)typeof(BulletFormat2), delegate_4);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<float>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<float>), (object)this, (Type)typeof(BulletFormat2), "RelativeSize", true, (Type)typeof(float));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_4 = RelativeSizeGet;
-                if ((object)del_4 != null)
-                    return del_4();
-                var behavior_4 = ((IStub)this).InstanceBehavior;
-                return (global::System.Single)behavior_4.Result<StubBulletFormat2, global::System.Single>(this, "Microsoft.Office.Core.BulletFormat2.get_RelativeSize");
+                var del = RelativeSizeGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Single)behavior.Result<StubBulletFormat2, global::System.Single>(this, "Microsoft.Office.Core.BulletFormat2.get_RelativeSize");
             }
             set
             {
                 // A write before any read also attaches first, so the value lands in the holder.
                 AttachBackingFieldToRelativeSize();
-                var observer_5 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_5 != null){
-                    var delegate_5 = (FakesDelegates.Action<float>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<float>), (object)this, (Type)typeof(BulletFormat2), "RelativeSize", false, (Type)typeof(float));
-                    observer_5.Enter((Type)typeof(BulletFormat2), delegate_5, value);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Action<float>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<float>), (object)this, (Type)typeof(BulletFormat2), "RelativeSize", false, (Type)typeof(float));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
-                var del_5 = RelativeSizeSetSingle;
-                if ((object)del_5 != null) {
-                    del_5(value);
+                var del = RelativeSizeSetSingle;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_5 = ((IStub)this).InstanceBehavior;
-                behavior_5.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_RelativeSize");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_RelativeSize");
             }
         }
         #endregion
@@ -380,14 +380,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubBulletFormat2.Microsoft.Office.Core.BulletFormat2.StartValue" /> as a property using a field. The stub behavior must be set using <code>Fakes.StubsContext.Create()</code>, <code>BehaveAs</code> method to attach the delegates.</summary>
         public void AttachBackingFieldToStartValue()
         {
-            var behavior_3 = ((IStub)this).InstanceBehavior;
-            int value_3;
+            var behavior = ((IStub)this).InstanceBehavior;
+            int value;
             // StartValue follows the same rule. The holder is created only when neither StartValue
             // delegate is set and the behaviour supplies an int.
-            if (((object)StartValueSetInt32) == null && (((object)StartValueGet) == null) && behavior_3.TryGetValue<int>((object)this, out value_3)) {
-                var holder_3 = new StubValueHolder<int>(value_3);
-                StartValueGet = holder_3.GetGetter();
-                StartValueSetInt32 = holder_3.GetSetter();
+            if (((object)StartValueSetInt32) == null && (((object)StartValueGet) == null) && behavior.TryGetValue<int>((object)this, out value)) {
+                var holder = new StubValueHolder<int>(value);
+                StartValueGet = holder.GetGetter();
+                StartValueSetInt32 = holder.GetSetter();
             }
         }
 
@@ -405,34 +405,34 @@ namespace Microsoft.Office.Core.Fakes
                 // This attaches on each access. After the first success, the check fails quickly
                 // because both delegates are set.
                 AttachBackingFieldToStartValue();
-                var observer_3 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_3 != null){
-                    var delegate_3 = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "StartValue", true, (Type)typeof(int));
-                    observer_3.Enter((Type)typeof(BulletFormat2), delegate_3);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<int>), (object)this, (Type)typeof(BulletFormat2), "StartValue", true, (Type)typeof(int));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_3 = StartValueGet;
-                if ((object)del_3 != null)
-                    return del_3();
-                var behavior_3 = ((IStub)this).InstanceBehavior;
-                return (global::System.Int32)behavior_3.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_StartValue");
+                var del = StartValueGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::System.Int32)behavior.Result<StubBulletFormat2, global::System.Int32>(this, "Microsoft.Office.Core.BulletFormat2.get_StartValue");
             }
             set
             {
                 // The setter attaches before notifying, so the stored value and the recorded write
                 // concern the same accessor.
                 AttachBackingFieldToStartValue();
-                var observer_4 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_4 != null){
-                    var delegate_4 = (FakesDelegates.Action<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<int>), (object)this, (Type)typeof(BulletFormat2), "StartValue", false, (Type)typeof(int));
-                    observer_4.Enter((Type)typeof(BulletFormat2), delegate_4, value);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Action<int>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<int>), (object)this, (Type)typeof(BulletFormat2), "StartValue", false, (Type)typeof(int));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
-                var del_4 = StartValueSetInt32;
-                if ((object)del_4 != null) {
-                    del_4(value);
+                var del = StartValueSetInt32;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_4 = ((IStub)this).InstanceBehavior;
-                behavior_4.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_StartValue");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_StartValue");
             }
         }
         #endregion
@@ -442,14 +442,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubBulletFormat2.Microsoft.Office.Core.BulletFormat2.Style" /> as a property using a field. The stub behavior must be set using <code>Fakes.StubsContext.Create()</code>, <code>BehaveAs</code> method to attach the delegates.</summary>
         public void AttachBackingFieldToStyle()
         {
-            var behavior_2 = ((IStub)this).InstanceBehavior;
-            global::Microsoft.Office.Core.MsoNumberedBulletStyle value_2;
+            var behavior = ((IStub)this).InstanceBehavior;
+            global::Microsoft.Office.Core.MsoNumberedBulletStyle value;
             // The behaviour must supply an MsoNumberedBulletStyle. If TryGetValue fails, Style
             // keeps falling back to the behaviour on every access.
-            if (((object)StyleSetMsoNumberedBulletStyle) == null && (((object)StyleGet) == null) && behavior_2.TryGetValue<global::Microsoft.Office.Core.MsoNumberedBulletStyle>((object)this, out value_2)) {
-                var holder_2 = new StubValueHolder<global::Microsoft.Office.Core.MsoNumberedBulletStyle>(value_2);
-                StyleGet = holder_2.GetGetter();
-                StyleSetMsoNumberedBulletStyle = holder_2.GetSetter();
+            if (((object)StyleSetMsoNumberedBulletStyle) == null && (((object)StyleGet) == null) && behavior.TryGetValue<global::Microsoft.Office.Core.MsoNumberedBulletStyle>((object)this, out value)) {
+                var holder = new StubValueHolder<global::Microsoft.Office.Core.MsoNumberedBulletStyle>(value);
+                StyleGet = holder.GetGetter();
+                StyleSetMsoNumberedBulletStyle = holder.GetSetter();
             }
         }
 
@@ -467,34 +467,34 @@ namespace Microsoft.Office.Core.Fakes
                 // Attaching first lets a behaviour-supplied style become a settable field the
                 // first time Style is used.
                 AttachBackingFieldToStyle();
-                var observer_1 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_1 != null){
-                    var delegate_1 = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoNumberedBulletStyle>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoNumberedBulletStyle>), (object)this, (Type)typeof(BulletFormat2), "Style", true, (Type)typeof(global::Microsoft.Office.Core.MsoNumberedBulletStyle));
-                    observer_1.Enter((Type)typeof(BulletFormat2), delegate_1);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoNumberedBulletStyle>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoNumberedBulletStyle>), (object)this, (Type)typeof(BulletFormat2), "Style", true, (Type)typeof(global::Microsoft.Office.Core.MsoNumberedBulletStyle));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_1 = StyleGet;
-                if ((object)del_1 != null)
-                    return del_1();
-                var behavior_1 = ((IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.MsoNumberedBulletStyle)behavior_1.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoNumberedBulletStyle>(this, "Microsoft.Office.Core.BulletFormat2.get_Style");
+                var del = StyleGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.MsoNumberedBulletStyle)behavior.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoNumberedBulletStyle>(this, "Microsoft.Office.Core.BulletFormat2.get_Style");
             }
             set
             {
                 // The write goes to the holder once attached. Without it, the write goes to
                 // StyleSetMsoNumberedBulletStyle or the behaviour.
                 AttachBackingFieldToStyle();
-                var observer_2 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_2 != null){
-                    var delegate_2 = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoNumberedBulletStyle>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoNumberedBulletStyle>), (object)this, (Type)typeof(BulletFormat2), "Style", false, (Type)typeof(global::Microsoft.Office.Core.MsoNumberedBulletStyle));
-                    observer_2.Enter((Type)typeof(BulletFormat2), delegate_2, value);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoNumberedBulletStyle>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoNumberedBulletStyle>), (object)this, (Type)typeof(BulletFormat2), "Style", false, (Type)typeof(global::Microsoft.Office.Core.MsoNumberedBulletStyle));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
-                var del_2 = StyleSetMsoNumberedBulletStyle;
-                if ((object)del_2 != null) {
-                    del_2(value);
+                var del = StyleSetMsoNumberedBulletStyle;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_2 = ((IStub)this).InstanceBehavior;
-                behavior_2.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Style");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Style");
             }
         }
         #endregion
@@ -504,14 +504,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubBulletFormat2.Microsoft.Office.Core.BulletFormat2.Type" /> as a property using a field. The stub behavior must be set using <code>Fakes.StubsContext.Create()</code>, <code>BehaveAs</code> method to attach the delegates.</summary>
         public void AttachBackingFieldToType()
         {
-            var behavior_1 = ((IStub)this).InstanceBehavior;
-            global::Microsoft.Office.Core.MsoBulletType value_1;
+            var behavior = ((IStub)this).InstanceBehavior;
+            global::Microsoft.Office.Core.MsoBulletType value;
             // Type uses its own holder of MsoBulletType. It shares no state with Style or the
             // other properties.
-            if (((object)TypeSetMsoBulletType) == null && (((object)TypeGet) == null) && behavior_1.TryGetValue<global::Microsoft.Office.Core.MsoBulletType>((object)this, out value_1)) {
-                var holder_1 = new StubValueHolder<global::Microsoft.Office.Core.MsoBulletType>(value_1);
-                TypeGet = holder_1.GetGetter();
-                TypeSetMsoBulletType = holder_1.GetSetter();
+            if (((object)TypeSetMsoBulletType) == null && (((object)TypeGet) == null) && behavior.TryGetValue<global::Microsoft.Office.Core.MsoBulletType>((object)this, out value)) {
+                var holder = new StubValueHolder<global::Microsoft.Office.Core.MsoBulletType>(value);
+                TypeGet = holder.GetGetter();
+                TypeSetMsoBulletType = holder.GetSetter();
             }
         }
 
@@ -528,33 +528,33 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // This attaches on read so the get and set of Type stay paired on one value.
                 AttachBackingFieldToType();
-                var observer_7 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_7 != null){
-                    var delegate_7 = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoBulletType>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoBulletType>), (object)this, (Type)typeof(BulletFormat2), "Type", true, (Type)typeof(global::Microsoft.Office.Core.MsoBulletType));
-                    observer_7.Enter((Type)typeof(BulletFormat2), delegate_7);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoBulletType>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoBulletType>), (object)this, (Type)typeof(BulletFormat2), "Type", true, (Type)typeof(global::Microsoft.Office.Core.MsoBulletType));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_7 = TypeGet;
-                if ((object)del_7 != null)
-                    return del_7();
-                var behavior_7 = ((IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.MsoBulletType)behavior_7.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoBulletType>(this, "Microsoft.Office.Core.BulletFormat2.get_Type");
+                var del = TypeGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.MsoBulletType)behavior.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoBulletType>(this, "Microsoft.Office.Core.BulletFormat2.get_Type");
             }
             set
             {
                 // This attaches on write as well, so the order of first use does not matter.
                 AttachBackingFieldToType();
-                var observer_8 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_8 != null){
-                    var delegate_8 = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoBulletType>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoBulletType>), (object)this, (Type)typeof(BulletFormat2), "Type", false, (Type)typeof(global::Microsoft.Office.Core.MsoBulletType));
-                    observer_8.Enter((Type)typeof(BulletFormat2), delegate_8, value);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoBulletType>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoBulletType>), (object)this, (Type)typeof(BulletFormat2), "Type", false, (Type)typeof(global::Microsoft.Office.Core.MsoBulletType));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
-                var del_8 = TypeSetMsoBulletType;
-                if ((object)del_8 != null) {
-                    del_8(value);
+                var del = TypeSetMsoBulletType;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_8 = ((IStub)this).InstanceBehavior;
-                behavior_8.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Type");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Type");
             }
         }
         #endregion
@@ -564,14 +564,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubBulletFormat2.Microsoft.Office.Core.BulletFormat2.UseTextColor" /> as a property using a field. The stub behavior must be set using <code>Fakes.StubsContext.Create()</code>, <code>BehaveAs</code> method to attach the delegates.</summary>
         public void AttachBackingFieldToUseTextColor()
         {
-            var behavior_8 = ((IStub)this).InstanceBehavior;
-            global::Microsoft.Office.Core.MsoTriState value_8;
+            var behavior = ((IStub)this).InstanceBehavior;
+            global::Microsoft.Office.Core.MsoTriState value;
             // UseTextColor, UseTextFont and Visible are all MsoTriState, but each attach makes a
             // separate holder. Writing one never changes the others.
-            if (((object)UseTextColorSetMsoTriState) == null && (((object)UseTextColorGet) == null) && behavior_8.TryGetValue<global::Microsoft.Office.Core.MsoTriState>((object)this, out value_8)) {
-                var holder_8 = new StubValueHolder<global::Microsoft.Office.Core.MsoTriState>(value_8);
-                UseTextColorGet = holder_8.GetGetter();
-                UseTextColorSetMsoTriState = holder_8.GetSetter();
+            if (((object)UseTextColorSetMsoTriState) == null && (((object)UseTextColorGet) == null) && behavior.TryGetValue<global::Microsoft.Office.Core.MsoTriState>((object)this, out value)) {
+                var holder = new StubValueHolder<global::Microsoft.Office.Core.MsoTriState>(value);
+                UseTextColorGet = holder.GetGetter();
+                UseTextColorSetMsoTriState = holder.GetSetter();
             }
         }
 
@@ -589,34 +589,34 @@ namespace Microsoft.Office.Core.Fakes
                 // This attaches before observing, so a first read already comes from the holder
                 // when the behaviour supplies a value.
                 AttachBackingFieldToUseTextColor();
-                var observer_5 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_5 != null){
-                    var delegate_5 = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextColor", true, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
-                    observer_5.Enter((Type)typeof(BulletFormat2), delegate_5);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextColor", true, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_5 = UseTextColorGet;
-                if ((object)del_5 != null)
-                    return del_5();
-                var behavior_5 = ((IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.MsoTriState)behavior_5.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.BulletFormat2.get_UseTextColor");
+                var del = UseTextColorGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.MsoTriState)behavior.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.BulletFormat2.get_UseTextColor");
             }
             set
             {
                 // The setter attaches too. A write is stored and can be read back unless only one
                 // of the two delegates was set by the test.
                 AttachBackingFieldToUseTextColor();
-                var observer_6 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_6 != null){
-                    var delegate_6 = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextColor", false, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
-                    observer_6.Enter((Type)typeof(BulletFormat2), delegate_6, value);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextColor", false, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
-                var del_6 = UseTextColorSetMsoTriState;
-                if ((object)del_6 != null) {
-                    del_6(value);
+                var del = UseTextColorSetMsoTriState;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_6 = ((IStub)this).InstanceBehavior;
-                behavior_6.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_UseTextColor");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_UseTextColor");
             }
         }
         #endregion
@@ -626,14 +626,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubBulletFormat2.Microsoft.Office.Core.BulletFormat2.UseTextFont" /> as a property using a field. The stub behavior must be set using <code>Fakes.StubsContext.Create()</code>, <code>BehaveAs</code> method to attach the delegates.</summary>
         public void AttachBackingFieldToUseTextFont()
         {
-            var behavior_7 = ((IStub)this).InstanceBehavior;
-            global::Microsoft.Office.Core.MsoTriState value_7;
+            var behavior = ((IStub)this).InstanceBehavior;
+            global::Microsoft.Office.Core.MsoTriState value;
             // This needs both UseTextFont delegates to be null. Setting just UseTextFontGet leaves
             // writes going to the behaviour.
-            if (((object)UseTextFontSetMsoTriState) == null && (((object)UseTextFontGet) == null) && behavior_7.TryGetValue<global::Microsoft.Office.Core.MsoTriState>((object)this, out value_7)) {
-                var holder_7 = new StubValueHolder<global::Microsoft.Office.Core.MsoTriState>(value_7);
-                UseTextFontGet = holder_7.GetGetter();
-                UseTextFontSetMsoTriState = holder_7.GetSetter();
+            if (((object)UseTextFontSetMsoTriState) == null && (((object)UseTextFontGet) == null) && behavior.TryGetValue<global::Microsoft.Office.Core.MsoTriState>((object)this, out value)) {
+                var holder = new StubValueHolder<global::Microsoft.Office.Core.MsoTriState>(value);
+                UseTextFontGet = holder.GetGetter();
+                UseTextFontSetMsoTriState = holder.GetSetter();
             }
         }
 
@@ -650,33 +650,33 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // This attaches on first read, as the other settable properties do.
                 AttachBackingFieldToUseTextFont();
-                var observer_7 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_7 != null){
-                    var delegate_7 = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextFont", true, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
-                    observer_7.Enter((Type)typeof(BulletFormat2), delegate_7);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextFont", true, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_7 = UseTextFontGet;
-                if ((object)del_7 != null)
-                    return del_7();
-                var behavior_7 = ((IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.MsoTriState)behavior_7.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.BulletFormat2.get_UseTextFont");
+                var del = UseTextFontGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.MsoTriState)behavior.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.BulletFormat2.get_UseTextFont");
             }
             set
             {
                 // This attaches on first write, so the stored value is shared with later reads.
                 AttachBackingFieldToUseTextFont();
-                var observer_8 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_8 != null){
-                    var delegate_8 = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextFont", false, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
-                    observer_8.Enter((Type)typeof(BulletFormat2), delegate_8, value);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "UseTextFont", false, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
-                var del_8 = UseTextFontSetMsoTriState;
-                if ((object)del_8 != null) {
-                    del_8(value);
+                var del = UseTextFontSetMsoTriState;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_8 = ((IStub)this).InstanceBehavior;
-                behavior_8.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_UseTextFont");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_UseTextFont");
             }
         }
         #endregion
@@ -686,14 +686,14 @@ namespace Microsoft.Office.Core.Fakes
         /// <summary>Attaches delegates to emulate <see cref="StubBulletFormat2.Microsoft.Office.Core.BulletFormat2.Visible" /> as a property using a field. The stub behavior must be set using <code>Fakes.StubsContext.Create()</code>, <code>BehaveAs</code> method to attach the delegates.</summary>
         public void AttachBackingFieldToVisible()
         {
-            var behavior_6 = ((IStub)this).InstanceBehavior;
-            global::Microsoft.Office.Core.MsoTriState value_6;
+            var behavior = ((IStub)this).InstanceBehavior;
+            global::Microsoft.Office.Core.MsoTriState value;
             // The behaviour must supply an MsoTriState here. If it cannot, Visible keeps using the
             // behaviour's Result and VoidResult.
-            if (((object)VisibleSetMsoTriState) == null && (((object)VisibleGet) == null) && behavior_6.TryGetValue<global::Microsoft.Office.Core.MsoTriState>((object)this, out value_6)) {
-                var holder_6 = new StubValueHolder<global::Microsoft.Office.Core.MsoTriState>(value_6);
-                VisibleGet = holder_6.GetGetter();
-                VisibleSetMsoTriState = holder_6.GetSetter();
+            if (((object)VisibleSetMsoTriState) == null && (((object)VisibleGet) == null) && behavior.TryGetValue<global::Microsoft.Office.Core.MsoTriState>((object)this, out value)) {
+                var holder = new StubValueHolder<global::Microsoft.Office.Core.MsoTriState>(value);
+                VisibleGet = holder.GetGetter();
+                VisibleSetMsoTriState = holder.GetSetter();
             }
         }
 
@@ -710,34 +710,34 @@ namespace Microsoft.Office.Core.Fakes
             {
                 // The attach runs on each access. It is cheap once both Visible delegates exist.
                 AttachBackingFieldToVisible();
-                var observer_3 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_3 != null){
-                    var delegate_3 = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "Visible", true, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
-                    observer_3.Enter((Type)typeof(BulletFormat2), delegate_3);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "Visible", true, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
+                    observer.Enter((Type)typeof(BulletFormat2), observed);
                 }
-                var del_3 = VisibleGet;
-                if ((object)del_3 != null)
-                    return del_3();
-                var behavior_3 = ((IStub)this).InstanceBehavior;
-                return (global::Microsoft.Office.Core.MsoTriState)behavior_3.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.BulletFormat2.get_Visible");
+                var del = VisibleGet;
+                if ((object)del != null)
+                    return del();
+                var behavior = ((IStub)this).InstanceBehavior;
+                return (global::Microsoft.Office.Core.MsoTriState)behavior.Result<StubBulletFormat2, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.BulletFormat2.get_Visible");
             }
             set
             {
                 // Attaching before the write means the value goes into the holder created for
                 // Visible.
                 AttachBackingFieldToVisible();
-                var observer_4 = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer_4 != null){
-                    var delegate_4 = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "Visible", false, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
-                    observer_4.Enter((Type)typeof(BulletFormat2), delegate_4, value);
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != null){
+                    var observed = (FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(object)StubRuntime.BindProperty((Type)typeof(FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), (object)this, (Type)typeof(BulletFormat2), "Visible", false, (Type)typeof(global::Microsoft.Office.Core.MsoTriState));
+                    observer.Enter((Type)typeof(BulletFormat2), observed, value);
                 }
-                var del_4 = VisibleSetMsoTriState;
-                if ((object)del_4 != null) {
-                    del_4(value);
+                var del = VisibleSetMsoTriState;
+                if ((object)del != null) {
+                    del(value);
                     return;
                 }
-                var behavior_4 = ((IStub)this).InstanceBehavior;
-                behavior_4.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Visible");
+                var behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubBulletFormat2>(this, "Microsoft.Office.Core.BulletFormat2.set_Visible");
             }
         }
         #endregion
