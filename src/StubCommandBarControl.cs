@@ -726,10 +726,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The field is copied to a local so the null check and the call use the same
                 // delegate, even if the field is changed meanwhile.
-                var behavior = BeginGroupGet;
-                if (behavior != null)
+                var handler = BeginGroupGet;
+                if (handler != null)
                 {
-                    Boolean result = behavior();
+                    Boolean result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -751,10 +751,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Boolean> observed = (FakesDelegates.Action<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(CommandBarControl), "BeginGroup", false, typeof(Boolean));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = BeginGroupSetBoolean;
-                if (behavior != null)
+                var handler = BeginGroupSetBoolean;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -778,10 +778,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Boolean> observed = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(CommandBarControl), "BuiltIn", true, typeof(Boolean));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = BuiltInGet;
-                if (behavior != null)
+                var handler = BuiltInGet;
+                if (handler != null)
                 {
-                    Boolean result = behavior();
+                    Boolean result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -806,10 +806,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<String> observed = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(CommandBarControl), "Caption", true, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = CaptionGet;
-                if (behavior != null)
+                var handler = CaptionGet;
+                if (handler != null)
                 {
-                    String result = behavior();
+                    String result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -827,10 +827,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<String> observed = (FakesDelegates.Action<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<String>), this, typeof(CommandBarControl), "Caption", false, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = CaptionSetString;
-                if (behavior != null)
+                var handler = CaptionSetString;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -853,10 +853,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(CommandBarControl), "Control", true, typeof(Object));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = ControlGet;
-                if (behavior != null)
+                var handler = ControlGet;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -880,10 +880,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(_IMsoOleAccDispObj), "Creator", true, typeof(Int32));
                     observer.Enter(typeof(_IMsoOleAccDispObj), observed);
                 }
-                var behavior = CreatorGet01;
-                if (behavior != null)
+                var handler = CreatorGet01;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -906,10 +906,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Creator", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = CreatorGet;
-                if (behavior != null)
+                var handler = CreatorGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -931,10 +931,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<String> observed = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(CommandBarControl), "DescriptionText", true, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = DescriptionTextGet;
-                if (behavior != null)
+                var handler = DescriptionTextGet;
+                if (handler != null)
                 {
-                    String result = behavior();
+                    String result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -950,10 +950,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<String> observed = (FakesDelegates.Action<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<String>), this, typeof(CommandBarControl), "DescriptionText", false, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = DescriptionTextSetString;
-                if (behavior != null)
+                var handler = DescriptionTextSetString;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -976,10 +976,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Boolean> observed = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(CommandBarControl), "Enabled", true, typeof(Boolean));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = EnabledGet;
-                if (behavior != null)
+                var handler = EnabledGet;
+                if (handler != null)
                 {
-                    Boolean result = behavior();
+                    Boolean result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -995,10 +995,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Boolean> observed = (FakesDelegates.Action<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(CommandBarControl), "Enabled", false, typeof(Boolean));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = EnabledSetBoolean;
-                if (behavior != null)
+                var handler = EnabledSetBoolean;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1019,10 +1019,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Height", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = HeightGet;
-                if (behavior != null)
+                var handler = HeightGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1038,10 +1038,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Int32> observed = (FakesDelegates.Action<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Int32>), this, typeof(CommandBarControl), "Height", false, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = HeightSetInt32;
-                if (behavior != null)
+                var handler = HeightSetInt32;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1063,10 +1063,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "HelpContextId", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = HelpContextIdGet;
-                if (behavior != null)
+                var handler = HelpContextIdGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1082,10 +1082,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Int32> observed = (FakesDelegates.Action<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Int32>), this, typeof(CommandBarControl), "HelpContextId", false, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = HelpContextIdSetInt32;
-                if (behavior != null)
+                var handler = HelpContextIdSetInt32;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1107,10 +1107,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<String> observed = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(CommandBarControl), "HelpFile", true, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = HelpFileGet;
-                if (behavior != null)
+                var handler = HelpFileGet;
+                if (handler != null)
                 {
-                    String result = behavior();
+                    String result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1126,10 +1126,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<String> observed = (FakesDelegates.Action<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<String>), this, typeof(CommandBarControl), "HelpFile", false, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = HelpFileSetString;
-                if (behavior != null)
+                var handler = HelpFileSetString;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1151,10 +1151,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Id", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = IdGet;
-                if (behavior != null)
+                var handler = IdGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1175,10 +1175,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Index", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = IndexGet;
-                if (behavior != null)
+                var handler = IndexGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1199,10 +1199,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "InstanceId", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = InstanceIdGet;
-                if (behavior != null)
+                var handler = InstanceIdGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1223,10 +1223,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Boolean> observed = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(CommandBarControl), "IsPriorityDropped", true, typeof(Boolean));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = IsPriorityDroppedGet;
-                if (behavior != null)
+                var handler = IsPriorityDroppedGet;
+                if (handler != null)
                 {
-                    Boolean result = behavior();
+                    Boolean result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1247,10 +1247,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Left", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = LeftGet;
-                if (behavior != null)
+                var handler = LeftGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -1273,10 +1273,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Both arguments are recorded as passed, before CopyObjectObject runs.
                 observer.Enter(typeof(CommandBarControl), observed, Bar, Before);
             }
-            var behavior = CopyObjectObject;
-            if (behavior != null)
+            var handler = CopyObjectObject;
+            if (handler != null)
             {
-                CommandBarControl result = behavior(Bar, Before);
+                CommandBarControl result = handler(Bar, Before);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1297,10 +1297,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action<Object> observed = ((CommandBarControl)this).Delete;
                 observer.Enter(typeof(CommandBarControl), observed, Temporary);
             }
-            var behavior = DeleteObject;
-            if (behavior != null)
+            var handler = DeleteObject;
+            if (handler != null)
             {
-                behavior(Temporary);
+                handler(Temporary);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1322,10 +1322,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(CommandBarControl), observed);
             }
             // This Execute is the public delegate field, not a recursive call.
-            var behavior = Execute;
-            if (behavior != null)
+            var handler = Execute;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1346,10 +1346,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, Object, CommandBarControl> observed = ((CommandBarControl)this).Move;
                 observer.Enter(typeof(CommandBarControl), observed, Bar, Before);
             }
-            var behavior = MoveObjectObject;
-            if (behavior != null)
+            var handler = MoveObjectObject;
+            if (handler != null)
             {
-                CommandBarControl result = behavior(Bar, Before);
+                CommandBarControl result = handler(Bar, Before);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1371,10 +1371,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(CommandBarControl), observed);
             }
             // Reads the Reserved1 delegate field.
-            var behavior = Reserved1;
-            if (behavior != null)
+            var handler = Reserved1;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1392,10 +1392,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).Reserved2;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = Reserved2;
-            if (behavior != null)
+            var handler = Reserved2;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1413,10 +1413,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).Reserved3;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = Reserved3;
-            if (behavior != null)
+            var handler = Reserved3;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1434,10 +1434,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).Reserved4;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = Reserved4;
-            if (behavior != null)
+            var handler = Reserved4;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1455,10 +1455,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).Reserved5;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = Reserved5;
-            if (behavior != null)
+            var handler = Reserved5;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1476,10 +1476,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).Reserved6;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = Reserved6;
-            if (behavior != null)
+            var handler = Reserved6;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1497,10 +1497,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).Reserved7;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = Reserved7;
-            if (behavior != null)
+            var handler = Reserved7;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1518,10 +1518,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).Reset;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = Reset;
-            if (behavior != null)
+            var handler = Reset;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1540,10 +1540,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action observed = ((CommandBarControl)this).SetFocus;
                 observer.Enter(typeof(CommandBarControl), observed);
             }
-            var behavior = SetFocus;
-            if (behavior != null)
+            var handler = SetFocus;
+            if (handler != null)
             {
-                behavior();
+                handler();
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1566,10 +1566,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // Only the unsuffixed handler is read here; setting AccDoDefaultActionObject01 or 02
             // has no effect on this path.
-            var behavior = AccDoDefaultActionObject;
-            if (behavior != null)
+            var handler = AccDoDefaultActionObject;
+            if (handler != null)
             {
-                behavior(varChild);
+                handler(varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1589,10 +1589,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Int32, Int32, Object> observed = ((CommandBarControl)this).accHitTest;
                 observer.Enter(typeof(CommandBarControl), observed, xLeft, yTop);
             }
-            var behavior = AccHitTestInt32Int32;
-            if (behavior != null)
+            var handler = AccHitTestInt32Int32;
+            if (handler != null)
             {
-                Object result = behavior(xLeft, yTop);
+                Object result = handler(xLeft, yTop);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1619,12 +1619,12 @@ namespace Microsoft.Office.Core.Fakes
                 // only varChild is a real argument.
                 observer.Enter(typeof(CommandBarControl), observed, new object[] { null, null, null, null, varChild } );
             }
-            var behavior = AccLocationInt32OutInt32OutInt32OutInt32OutObject;
-            if (behavior != null)
+            var handler = AccLocationInt32OutInt32OutInt32OutInt32OutObject;
+            if (handler != null)
             {
                 // C# requires the handler to assign all four outs before it returns, so the caller
                 // always gets defined numbers.
-                behavior(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             // Without a handler, each out value is fetched separately, by a key that ends with the
@@ -1654,10 +1654,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Records navDir and varStart as given.
                 observer.Enter(typeof(CommandBarControl), observed, navDir, varStart);
             }
-            var behavior = AccNavigateInt32Object;
-            if (behavior != null)
+            var handler = AccNavigateInt32Object;
+            if (handler != null)
             {
-                Object result = behavior(navDir, varStart);
+                Object result = handler(navDir, varStart);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1679,10 +1679,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Records flagsSelect and varChild.
                 observer.Enter(typeof(CommandBarControl), observed, flagsSelect, varChild);
             }
-            var behavior = AccSelectInt32Object;
-            if (behavior != null)
+            var handler = AccSelectInt32Object;
+            if (handler != null)
             {
-                behavior(flagsSelect, varChild);
+                handler(flagsSelect, varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1701,10 +1701,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, Object> observed = ((CommandBarControl)this).get_accChild;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccChildGetObject;
-            if (behavior != null)
+            var handler = AccChildGetObject;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1723,10 +1723,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, String> observed = ((CommandBarControl)this).get_accDefaultAction;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccDefaultActionGetObject;
-            if (behavior != null)
+            var handler = AccDefaultActionGetObject;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1745,10 +1745,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, String> observed = ((CommandBarControl)this).get_accDescription;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccDescriptionGetObject;
-            if (behavior != null)
+            var handler = AccDescriptionGetObject;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1767,10 +1767,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, String> observed = ((CommandBarControl)this).get_accHelp;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccHelpGetObject;
-            if (behavior != null)
+            var handler = AccHelpGetObject;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1791,11 +1791,11 @@ namespace Microsoft.Office.Core.Fakes
                 // The null stands for the unassigned out string; varChild is recorded as given.
                 observer.Enter(typeof(CommandBarControl), observed, null, varChild);
             }
-            var behavior = AccHelpTopicGetStringOutObject;
-            if (behavior != null)
+            var handler = AccHelpTopicGetStringOutObject;
+            if (handler != null)
             {
                 // The handler must assign pszHelpFile and also return the topic number.
-                Int32 result = behavior(out pszHelpFile, varChild);
+                Int32 result = handler(out pszHelpFile, varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1819,10 +1819,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, String> observed = ((CommandBarControl)this).get_accKeyboardShortcut;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccKeyboardShortcutGetObject;
-            if (behavior != null)
+            var handler = AccKeyboardShortcutGetObject;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1841,10 +1841,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, String> observed = ((CommandBarControl)this).get_accName;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccNameGetObject;
-            if (behavior != null)
+            var handler = AccNameGetObject;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1863,10 +1863,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, Object> observed = ((CommandBarControl)this).get_accRole;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccRoleGetObject;
-            if (behavior != null)
+            var handler = AccRoleGetObject;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1885,10 +1885,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, Object> observed = ((CommandBarControl)this).get_accState;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccStateGetObject;
-            if (behavior != null)
+            var handler = AccStateGetObject;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1907,10 +1907,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Func<Object, String> observed = ((CommandBarControl)this).get_accValue;
                 observer.Enter(typeof(CommandBarControl), observed, varChild);
             }
-            var behavior = AccValueGetObject;
-            if (behavior != null)
+            var handler = AccValueGetObject;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1930,10 +1930,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Records the child and the new name before the handler runs.
                 observer.Enter(typeof(CommandBarControl), observed, varChild, pszName);
             }
-            var behavior = AccNameSetObjectString;
-            if (behavior != null)
+            var handler = AccNameSetObjectString;
+            if (handler != null)
             {
-                behavior(varChild, pszName);
+                handler(varChild, pszName);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1955,10 +1955,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Records the child and the new value.
                 observer.Enter(typeof(CommandBarControl), observed, varChild, pszValue);
             }
-            var behavior = AccValueSetObjectString;
-            if (behavior != null)
+            var handler = AccValueSetObjectString;
+            if (handler != null)
             {
-                behavior(varChild, pszValue);
+                handler(varChild, pszValue);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -1980,10 +1980,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // Suffix 02 is for IAccessible; the unsuffixed and 01 handlers are never read here.
-            var behavior = AccDoDefaultActionObject02;
-            if (behavior != null)
+            var handler = AccDoDefaultActionObject02;
+            if (handler != null)
             {
-                behavior(varChild);
+                handler(varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2007,10 +2007,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, xLeft, yTop);
             }
             // IAccessible hit tests use the 02 handler.
-            var behavior = AccHitTestInt32Int3202;
-            if (behavior != null)
+            var handler = AccHitTestInt32Int3202;
+            if (handler != null)
             {
-                Object result = behavior(xLeft, yTop);
+                Object result = handler(xLeft, yTop);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2034,11 +2034,11 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, new object[] { null, null, null, null, varChild } );
             }
             // The IAccessible location handler is the 02 field.
-            var behavior = AccLocationInt32OutInt32OutInt32OutInt32OutObject02;
-            if (behavior != null)
+            var handler = AccLocationInt32OutInt32OutInt32OutInt32OutObject02;
+            if (handler != null)
             {
                 // The handler must assign every out parameter.
-                behavior(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2064,10 +2064,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, navDir, varStart);
             }
             // The 02 handler serves IAccessible navigation.
-            var behavior = AccNavigateInt32Object02;
-            if (behavior != null)
+            var handler = AccNavigateInt32Object02;
+            if (handler != null)
             {
-                Object result = behavior(navDir, varStart);
+                Object result = handler(navDir, varStart);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2087,10 +2087,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, flagsSelect, varChild);
             }
             // The 02 handler serves IAccessible selection.
-            var behavior = AccSelectInt32Object02;
-            if (behavior != null)
+            var handler = AccSelectInt32Object02;
+            if (handler != null)
             {
-                behavior(flagsSelect, varChild);
+                handler(flagsSelect, varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2109,10 +2109,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible child lookup.
-            var behavior = AccChildGetObject02;
-            if (behavior != null)
+            var handler = AccChildGetObject02;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2131,10 +2131,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible default action text.
-            var behavior = AccDefaultActionGetObject02;
-            if (behavior != null)
+            var handler = AccDefaultActionGetObject02;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2153,10 +2153,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible descriptions.
-            var behavior = AccDescriptionGetObject02;
-            if (behavior != null)
+            var handler = AccDescriptionGetObject02;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2175,10 +2175,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible help text.
-            var behavior = AccHelpGetObject02;
-            if (behavior != null)
+            var handler = AccHelpGetObject02;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2198,10 +2198,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Null placeholder for the unassigned out string.
                 observer.Enter(typeof(IAccessible), observed, null, varChild);
             }
-            var behavior = AccHelpTopicGetStringOutObject02;
-            if (behavior != null)
+            var handler = AccHelpTopicGetStringOutObject02;
+            if (handler != null)
             {
-                Int32 result = behavior(out pszHelpFile, varChild);
+                Int32 result = handler(out pszHelpFile, varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2223,10 +2223,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible keyboard shortcuts.
-            var behavior = AccKeyboardShortcutGetObject02;
-            if (behavior != null)
+            var handler = AccKeyboardShortcutGetObject02;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2245,10 +2245,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible names.
-            var behavior = AccNameGetObject02;
-            if (behavior != null)
+            var handler = AccNameGetObject02;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2267,10 +2267,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible roles.
-            var behavior = AccRoleGetObject02;
-            if (behavior != null)
+            var handler = AccRoleGetObject02;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2289,10 +2289,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible states.
-            var behavior = AccStateGetObject02;
-            if (behavior != null)
+            var handler = AccStateGetObject02;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2311,10 +2311,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(IAccessible), observed, varChild);
             }
             // The 02 handler serves IAccessible values.
-            var behavior = AccValueGetObject02;
-            if (behavior != null)
+            var handler = AccValueGetObject02;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2333,10 +2333,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action<Object, String> observed = ((IAccessible)this).set_accName;
                 observer.Enter(typeof(IAccessible), observed, varChild, pszName);
             }
-            var behavior = AccNameSetObjectString02;
-            if (behavior != null)
+            var handler = AccNameSetObjectString02;
+            if (handler != null)
             {
-                behavior(varChild, pszName);
+                handler(varChild, pszName);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2356,10 +2356,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action<Object, String> observed = ((IAccessible)this).set_accValue;
                 observer.Enter(typeof(IAccessible), observed, varChild, pszValue);
             }
-            var behavior = AccValueSetObjectString02;
-            if (behavior != null)
+            var handler = AccValueSetObjectString02;
+            if (handler != null)
             {
-                behavior(varChild, pszValue);
+                handler(varChild, pszValue);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2380,10 +2380,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // Suffix 01 is for _IMsoOleAccDispObj only.
-            var behavior = AccDoDefaultActionObject01;
-            if (behavior != null)
+            var handler = AccDoDefaultActionObject01;
+            if (handler != null)
             {
-                behavior(varChild);
+                handler(varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2403,10 +2403,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, xLeft, yTop);
             }
             // The 01 handler serves _IMsoOleAccDispObj hit tests.
-            var behavior = AccHitTestInt32Int3201;
-            if (behavior != null)
+            var handler = AccHitTestInt32Int3201;
+            if (handler != null)
             {
-                Object result = behavior(xLeft, yTop);
+                Object result = handler(xLeft, yTop);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2429,11 +2429,11 @@ namespace Microsoft.Office.Core.Fakes
                 // Null placeholders for the four outs.
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, new object[] { null, null, null, null, varChild } );
             }
-            var behavior = AccLocationInt32OutInt32OutInt32OutInt32OutObject01;
-            if (behavior != null)
+            var handler = AccLocationInt32OutInt32OutInt32OutInt32OutObject01;
+            if (handler != null)
             {
                 // The handler must assign every out parameter.
-                behavior(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
+                handler(out pxLeft, out pyTop, out pcxWidth, out pcyHeight, varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2459,10 +2459,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, navDir, varStart);
             }
             // The 01 handler serves _IMsoOleAccDispObj navigation.
-            var behavior = AccNavigateInt32Object01;
-            if (behavior != null)
+            var handler = AccNavigateInt32Object01;
+            if (handler != null)
             {
-                Object result = behavior(navDir, varStart);
+                Object result = handler(navDir, varStart);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2482,10 +2482,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, flagsSelect, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj selection.
-            var behavior = AccSelectInt32Object01;
-            if (behavior != null)
+            var handler = AccSelectInt32Object01;
+            if (handler != null)
             {
-                behavior(flagsSelect, varChild);
+                handler(flagsSelect, varChild);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2504,10 +2504,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj child lookup.
-            var behavior = AccChildGetObject01;
-            if (behavior != null)
+            var handler = AccChildGetObject01;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2526,10 +2526,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj default action text.
-            var behavior = AccDefaultActionGetObject01;
-            if (behavior != null)
+            var handler = AccDefaultActionGetObject01;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2548,10 +2548,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj descriptions.
-            var behavior = AccDescriptionGetObject01;
-            if (behavior != null)
+            var handler = AccDescriptionGetObject01;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2570,10 +2570,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj help text.
-            var behavior = AccHelpGetObject01;
-            if (behavior != null)
+            var handler = AccHelpGetObject01;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2593,10 +2593,10 @@ namespace Microsoft.Office.Core.Fakes
                 // Null placeholder for the unassigned out string.
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, null, varChild);
             }
-            var behavior = AccHelpTopicGetStringOutObject01;
-            if (behavior != null)
+            var handler = AccHelpTopicGetStringOutObject01;
+            if (handler != null)
             {
-                Int32 result = behavior(out pszHelpFile, varChild);
+                Int32 result = handler(out pszHelpFile, varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2617,10 +2617,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj keyboard shortcuts.
-            var behavior = AccKeyboardShortcutGetObject01;
-            if (behavior != null)
+            var handler = AccKeyboardShortcutGetObject01;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2639,10 +2639,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj names.
-            var behavior = AccNameGetObject01;
-            if (behavior != null)
+            var handler = AccNameGetObject01;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2661,10 +2661,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj roles.
-            var behavior = AccRoleGetObject01;
-            if (behavior != null)
+            var handler = AccRoleGetObject01;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2683,10 +2683,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj states.
-            var behavior = AccStateGetObject01;
-            if (behavior != null)
+            var handler = AccStateGetObject01;
+            if (handler != null)
             {
-                Object result = behavior(varChild);
+                Object result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2705,10 +2705,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild);
             }
             // The 01 handler serves _IMsoOleAccDispObj values.
-            var behavior = AccValueGetObject01;
-            if (behavior != null)
+            var handler = AccValueGetObject01;
+            if (handler != null)
             {
-                String result = behavior(varChild);
+                String result = handler(varChild);
                 return result;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2727,10 +2727,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action<Object, String> observed = ((_IMsoOleAccDispObj)this).set_accName;
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild, pszName);
             }
-            var behavior = AccNameSetObjectString01;
-            if (behavior != null)
+            var handler = AccNameSetObjectString01;
+            if (handler != null)
             {
-                behavior(varChild, pszName);
+                handler(varChild, pszName);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2750,10 +2750,10 @@ namespace Microsoft.Office.Core.Fakes
                 FakesDelegates.Action<Object, String> observed = ((_IMsoOleAccDispObj)this).set_accValue;
                 observer.Enter(typeof(_IMsoOleAccDispObj), observed, varChild, pszValue);
             }
-            var behavior = AccValueSetObjectString01;
-            if (behavior != null)
+            var handler = AccValueSetObjectString01;
+            if (handler != null)
             {
-                behavior(varChild, pszValue);
+                handler(varChild, pszValue);
                 return;
             }
             var instanceBehavior = InstanceBehavior;
@@ -2775,10 +2775,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoControlOLEUsage> observed = (FakesDelegates.Func<MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoControlOLEUsage>), this, typeof(CommandBarControl), "OLEUsage", true, typeof(MsoControlOLEUsage));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = OLEUsageGet;
-                if (behavior != null)
+                var handler = OLEUsageGet;
+                if (handler != null)
                 {
-                    MsoControlOLEUsage result = behavior();
+                    MsoControlOLEUsage result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2794,10 +2794,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<MsoControlOLEUsage> observed = (FakesDelegates.Action<MsoControlOLEUsage>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<MsoControlOLEUsage>), this, typeof(CommandBarControl), "OLEUsage", false, typeof(MsoControlOLEUsage));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = OLEUsageSetMsoControlOLEUsage;
-                if (behavior != null)
+                var handler = OLEUsageSetMsoControlOLEUsage;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2819,10 +2819,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<String> observed = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(CommandBarControl), "OnAction", true, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = OnActionGet;
-                if (behavior != null)
+                var handler = OnActionGet;
+                if (handler != null)
                 {
-                    String result = behavior();
+                    String result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2838,10 +2838,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<String> observed = (FakesDelegates.Action<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<String>), this, typeof(CommandBarControl), "OnAction", false, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = OnActionSetString;
-                if (behavior != null)
+                var handler = OnActionSetString;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2863,10 +2863,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<String> observed = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(CommandBarControl), "Parameter", true, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = ParameterGet;
-                if (behavior != null)
+                var handler = ParameterGet;
+                if (handler != null)
                 {
-                    String result = behavior();
+                    String result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2882,10 +2882,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<String> observed = (FakesDelegates.Action<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<String>), this, typeof(CommandBarControl), "Parameter", false, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = ParameterSetString;
-                if (behavior != null)
+                var handler = ParameterSetString;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2906,10 +2906,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<CommandBar> observed = (FakesDelegates.Func<CommandBar>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<CommandBar>), this, typeof(CommandBarControl), "Parent", true, typeof(CommandBar));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = ParentGet;
-                if (behavior != null)
+                var handler = ParentGet;
+                if (handler != null)
                 {
-                    CommandBar result = behavior();
+                    CommandBar result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2931,10 +2931,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Priority", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = PriorityGet;
-                if (behavior != null)
+                var handler = PriorityGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2950,10 +2950,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Int32> observed = (FakesDelegates.Action<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Int32>), this, typeof(CommandBarControl), "Priority", false, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = PrioritySetInt32;
-                if (behavior != null)
+                var handler = PrioritySetInt32;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2975,10 +2975,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<String> observed = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(CommandBarControl), "Tag", true, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = TagGet;
-                if (behavior != null)
+                var handler = TagGet;
+                if (handler != null)
                 {
-                    String result = behavior();
+                    String result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -2994,10 +2994,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<String> observed = (FakesDelegates.Action<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<String>), this, typeof(CommandBarControl), "Tag", false, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = TagSetString;
-                if (behavior != null)
+                var handler = TagSetString;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3018,10 +3018,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<String> observed = (FakesDelegates.Func<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(CommandBarControl), "TooltipText", true, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = TooltipTextGet;
-                if (behavior != null)
+                var handler = TooltipTextGet;
+                if (handler != null)
                 {
-                    String result = behavior();
+                    String result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3037,10 +3037,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<String> observed = (FakesDelegates.Action<String>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<String>), this, typeof(CommandBarControl), "TooltipText", false, typeof(String));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = TooltipTextSetString;
-                if (behavior != null)
+                var handler = TooltipTextSetString;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3060,10 +3060,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Top", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = TopGet;
-                if (behavior != null)
+                var handler = TopGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3084,10 +3084,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<MsoControlType> observed = (FakesDelegates.Func<MsoControlType>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<MsoControlType>), this, typeof(CommandBarControl), "Type", true, typeof(MsoControlType));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = TypeGet;
-                if (behavior != null)
+                var handler = TypeGet;
+                if (handler != null)
                 {
-                    MsoControlType result = behavior();
+                    MsoControlType result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3109,10 +3109,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Boolean> observed = (FakesDelegates.Func<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(CommandBarControl), "Visible", true, typeof(Boolean));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = VisibleGet;
-                if (behavior != null)
+                var handler = VisibleGet;
+                if (handler != null)
                 {
-                    Boolean result = behavior();
+                    Boolean result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3128,10 +3128,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Boolean> observed = (FakesDelegates.Action<Boolean>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Boolean>), this, typeof(CommandBarControl), "Visible", false, typeof(Boolean));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = VisibleSetBoolean;
-                if (behavior != null)
+                var handler = VisibleSetBoolean;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3152,10 +3152,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "Width", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = WidthGet;
-                if (behavior != null)
+                var handler = WidthGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3171,10 +3171,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Int32> observed = (FakesDelegates.Action<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Int32>), this, typeof(CommandBarControl), "Width", false, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed, value);
                 }
-                var behavior = WidthSetInt32;
-                if (behavior != null)
+                var handler = WidthSetInt32;
+                if (handler != null)
                 {
-                    behavior(value);
+                    handler(value);
                     return;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3195,10 +3195,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(_IMsoOleAccDispObj), "Application", true, typeof(Object));
                     observer.Enter(typeof(_IMsoOleAccDispObj), observed);
                 }
-                var behavior = ApplicationGet01;
-                if (behavior != null)
+                var handler = ApplicationGet01;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3219,10 +3219,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(CommandBarControl), "Application", true, typeof(Object));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = ApplicationGet;
-                if (behavior != null)
+                var handler = ApplicationGet;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3243,10 +3243,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(IAccessible), "accChildCount", true, typeof(Int32));
                     observer.Enter(typeof(IAccessible), observed);
                 }
-                var behavior = AccChildCountGet02;
-                if (behavior != null)
+                var handler = AccChildCountGet02;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3266,10 +3266,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(CommandBarControl), "accChildCount", true, typeof(Int32));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = AccChildCountGet;
-                if (behavior != null)
+                var handler = AccChildCountGet;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3289,10 +3289,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Int32> observed = (FakesDelegates.Func<Int32>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Int32>), this, typeof(_IMsoOleAccDispObj), "accChildCount", true, typeof(Int32));
                     observer.Enter(typeof(_IMsoOleAccDispObj), observed);
                 }
-                var behavior = AccChildCountGet01;
-                if (behavior != null)
+                var handler = AccChildCountGet01;
+                if (handler != null)
                 {
-                    Int32 result = behavior();
+                    Int32 result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3312,10 +3312,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(_IMsoOleAccDispObj), "accFocus", true, typeof(Object));
                     observer.Enter(typeof(_IMsoOleAccDispObj), observed);
                 }
-                var behavior = AccFocusGet01;
-                if (behavior != null)
+                var handler = AccFocusGet01;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3335,10 +3335,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(CommandBarControl), "accFocus", true, typeof(Object));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = AccFocusGet;
-                if (behavior != null)
+                var handler = AccFocusGet;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3358,10 +3358,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(IAccessible), "accFocus", true, typeof(Object));
                     observer.Enter(typeof(IAccessible), observed);
                 }
-                var behavior = AccFocusGet02;
-                if (behavior != null)
+                var handler = AccFocusGet02;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3382,10 +3382,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(CommandBarControl), "accParent", true, typeof(Object));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = AccParentGet;
-                if (behavior != null)
+                var handler = AccParentGet;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3405,10 +3405,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(_IMsoOleAccDispObj), "accParent", true, typeof(Object));
                     observer.Enter(typeof(_IMsoOleAccDispObj), observed);
                 }
-                var behavior = AccParentGet01;
-                if (behavior != null)
+                var handler = AccParentGet01;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3428,10 +3428,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(IAccessible), "accParent", true, typeof(Object));
                     observer.Enter(typeof(IAccessible), observed);
                 }
-                var behavior = AccParentGet02;
-                if (behavior != null)
+                var handler = AccParentGet02;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3451,10 +3451,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(CommandBarControl), "accSelection", true, typeof(Object));
                     observer.Enter(typeof(CommandBarControl), observed);
                 }
-                var behavior = AccSelectionGet;
-                if (behavior != null)
+                var handler = AccSelectionGet;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3474,10 +3474,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(_IMsoOleAccDispObj), "accSelection", true, typeof(Object));
                     observer.Enter(typeof(_IMsoOleAccDispObj), observed);
                 }
-                var behavior = AccSelectionGet01;
-                if (behavior != null)
+                var handler = AccSelectionGet01;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
@@ -3497,10 +3497,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Object> observed = (FakesDelegates.Func<Object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Object>), this, typeof(IAccessible), "accSelection", true, typeof(Object));
                     observer.Enter(typeof(IAccessible), observed);
                 }
-                var behavior = AccSelectionGet02;
-                if (behavior != null)
+                var handler = AccSelectionGet02;
+                if (handler != null)
                 {
-                    Object result = behavior();
+                    Object result = handler();
                     return result;
                 }
                 var instanceBehavior = InstanceBehavior;
