@@ -537,12 +537,12 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
                     observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler01 = this.ApplicationGet01;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.ApplicationGet01;
+                if ((handler != null))
                 {
                     // A test-supplied handler overrides the behavior completely; the behavior is
                     // not consulted on this path.
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -570,10 +570,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
                     observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler01 = this.CreatorGet01;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.CreatorGet01;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -601,10 +601,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Application", true, typeof(object))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler01 = this.ApplicationGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.ApplicationGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -637,10 +637,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The delegate is copied to a local before the null check, so the value that is
                 // tested is the same one that is invoked.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ColorFormat> handler01 = this.BackColorGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ColorFormat> handler = this.BackColorGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -663,10 +663,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.FillFormat), "BackColor", false, typeof(Microsoft.Office.Core.ColorFormat))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ColorFormat> handler01 = this.BackColorSetColorFormat;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ColorFormat> handler = this.BackColorSetColorFormat;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     // After a handler runs, the behavior is skipped. This matters because some
                     // behaviors throw on unstubbed calls.
                     return;
@@ -693,10 +693,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Creator", true, typeof(int))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler01 = this.CreatorGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.CreatorGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -724,10 +724,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.FillFormat), "ForeColor", true, typeof(Microsoft.Office.Core.ColorFormat))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ColorFormat> handler01 = this.ForeColorGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ColorFormat> handler = this.ForeColorGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -746,10 +746,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.FillFormat), "ForeColor", false, typeof(Microsoft.Office.Core.ColorFormat))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ColorFormat> handler01 = this.ForeColorSetColorFormat;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ColorFormat> handler = this.ForeColorSetColorFormat;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -774,10 +774,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "GradientAngle", true, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler01 = this.GradientAngleGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = this.GradientAngleGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -795,10 +795,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "GradientAngle", false, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler01 = this.GradientAngleSetSingle;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = this.GradientAngleSetSingle;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -822,10 +822,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoGradientColorType>), this, typeof(global::Microsoft.Office.Core.FillFormat), "GradientColorType", true, typeof(Microsoft.Office.Core.MsoGradientColorType))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoGradientColorType> handler01 = this.GradientColorTypeGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoGradientColorType> handler = this.GradientColorTypeGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -850,10 +850,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "GradientDegree", true, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler01 = this.GradientDegreeGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = this.GradientDegreeGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -878,10 +878,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.GradientStops>), this, typeof(global::Microsoft.Office.Core.FillFormat), "GradientStops", true, typeof(Microsoft.Office.Core.GradientStops))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GradientStops> handler01 = this.GradientStopsGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<GradientStops> handler = this.GradientStopsGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -906,10 +906,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoGradientStyle>), this, typeof(global::Microsoft.Office.Core.FillFormat), "GradientStyle", true, typeof(Microsoft.Office.Core.MsoGradientStyle))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoGradientStyle> handler01 = this.GradientStyleGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoGradientStyle> handler = this.GradientStyleGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -933,10 +933,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.FillFormat), "GradientVariant", true, typeof(int))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler01 = this.GradientVariantGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = this.GradientVariantGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -964,10 +964,10 @@ namespace Microsoft.Office.Core.Fakes
                 System.Delegate callback = ((System.Delegate)(new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((FillFormat)this).Background)));
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler01 = this.Background;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Background;
+            if ((handler != null))
             {
-                handler01.Invoke();
+                handler.Invoke();
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -990,11 +990,11 @@ namespace Microsoft.Office.Core.Fakes
                 // delegate's parameter order.
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, Style, Variant, Degree);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int, float> handler01 = this.OneColorGradientMsoGradientStyleInt32Single;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int, float> handler = this.OneColorGradientMsoGradientStyleInt32Single;
+            if ((handler != null))
             {
                 // The handler receives the same arguments that were reported to the observer.
-                handler01.Invoke(Style, Variant, Degree);
+                handler.Invoke(Style, Variant, Degree);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1018,10 +1018,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Parent", true, typeof(object))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler01 = this.ParentGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = this.ParentGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1046,10 +1046,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPatternType>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Pattern", true, typeof(Microsoft.Office.Core.MsoPatternType))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPatternType> handler01 = this.PatternGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPatternType> handler = this.PatternGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1072,10 +1072,10 @@ namespace Microsoft.Office.Core.Fakes
                 System.Delegate callback = ((System.Delegate)(new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoPatternType>(((FillFormat)this).Patterned)));
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, Pattern);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoPatternType> handler01 = this.PatternedMsoPatternType;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoPatternType> handler = this.PatternedMsoPatternType;
+            if ((handler != null))
             {
-                handler01.Invoke(Pattern);
+                handler.Invoke(Pattern);
                 return;
             }
             // With no handler, Patterned is left to the behavior's void result.
@@ -1097,10 +1097,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.PictureEffects>), this, typeof(global::Microsoft.Office.Core.FillFormat), "PictureEffects", true, typeof(Microsoft.Office.Core.PictureEffects))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<PictureEffects> handler01 = this.PictureEffectsGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<PictureEffects> handler = this.PictureEffectsGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1123,10 +1123,10 @@ namespace Microsoft.Office.Core.Fakes
                 System.Delegate callback = ((System.Delegate)(new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int, Microsoft.Office.Core.MsoPresetGradientType>(((FillFormat)this).PresetGradient)));
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, Style, Variant, PresetGradientType);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int, Microsoft.Office.Core.MsoPresetGradientType> handler01 = this.PresetGradientMsoGradientStyleInt32MsoPresetGradientType;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int, Microsoft.Office.Core.MsoPresetGradientType> handler = this.PresetGradientMsoGradientStyleInt32MsoPresetGradientType;
+            if ((handler != null))
             {
-                handler01.Invoke(Style, Variant, PresetGradientType);
+                handler.Invoke(Style, Variant, PresetGradientType);
                 return;
             }
             // The PresetGradient arguments are not kept once the behavior fallback returns.
@@ -1148,10 +1148,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPresetGradientType>), this, typeof(global::Microsoft.Office.Core.FillFormat), "PresetGradientType", true, typeof(Microsoft.Office.Core.MsoPresetGradientType))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPresetGradientType> handler01 = this.PresetGradientTypeGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPresetGradientType> handler = this.PresetGradientTypeGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1175,10 +1175,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPresetTexture>), this, typeof(global::Microsoft.Office.Core.FillFormat), "PresetTexture", true, typeof(Microsoft.Office.Core.MsoPresetTexture))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPresetTexture> handler01 = this.PresetTextureGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoPresetTexture> handler = this.PresetTextureGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1201,10 +1201,10 @@ namespace Microsoft.Office.Core.Fakes
                 System.Delegate callback = ((System.Delegate)(new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoPresetTexture>(((FillFormat)this).PresetTextured)));
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, PresetTexture);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoPresetTexture> handler01 = this.PresetTexturedMsoPresetTexture;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoPresetTexture> handler = this.PresetTexturedMsoPresetTexture;
+            if ((handler != null))
             {
-                handler01.Invoke(PresetTexture);
+                handler.Invoke(PresetTexture);
                 return;
             }
             // Without a handler, PresetTextured is handled by the behavior.
@@ -1228,10 +1228,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.FillFormat), "RotateWithObject", true, typeof(Microsoft.Office.Core.MsoTriState))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> handler01 = this.RotateWithObjectGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> handler = this.RotateWithObjectGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1249,10 +1249,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.FillFormat), "RotateWithObject", false, typeof(Microsoft.Office.Core.MsoTriState))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> handler01 = this.RotateWithObjectSetMsoTriState;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> handler = this.RotateWithObjectSetMsoTriState;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1274,10 +1274,10 @@ namespace Microsoft.Office.Core.Fakes
                 System.Delegate callback = ((System.Delegate)(new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((FillFormat)this).Solid)));
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler01 = this.Solid;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = this.Solid;
+            if ((handler != null))
             {
-                handler01.Invoke();
+                handler.Invoke();
                 return;
             }
             // Without a handler, Solid is handled by the behavior and changes no property values
@@ -1301,10 +1301,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoTextureAlignment>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureAlignment", true, typeof(Microsoft.Office.Core.MsoTextureAlignment))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTextureAlignment> handler01 = this.TextureAlignmentGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTextureAlignment> handler = this.TextureAlignmentGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1322,10 +1322,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTextureAlignment>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureAlignment", false, typeof(Microsoft.Office.Core.MsoTextureAlignment))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTextureAlignment> handler01 = this.TextureAlignmentSetMsoTextureAlignment;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTextureAlignment> handler = this.TextureAlignmentSetMsoTextureAlignment;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1348,10 +1348,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureHorizontalScale", true, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler01 = this.TextureHorizontalScaleGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = this.TextureHorizontalScaleGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1369,10 +1369,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureHorizontalScale", false, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler01 = this.TextureHorizontalScaleSetSingle;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = this.TextureHorizontalScaleSetSingle;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1394,10 +1394,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureName", true, typeof(string))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler01 = this.TextureNameGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> handler = this.TextureNameGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1423,10 +1423,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureOffsetX", true, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler01 = this.TextureOffsetXGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = this.TextureOffsetXGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1444,10 +1444,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureOffsetX", false, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler01 = this.TextureOffsetXSetSingle;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = this.TextureOffsetXSetSingle;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1470,10 +1470,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureOffsetY", true, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler01 = this.TextureOffsetYGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = this.TextureOffsetYGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1491,10 +1491,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureOffsetY", false, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler01 = this.TextureOffsetYSetSingle;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = this.TextureOffsetYSetSingle;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1517,10 +1517,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureTile", true, typeof(Microsoft.Office.Core.MsoTriState))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> handler01 = this.TextureTileGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> handler = this.TextureTileGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1538,10 +1538,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureTile", false, typeof(Microsoft.Office.Core.MsoTriState))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> handler01 = this.TextureTileSetMsoTriState;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> handler = this.TextureTileSetMsoTriState;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1563,10 +1563,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoTextureType>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureType", true, typeof(Microsoft.Office.Core.MsoTextureType))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoTextureType> handler01 = this.TextureTypeGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoTextureType> handler = this.TextureTypeGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1591,10 +1591,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureVerticalScale", true, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler01 = this.TextureVerticalScaleGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = this.TextureVerticalScaleGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1612,10 +1612,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "TextureVerticalScale", false, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler01 = this.TextureVerticalScaleSetSingle;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = this.TextureVerticalScaleSetSingle;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1638,10 +1638,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Transparency", true, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler01 = this.TransparencyGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = this.TransparencyGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1659,10 +1659,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Transparency", false, typeof(float))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler01 = this.TransparencySetSingle;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = this.TransparencySetSingle;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1683,10 +1683,10 @@ namespace Microsoft.Office.Core.Fakes
                 System.Delegate callback = ((System.Delegate)(new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int>(((FillFormat)this).TwoColorGradient)));
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, Style, Variant);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int> handler01 = this.TwoColorGradientMsoGradientStyleInt32;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoGradientStyle, int> handler = this.TwoColorGradientMsoGradientStyleInt32;
+            if ((handler != null))
             {
-                handler01.Invoke(Style, Variant);
+                handler.Invoke(Style, Variant);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1707,10 +1707,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoFillType>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Type", true, typeof(Microsoft.Office.Core.MsoFillType))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoFillType> handler01 = this.TypeGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoFillType> handler = this.TypeGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1735,11 +1735,11 @@ namespace Microsoft.Office.Core.Fakes
                 // here checks it.
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, PictureFile);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler01 = this.UserPictureString;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.UserPictureString;
+            if ((handler != null))
             {
                 // The path is passed to the handler unchanged.
-                handler01.Invoke(PictureFile);
+                handler.Invoke(PictureFile);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1760,10 +1760,10 @@ namespace Microsoft.Office.Core.Fakes
                 // The texture path is recorded as given, without validation.
                 observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, TextureFile);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler01 = this.UserTexturedString;
-            if ((handler01 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> handler = this.UserTexturedString;
+            if ((handler != null))
             {
-                handler01.Invoke(TextureFile);
+                handler.Invoke(TextureFile);
                 return;
             }
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -1785,10 +1785,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Visible", true, typeof(Microsoft.Office.Core.MsoTriState))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> handler01 = this.VisibleGet;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<MsoTriState> handler = this.VisibleGet;
+                if ((handler != null))
                 {
-                    return handler01.Invoke();
+                    return handler.Invoke();
                 }
                 else
                 {
@@ -1806,10 +1806,10 @@ namespace Microsoft.Office.Core.Fakes
                     System.Delegate callback = ((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.FillFormat), "Visible", false, typeof(Microsoft.Office.Core.MsoTriState))));
                     observer.Enter(typeof(global::Microsoft.Office.Core.FillFormat), callback, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> handler01 = this.VisibleSetMsoTriState;
-                if ((handler01 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<MsoTriState> handler = this.VisibleSetMsoTriState;
+                if ((handler != null))
                 {
-                    handler01.Invoke(value);
+                    handler.Invoke(value);
                     return;
                 }
                 Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
