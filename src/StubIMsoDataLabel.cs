@@ -824,10 +824,10 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The field is copied once into a local. A reassignment to null between the check
                 // and the call therefore cannot make the call fail.
-                FakesDelegates.Func<object> run_del1 = this.ApplicationGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.ApplicationGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 // With no delegate set, the behaviour decides the result. The member name string
                 // identifies the call to it, so it must match the accessor exactly.
@@ -853,10 +853,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoScaleFont", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.AutoScaleFontGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.AutoScaleFontGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 // This is reached only when no delegate was set and the behaviour could not supply
@@ -876,10 +876,10 @@ namespace Microsoft.Office.Core.Fakes
                     // the argument.
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> run_del1 = this.AutoScaleFontSetObject;
-                if ((run_del1 != null))
+                FakesDelegates.Action<object> stub = this.AutoScaleFontSetObject;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     // Returning here keeps the behaviour's VoidResult from also running after a
                     // delegate handled the write.
                     return;
@@ -907,10 +907,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoText", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.AutoTextGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.AutoTextGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 // The behaviour receives only the accessor name, not any stored state.
@@ -927,10 +927,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "AutoText", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.AutoTextSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.AutoTextSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     // Skips the behaviour once the delegate has taken the value.
                     return;
                 }
@@ -952,10 +952,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Border", true, typeof(Microsoft.Office.Core.IMsoBorder))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder> run_del1 = this.BorderGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<Microsoft.Office.Core.IMsoBorder> stub = this.BorderGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 // The behaviour decides the IMsoBorder returned when BorderGet is null, whether
@@ -979,10 +979,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Caption", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.CaptionGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.CaptionGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Caption");
@@ -998,10 +998,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Caption", false, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<string> run_del1 = this.CaptionSetString;
-                if ((run_del1 != null))
+                FakesDelegates.Action<string> stub = this.CaptionSetString;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     // Keeps the behaviour from also seeing a write the delegate handled.
                     return;
                 }
@@ -1023,10 +1023,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<int> boundDelegate = ((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Creator", true, typeof(int))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<int> run_del1 = this.CreatorGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<int> stub = this.CreatorGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 // When CreatorGet is null, the int returned is whatever the behaviour yields.
@@ -1046,10 +1046,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Fill", true, typeof(Microsoft.Office.Core.ChartFillFormat))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat> run_del1 = this.FillGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<Microsoft.Office.Core.ChartFillFormat> stub = this.FillGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, Microsoft.Office.Core.ChartFillFormat>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Fill");
@@ -1068,10 +1068,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Microsoft.Office.Core.ChartFont> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.ChartFont>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.ChartFont>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Font", true, typeof(Microsoft.Office.Core.ChartFont))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.ChartFont> run_del1 = this.FontGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<Microsoft.Office.Core.ChartFont> stub = this.FontGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, Microsoft.Office.Core.ChartFont>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Font");
@@ -1090,10 +1090,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Format", true, typeof(Microsoft.Office.Core.IMsoChartFormat))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat> run_del1 = this.FormatGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<Microsoft.Office.Core.IMsoChartFormat> stub = this.FormatGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, Microsoft.Office.Core.IMsoChartFormat>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Format");
@@ -1115,10 +1115,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Formula", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.FormulaGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.FormulaGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Formula");
@@ -1133,10 +1133,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Formula", false, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<string> run_del1 = this.FormulaSetString;
-                if ((run_del1 != null))
+                FakesDelegates.Action<string> stub = this.FormulaSetString;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1159,10 +1159,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaLocal", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.FormulaLocalGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.FormulaLocalGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_FormulaLocal");
@@ -1177,10 +1177,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaLocal", false, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<string> run_del1 = this.FormulaLocalSetString;
-                if ((run_del1 != null))
+                FakesDelegates.Action<string> stub = this.FormulaLocalSetString;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1202,10 +1202,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.FormulaR1C1Get;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.FormulaR1C1Get;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_FormulaR1C1");
@@ -1220,10 +1220,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1", false, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<string> run_del1 = this.FormulaR1C1SetString;
-                if ((run_del1 != null))
+                FakesDelegates.Action<string> stub = this.FormulaR1C1SetString;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1245,10 +1245,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1Local", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.FormulaR1C1LocalGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.FormulaR1C1LocalGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_FormulaR1C1Local");
@@ -1263,10 +1263,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "FormulaR1C1Local", false, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<string> run_del1 = this.FormulaR1C1LocalSetString;
-                if ((run_del1 != null))
+                FakesDelegates.Action<string> stub = this.FormulaR1C1LocalSetString;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1288,10 +1288,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Height", true, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<double> run_del1 = this.HeightGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<double> stub = this.HeightGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, double>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Height");
@@ -1306,10 +1306,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Height", false, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> run_del1 = this.HeightSetDouble;
-                if ((run_del1 != null))
+                FakesDelegates.Action<double> stub = this.HeightSetDouble;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1331,10 +1331,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "HorizontalAlignment", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.HorizontalAlignmentGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.HorizontalAlignmentGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.get_HorizontalAlignment");
@@ -1349,10 +1349,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "HorizontalAlignment", false, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> run_del1 = this.HorizontalAlignmentSetObject;
-                if ((run_del1 != null))
+                FakesDelegates.Action<object> stub = this.HorizontalAlignmentSetObject;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1372,10 +1372,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Interior", true, typeof(Microsoft.Office.Core.IMsoInterior))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior> run_del1 = this.InteriorGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<Microsoft.Office.Core.IMsoInterior> stub = this.InteriorGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, Microsoft.Office.Core.IMsoInterior>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Interior");
@@ -1396,10 +1396,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Left", true, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<double> run_del1 = this.LeftGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<double> stub = this.LeftGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, double>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Left");
@@ -1414,10 +1414,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Left", false, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> run_del1 = this.LeftSetDouble;
-                if ((run_del1 != null))
+                FakesDelegates.Action<double> stub = this.LeftSetDouble;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1440,10 +1440,10 @@ namespace Microsoft.Office.Core.Fakes
             }
             // This reads the delegate field, not the method. A null field falls through to the
             // behaviour.
-            FakesDelegates.Func<object> run_del1 = this.Delete;
-            if ((run_del1 != null))
+            FakesDelegates.Func<object> stub = this.Delete;
+            if ((stub != null))
             {
-                return run_del1();
+                return stub();
             }
             IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
             return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.Delete");
@@ -1461,10 +1461,10 @@ namespace Microsoft.Office.Core.Fakes
                 observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
             }
             // This reads the Select field. A null field falls through to the behaviour.
-            FakesDelegates.Func<object> run_del1 = this.Select;
-            if ((run_del1 != null))
+            FakesDelegates.Func<object> stub = this.Select;
+            if ((stub != null))
             {
-                return run_del1();
+                return stub();
             }
             IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
             return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.Select");
@@ -1482,11 +1482,11 @@ namespace Microsoft.Office.Core.Fakes
                 // The arguments are recorded with the call so a test can check what was requested.
                 observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, Start, Length);
             }
-            FakesDelegates.Func<object, object, Microsoft.Office.Core.IMsoCharacters> run_del1 = this.CharactersGetObjectObject;
-            if ((run_del1 != null))
+            FakesDelegates.Func<object, object, Microsoft.Office.Core.IMsoCharacters> stub = this.CharactersGetObjectObject;
+            if ((stub != null))
             {
                 // The delegate receives both arguments in their original order.
-                return run_del1(Start, Length);
+                return stub(Start, Length);
             }
             // The behaviour is given only the member name. Start and Length do not reach it.
             IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1505,10 +1505,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Name", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.NameGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.NameGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Name");
@@ -1529,10 +1529,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormat", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.NumberFormatGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.NumberFormatGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_NumberFormat");
@@ -1547,10 +1547,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormat", false, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<string> run_del1 = this.NumberFormatSetString;
-                if ((run_del1 != null))
+                FakesDelegates.Action<string> stub = this.NumberFormatSetString;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1572,10 +1572,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLinked", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.NumberFormatLinkedGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.NumberFormatLinkedGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_NumberFormatLinked");
@@ -1590,10 +1590,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLinked", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.NumberFormatLinkedSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.NumberFormatLinkedSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1615,10 +1615,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLocal", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.NumberFormatLocalGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.NumberFormatLocalGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.get_NumberFormatLocal");
@@ -1633,10 +1633,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "NumberFormatLocal", false, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> run_del1 = this.NumberFormatLocalSetObject;
-                if ((run_del1 != null))
+                FakesDelegates.Action<object> stub = this.NumberFormatLocalSetObject;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1658,10 +1658,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Orientation", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.OrientationGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.OrientationGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Orientation");
@@ -1676,10 +1676,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Orientation", false, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> run_del1 = this.OrientationSetObject;
-                if ((run_del1 != null))
+                FakesDelegates.Action<object> stub = this.OrientationSetObject;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1699,10 +1699,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Parent", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.ParentGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.ParentGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Parent");
@@ -1723,10 +1723,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition> boundDelegate = ((FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Position", true, typeof(Microsoft.Office.Core.XlDataLabelPosition))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition> run_del1 = this.PositionGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<Microsoft.Office.Core.XlDataLabelPosition> stub = this.PositionGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, Microsoft.Office.Core.XlDataLabelPosition>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Position");
@@ -1742,10 +1742,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition> boundDelegate = ((FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Position", false, typeof(Microsoft.Office.Core.XlDataLabelPosition))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition> run_del1 = this.PositionSetXlDataLabelPosition;
-                if ((run_del1 != null))
+                FakesDelegates.Action<Microsoft.Office.Core.XlDataLabelPosition> stub = this.PositionSetXlDataLabelPosition;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1767,10 +1767,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<int> boundDelegate = ((FakesDelegates.Func<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ReadingOrder", true, typeof(int))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<int> run_del1 = this.ReadingOrderGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<int> stub = this.ReadingOrderGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, int>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ReadingOrder");
@@ -1785,10 +1785,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<int> boundDelegate = ((FakesDelegates.Action<int>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ReadingOrder", false, typeof(int))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<int> run_del1 = this.ReadingOrderSetInt32;
-                if ((run_del1 != null))
+                FakesDelegates.Action<int> stub = this.ReadingOrderSetInt32;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1810,10 +1810,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Separator", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.SeparatorGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.SeparatorGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Separator");
@@ -1828,10 +1828,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Separator", false, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> run_del1 = this.SeparatorSetObject;
-                if ((run_del1 != null))
+                FakesDelegates.Action<object> stub = this.SeparatorSetObject;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1853,10 +1853,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Shadow", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShadowGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShadowGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Shadow");
@@ -1871,10 +1871,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Shadow", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShadowSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShadowSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1896,10 +1896,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowBubbleSize", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShowBubbleSizeGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShowBubbleSizeGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ShowBubbleSize");
@@ -1914,10 +1914,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowBubbleSize", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShowBubbleSizeSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShowBubbleSizeSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1936,10 +1936,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowCategoryName", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShowCategoryNameGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShowCategoryNameGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ShowCategoryName");
@@ -1954,10 +1954,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowCategoryName", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShowCategoryNameSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShowCategoryNameSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -1976,10 +1976,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowLegendKey", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShowLegendKeyGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShowLegendKeyGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ShowLegendKey");
@@ -1994,10 +1994,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowLegendKey", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShowLegendKeySetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShowLegendKeySetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2016,10 +2016,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowPercentage", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShowPercentageGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShowPercentageGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ShowPercentage");
@@ -2034,10 +2034,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowPercentage", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShowPercentageSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShowPercentageSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2056,10 +2056,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowRange", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShowRangeGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShowRangeGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ShowRange");
@@ -2074,10 +2074,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowRange", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShowRangeSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShowRangeSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2096,10 +2096,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowSeriesName", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShowSeriesNameGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShowSeriesNameGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ShowSeriesName");
@@ -2114,10 +2114,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowSeriesName", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShowSeriesNameSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShowSeriesNameSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2136,10 +2136,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<bool> boundDelegate = ((FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowValue", true, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<bool> run_del1 = this.ShowValueGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<bool> stub = this.ShowValueGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, bool>(this, "Microsoft.Office.Core.IMsoDataLabel.get_ShowValue");
@@ -2154,10 +2154,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<bool> boundDelegate = ((FakesDelegates.Action<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "ShowValue", false, typeof(bool))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<bool> run_del1 = this.ShowValueSetBoolean;
-                if ((run_del1 != null))
+                FakesDelegates.Action<bool> stub = this.ShowValueSetBoolean;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2179,10 +2179,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<string> boundDelegate = ((FakesDelegates.Func<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Text", true, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<string> run_del1 = this.TextGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<string> stub = this.TextGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, string>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Text");
@@ -2197,10 +2197,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<string> boundDelegate = ((FakesDelegates.Action<string>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Text", false, typeof(string))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<string> run_del1 = this.TextSetString;
-                if ((run_del1 != null))
+                FakesDelegates.Action<string> stub = this.TextSetString;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2222,10 +2222,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Top", true, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<double> run_del1 = this.TopGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<double> stub = this.TopGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, double>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Top");
@@ -2240,10 +2240,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Top", false, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> run_del1 = this.TopSetDouble;
-                if ((run_del1 != null))
+                FakesDelegates.Action<double> stub = this.TopSetDouble;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2265,10 +2265,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Type", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.TypeGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.TypeGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Type");
@@ -2283,10 +2283,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Type", false, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> run_del1 = this.TypeSetObject;
-                if ((run_del1 != null))
+                FakesDelegates.Action<object> stub = this.TypeSetObject;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2308,10 +2308,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<object> boundDelegate = ((FakesDelegates.Func<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "VerticalAlignment", true, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<object> run_del1 = this.VerticalAlignmentGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<object> stub = this.VerticalAlignmentGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, object>(this, "Microsoft.Office.Core.IMsoDataLabel.get_VerticalAlignment");
@@ -2326,10 +2326,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<object> boundDelegate = ((FakesDelegates.Action<object>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "VerticalAlignment", false, typeof(object))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<object> run_del1 = this.VerticalAlignmentSetObject;
-                if ((run_del1 != null))
+                FakesDelegates.Action<object> stub = this.VerticalAlignmentSetObject;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2351,10 +2351,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Width", true, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<double> run_del1 = this.WidthGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<double> stub = this.WidthGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 return instanceBehavior1.Result<StubIMsoDataLabel, double>(this, "Microsoft.Office.Core.IMsoDataLabel.get_Width");
@@ -2369,10 +2369,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Action<double> boundDelegate = ((FakesDelegates.Action<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "Width", false, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate, value);
                 }
-                FakesDelegates.Action<double> run_del1 = this.WidthSetDouble;
-                if ((run_del1 != null))
+                FakesDelegates.Action<double> stub = this.WidthSetDouble;
+                if ((stub != null))
                 {
-                    run_del1(value);
+                    stub(value);
                     return;
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
@@ -2392,10 +2392,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "_Height", true, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<double> run_del1 = this._HeightGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<double> stub = this._HeightGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 // The member name here has a double underscore, from the get_ prefix followed by
@@ -2416,10 +2416,10 @@ namespace Microsoft.Office.Core.Fakes
                     FakesDelegates.Func<double> boundDelegate = ((FakesDelegates.Func<double>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<double>), this, typeof(Microsoft.Office.Core.IMsoDataLabel), "_Width", true, typeof(double))));
                     observer1.Enter(typeof(Microsoft.Office.Core.IMsoDataLabel), boundDelegate);
                 }
-                FakesDelegates.Func<double> run_del1 = this._WidthGet;
-                if ((run_del1 != null))
+                FakesDelegates.Func<double> stub = this._WidthGet;
+                if ((stub != null))
                 {
-                    return run_del1();
+                    return stub();
                 }
                 IStubBehavior instanceBehavior1 = ((IStub)(this)).InstanceBehavior;
                 // The member name here has a double underscore, from the get_ prefix followed by
