@@ -82,12 +82,12 @@ namespace Microsoft.Office.Core.Fakes
             // This method only attaches a backing field when three things hold: the test has set
             // neither AutoScaleFontGet nor AutoScaleFontSetObject, and the behaviour supplies a
             // value.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
             // If the test assigned either delegate, nothing is attached. An unassigned getter or
             // setter then still falls through to InstanceBehavior and does not share storage with
             // the assigned one.
-            if ((AutoScaleFontSetObject == null) && (AutoScaleFontGet == null) && stub.TryGetValue(this, out value))
+            if ((AutoScaleFontSetObject == null) && (AutoScaleFontGet == null) && behavior.TryGetValue(this, out value))
             {
                 // The getter and setter come from one holder, so a value set through the property
                 // is returned by the next get. The holder starts with the value the behaviour
@@ -144,9 +144,9 @@ namespace Microsoft.Office.Core.Fakes
             // This holds the same rule as AttachBackingFieldToAutoScaleFont, applied to the "01"
             // fields. The IMsoChartTitle view gets its own holder, so a value stored through one
             // interface is not seen through the other.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if ((AutoScaleFontSetObject01 == null) && (AutoScaleFontGet01 == null) && stub.TryGetValue(this, out value))
+            if ((AutoScaleFontSetObject01 == null) && (AutoScaleFontGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<object>(value);
                 AutoScaleFontGet01 = prop.GetGetter();
@@ -240,11 +240,11 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The value type here is string, so the holder keeps whatever the behaviour returned,
             // including null.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
             // Assigning only CaptionGet in a test stops the attachment. A set through the property
             // then goes to the behaviour and is not seen by CaptionGet.
-            if ((CaptionSetString == null) && (CaptionGet == null) && stub.TryGetValue(this, out value))
+            if ((CaptionSetString == null) && (CaptionGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 CaptionGet = prop.GetGetter();
@@ -294,9 +294,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This keeps the IMsoChartTitle Caption storage apart from CaptionGet and
             // CaptionSetString.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((CaptionSetString01 == null) && (CaptionGet01 == null) && stub.TryGetValue(this, out value))
+            if ((CaptionSetString01 == null) && (CaptionGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 CaptionGet01 = prop.GetGetter();
@@ -506,9 +506,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The same attach rule applies to Formula: both delegates must be null and the
             // behaviour must give a value.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaSetString == null) && (FormulaGet == null) && stub.TryGetValue(this, out value))
+            if ((FormulaSetString == null) && (FormulaGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaGet = prop.GetGetter();
@@ -558,9 +558,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The IMsoChartTitle Formula gets its own holder. Values written through one interface
             // do not appear through the other.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaSetString01 == null) && (FormulaGet01 == null) && stub.TryGetValue(this, out value))
+            if ((FormulaSetString01 == null) && (FormulaGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaGet01 = prop.GetGetter();
@@ -607,9 +607,9 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToFormulaLocal()
         {
             // FormulaLocal follows the same lazy pattern as Formula, with its own storage.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaLocalSetString == null) && (FormulaLocalGet == null) && stub.TryGetValue(this, out value))
+            if ((FormulaLocalSetString == null) && (FormulaLocalGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaLocalGet = prop.GetGetter();
@@ -657,9 +657,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This is the FormulaLocal backing field for IMsoChartTitle, kept apart from the
             // IMsoDisplayUnitLabel one.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaLocalSetString01 == null) && (FormulaLocalGet01 == null) && stub.TryGetValue(this, out value))
+            if ((FormulaLocalSetString01 == null) && (FormulaLocalGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaLocalGet01 = prop.GetGetter();
@@ -707,9 +707,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // FormulaR1C1 follows the same pattern, and its backing field is created only on first
             // access.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaR1C1SetString == null) && (FormulaR1C1Get == null) && stub.TryGetValue(this, out value))
+            if ((FormulaR1C1SetString == null) && (FormulaR1C1Get == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaR1C1Get = prop.GetGetter();
@@ -757,9 +757,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The method name gains "01" after "R1C1", which gives "R1C101". It still belongs to
             // the IMsoChartTitle FormulaR1C1.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaR1C1SetString01 == null) && (FormulaR1C1Get01 == null) && stub.TryGetValue(this, out value))
+            if ((FormulaR1C1SetString01 == null) && (FormulaR1C1Get01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaR1C1Get01 = prop.GetGetter();
@@ -809,9 +809,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle FormulaR1C1Local storage. It is declared before its
             // IMsoDisplayUnitLabel twin, and the order has no effect.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaR1C1LocalSetString01 == null) && (FormulaR1C1LocalGet01 == null) && stub.TryGetValue(this, out value))
+            if ((FormulaR1C1LocalSetString01 == null) && (FormulaR1C1LocalGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaR1C1LocalGet01 = prop.GetGetter();
@@ -859,9 +859,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoDisplayUnitLabel FormulaR1C1Local storage, separate from the "01"
             // fields above.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((FormulaR1C1LocalSetString == null) && (FormulaR1C1LocalGet == null) && stub.TryGetValue(this, out value))
+            if ((FormulaR1C1LocalSetString == null) && (FormulaR1C1LocalGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 FormulaR1C1LocalGet = prop.GetGetter();
@@ -952,9 +952,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // HorizontalAlignment is typed object, so the holder stores any boxed value the
             // behaviour or the caller provides.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if ((HorizontalAlignmentSetObject == null) && (HorizontalAlignmentGet == null) && stub.TryGetValue(this, out value))
+            if ((HorizontalAlignmentSetObject == null) && (HorizontalAlignmentGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<object>(value);
                 HorizontalAlignmentGet = prop.GetGetter();
@@ -1003,9 +1003,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This is the IMsoChartTitle HorizontalAlignment storage, created separately from the
             // IMsoDisplayUnitLabel one.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if ((HorizontalAlignmentSetObject01 == null) && (HorizontalAlignmentGet01 == null) && stub.TryGetValue(this, out value))
+            if ((HorizontalAlignmentSetObject01 == null) && (HorizontalAlignmentGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<object>(value);
                 HorizontalAlignmentGet01 = prop.GetGetter();
@@ -1053,9 +1053,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // With a bool property, an attached holder starts at the behaviour's value. A get
             // after a set returns the last value set.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool value;
-            if ((IncludeInLayoutSetBoolean == null) && (IncludeInLayoutGet == null) && stub.TryGetValue(this, out value))
+            if ((IncludeInLayoutSetBoolean == null) && (IncludeInLayoutGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<bool>(value);
                 IncludeInLayoutGet = prop.GetGetter();
@@ -1103,9 +1103,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle IncludeInLayout storage, independent of the
             // IMsoDisplayUnitLabel field.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool value;
-            if ((IncludeInLayoutSetBoolean01 == null) && (IncludeInLayoutGet01 == null) && stub.TryGetValue(this, out value))
+            if ((IncludeInLayoutSetBoolean01 == null) && (IncludeInLayoutGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<bool>(value);
                 IncludeInLayoutGet01 = prop.GetGetter();
@@ -1195,9 +1195,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // Left is a settable double. Once attached, setting 12.5 and then reading returns 12.5
             // through the same holder.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if ((LeftSetDouble == null) && (LeftGet == null) && stub.TryGetValue(this, out value))
+            if ((LeftSetDouble == null) && (LeftGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<double>(value);
                 LeftGet = prop.GetGetter();
@@ -1245,9 +1245,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle Left storage. A value set through
             // IMsoDisplayUnitLabel.Left is not seen here.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if ((LeftSetDouble01 == null) && (LeftGet01 == null) && stub.TryGetValue(this, out value))
+            if ((LeftSetDouble01 == null) && (LeftGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<double>(value);
                 LeftGet01 = prop.GetGetter();
@@ -1453,9 +1453,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle Orientation storage. It is declared before the
             // IMsoDisplayUnitLabel version, and the order has no effect.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if ((OrientationSetObject01 == null) && (OrientationGet01 == null) && stub.TryGetValue(this, out value))
+            if ((OrientationSetObject01 == null) && (OrientationGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<object>(value);
                 OrientationGet01 = prop.GetGetter();
@@ -1503,9 +1503,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoDisplayUnitLabel Orientation storage, separate from the "01"
             // fields.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if ((OrientationSetObject == null) && (OrientationGet == null) && stub.TryGetValue(this, out value))
+            if ((OrientationSetObject == null) && (OrientationGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<object>(value);
                 OrientationGet = prop.GetGetter();
@@ -1595,9 +1595,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // For the enum XlChartElementPosition, the holder starts at whatever enum value the
             // behaviour gives.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             global::Microsoft.Office.Core.XlChartElementPosition value;
-            if ((PositionSetXlChartElementPosition == null) && (PositionGet == null) && stub.TryGetValue(this, out value))
+            if ((PositionSetXlChartElementPosition == null) && (PositionGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<global::Microsoft.Office.Core.XlChartElementPosition>(value);
                 PositionGet = prop.GetGetter();
@@ -1645,9 +1645,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle Position storage, separate from PositionGet and
             // PositionSetXlChartElementPosition.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             global::Microsoft.Office.Core.XlChartElementPosition value;
-            if ((PositionSetXlChartElementPosition01 == null) && (PositionGet01 == null) && stub.TryGetValue(this, out value))
+            if ((PositionSetXlChartElementPosition01 == null) && (PositionGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<global::Microsoft.Office.Core.XlChartElementPosition>(value);
                 PositionGet01 = prop.GetGetter();
@@ -1694,9 +1694,9 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToReadingOrder()
         {
             // ReadingOrder is an int held in its own holder once the behaviour provides a value.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int value;
-            if ((ReadingOrderSetInt32 == null) && (ReadingOrderGet == null) && stub.TryGetValue(this, out value))
+            if ((ReadingOrderSetInt32 == null) && (ReadingOrderGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<int>(value);
                 ReadingOrderGet = prop.GetGetter();
@@ -1744,9 +1744,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // The IMsoChartTitle ReadingOrder setter field is named ReadingOrderSetInt3201, which
             // is the "01" suffix added after "Int32".
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             int value;
-            if ((ReadingOrderSetInt3201 == null) && (ReadingOrderGet01 == null) && stub.TryGetValue(this, out value))
+            if ((ReadingOrderSetInt3201 == null) && (ReadingOrderGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<int>(value);
                 ReadingOrderGet01 = prop.GetGetter();
@@ -1794,9 +1794,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This attaches the IMsoDisplayUnitLabel Shadow storage. Its accessors appear further
             // down, after the IMsoChartTitle ones.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool value;
-            if ((ShadowSetBoolean == null) && (ShadowGet == null) && stub.TryGetValue(this, out value))
+            if ((ShadowSetBoolean == null) && (ShadowGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<bool>(value);
                 ShadowGet = prop.GetGetter();
@@ -1816,9 +1816,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle Shadow storage, independent of ShadowGet and
             // ShadowSetBoolean.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             bool value;
-            if ((ShadowSetBoolean01 == null) && (ShadowGet01 == null) && stub.TryGetValue(this, out value))
+            if ((ShadowSetBoolean01 == null) && (ShadowGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<bool>(value);
                 ShadowGet01 = prop.GetGetter();
@@ -1897,9 +1897,9 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToText()
         {
             // Text follows the same lazy attach rule as the other settable string members.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((TextSetString == null) && (TextGet == null) && stub.TryGetValue(this, out value))
+            if ((TextSetString == null) && (TextGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 TextGet = prop.GetGetter();
@@ -1947,9 +1947,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle Text storage, kept apart from TextGet and
             // TextSetString.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             string value;
-            if ((TextSetString01 == null) && (TextGet01 == null) && stub.TryGetValue(this, out value))
+            if ((TextSetString01 == null) && (TextGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<string>(value);
                 TextGet01 = prop.GetGetter();
@@ -1996,9 +1996,9 @@ namespace Microsoft.Office.Core.Fakes
         public void AttachBackingFieldToTop()
         {
             // Top is a settable double with the same lazy holder as Left.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if ((TopSetDouble == null) && (TopGet == null) && stub.TryGetValue(this, out value))
+            if ((TopSetDouble == null) && (TopGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<double>(value);
                 TopGet = prop.GetGetter();
@@ -2046,9 +2046,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle Top storage, separate from the IMsoDisplayUnitLabel
             // Top.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             double value;
-            if ((TopSetDouble01 == null) && (TopGet01 == null) && stub.TryGetValue(this, out value))
+            if ((TopSetDouble01 == null) && (TopGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<double>(value);
                 TopGet01 = prop.GetGetter();
@@ -2096,9 +2096,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoChartTitle VerticalAlignment storage. It is declared before its
             // IMsoDisplayUnitLabel twin, and the order has no effect.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if ((VerticalAlignmentSetObject01 == null) && (VerticalAlignmentGet01 == null) && stub.TryGetValue(this, out value))
+            if ((VerticalAlignmentSetObject01 == null) && (VerticalAlignmentGet01 == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<object>(value);
                 VerticalAlignmentGet01 = prop.GetGetter();
@@ -2146,9 +2146,9 @@ namespace Microsoft.Office.Core.Fakes
         {
             // This holds the IMsoDisplayUnitLabel VerticalAlignment storage, separate from the
             // "01" fields.
-            var stub = ((IStub)this).InstanceBehavior;
+            var behavior = ((IStub)this).InstanceBehavior;
             object value;
-            if ((VerticalAlignmentSetObject == null) && (VerticalAlignmentGet == null) && stub.TryGetValue(this, out value))
+            if ((VerticalAlignmentSetObject == null) && (VerticalAlignmentGet == null) && behavior.TryGetValue(this, out value))
             {
                 var prop = new StubValueHolder<object>(value);
                 VerticalAlignmentGet = prop.GetGetter();
