@@ -25,7 +25,7 @@ namespace Microsoft.Office.Core.Fakes
             get
             {
                 // The behaviour is read up front but is used only when no delegate is assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The observer is optional. It is told of the call before the delegate runs, so a
                 // call is recorded whether or not a test delegate handles it.
@@ -33,8 +33,8 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // The observer receives a delegate bound to this stub's Application getter,
                     // typed to match the property.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> tmp2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Application", true, (global::System.Type)(typeof(global::System.Object)));
-                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Application", true, (global::System.Type)(typeof(global::System.Object)));
+                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
                 }
                 // A test delegate takes precedence over the configured behaviour.
                 if (((object)this.ApplicationGet) != null)
@@ -43,7 +43,7 @@ namespace Microsoft.Office.Core.Fakes
                 }
                 // The string names the interface's get_Application accessor, and the behaviour
                 // receives it together with this stub to decide the result.
-                return ((global::System.Object)(tmp.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.Object>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Application")));
+                return ((global::System.Object)(behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.Object>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Application")));
             }
         }
         /// <summary>
@@ -56,19 +56,19 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (((object)observer) != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> tmp2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Border", true, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoBorder)));
-                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Border", true, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoBorder)));
+                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
                 }
                 // Same order as Application: observer first, then delegate, then behaviour.
                 if (((object)this.BorderGet) != null)
                 {
                     return this.BorderGet();
                 }
-                return ((global::Microsoft.Office.Core.IMsoBorder)(tmp.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::Microsoft.Office.Core.IMsoBorder>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Border")));
+                return ((global::Microsoft.Office.Core.IMsoBorder)(behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::Microsoft.Office.Core.IMsoBorder>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Border")));
             }
         }
         /// <summary>
@@ -81,12 +81,12 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (((object)observer) != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> tmp2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Creator", true, (global::System.Type)(typeof(global::System.Int32)));
-                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Int32>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Creator", true, (global::System.Type)(typeof(global::System.Int32)));
+                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
                 }
                 // A delegate here replaces the behaviour entirely, so Creator returns whatever it
                 // returns.
@@ -94,7 +94,7 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     return this.CreatorGet();
                 }
-                return ((global::System.Int32)(tmp.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.Int32>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Creator")));
+                return ((global::System.Int32)(behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.Int32>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Creator")));
             }
         }
         /// <summary>
@@ -107,18 +107,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (((object)observer) != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> tmp2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Format", true, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoChartFormat)));
-                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Format", true, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoChartFormat)));
+                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
                 }
                 if (((object)this.FormatGet) != null)
                 {
                     return this.FormatGet();
                 }
-                return ((global::Microsoft.Office.Core.IMsoChartFormat)(tmp.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::Microsoft.Office.Core.IMsoChartFormat>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Format")));
+                return ((global::Microsoft.Office.Core.IMsoChartFormat)(behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::Microsoft.Office.Core.IMsoChartFormat>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Format")));
             }
         }
         /// <summary>
@@ -129,15 +129,15 @@ namespace Microsoft.Office.Core.Fakes
         
         void global::Microsoft.Office.Core.IMsoHiLoLines.Delete()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((object)observer) != null)
             {
                 // The cast to the interface is required because, inside this class, Delete names
                 // the public field. The cast binds the observer's delegate to the interface method
                 // instead.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action tmp2 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoHiLoLines)this).Delete);
-                observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoHiLoLines)this).Delete);
+                observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
             }
             // Here Delete is the field, not the interface method, so this checks whether a test
             // supplied an action.
@@ -149,7 +149,7 @@ namespace Microsoft.Office.Core.Fakes
             }
             // With no action set, the behaviour decides what a void call does and receives the
             // member name Delete.
-            tmp.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines>(this, "Microsoft.Office.Core.IMsoHiLoLines.Delete");
+            behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines>(this, "Microsoft.Office.Core.IMsoHiLoLines.Delete");
         }
         
         /// <summary>
@@ -160,14 +160,14 @@ namespace Microsoft.Office.Core.Fakes
         
         void global::Microsoft.Office.Core.IMsoHiLoLines.Select()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (((object)observer) != null)
             {
                 // As with Delete, the cast makes the observer see the interface method rather than
                 // the Select field.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action tmp2 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoHiLoLines)this).Select);
-                observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.IMsoHiLoLines)this).Select);
+                observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
             }
             if (((object)this.Select) != null)
             {
@@ -176,7 +176,7 @@ namespace Microsoft.Office.Core.Fakes
                 // handled Select.
                 return;
             }
-            tmp.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines>(this, "Microsoft.Office.Core.IMsoHiLoLines.Select");
+            behavior.VoidResult<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines>(this, "Microsoft.Office.Core.IMsoHiLoLines.Select");
         }
         
         /// <summary>
@@ -192,18 +192,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (((object)observer) != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> tmp2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Name", true, (global::System.Type)(typeof(global::System.String)));
-                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Name", true, (global::System.Type)(typeof(global::System.String)));
+                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
                 }
                 if (((object)this.NameGet) != null)
                 {
                     return this.NameGet();
                 }
-                return ((global::System.String)(tmp.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.String>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Name")));
+                return ((global::System.String)(behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.String>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Name")));
             }
         }
         /// <summary>
@@ -216,18 +216,18 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior tmp = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (((object)observer) != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> tmp2 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Parent", true, (global::System.Type)(typeof(global::System.Object)));
-                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), tmp2);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty((global::System.Type)(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object>)), (global::System.Object)this, (global::System.Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), "Parent", true, (global::System.Type)(typeof(global::System.Object)));
+                    observer.Enter((Type)(typeof(global::Microsoft.Office.Core.IMsoHiLoLines)), boundDelegate);
                 }
                 if (((object)this.ParentGet) != null)
                 {
                     return this.ParentGet();
                 }
-                return ((global::System.Object)(tmp.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.Object>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Parent")));
+                return ((global::System.Object)(behavior.Result<global::Microsoft.Office.Core.Fakes.StubIMsoHiLoLines, global::System.Object>(this, "Microsoft.Office.Core.IMsoHiLoLines.get_Parent")));
             }
         }
         /// <summary>
