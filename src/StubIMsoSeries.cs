@@ -562,15 +562,15 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ghost_ApplicationGet;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
                     // BindProperty builds a delegate for this property's getter (the true
                     // argument), so the observer receives the accessor itself and not a stub
                     // field.
-                    __ghost_ApplicationGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Application", true, typeof(object));
                     // Enter runs before the handler, so the call is recorded even if the handler
                     // or the behavior throws afterwards.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ApplicationGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 // Copying the field to a local means the null test and the call use the same
                 // delegate, even if another thread clears the field in between.
@@ -608,11 +608,11 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_ApplyPictToEndGet;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
                     // The true argument selects the getter; the setter below passes false.
-                    __ghost_ApplyPictToEndGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ApplyPictToEnd", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ApplyPictToEndGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 // If backing was just attached, this is the holder's getter.
                 var stub = this.ApplyPictToEndGet;
@@ -634,14 +634,14 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_ApplyPictToEndSetBoolean;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
                     // The false argument binds the setter accessor, so the observer sees which
                     // side of the property was used.
-                    __ghost_ApplyPictToEndSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ApplyPictToEnd", false, typeof(bool));
                     // The incoming value is passed to the observer before it reaches the handler
                     // or the holder.
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ApplyPictToEndSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.ApplyPictToEndSetBoolean;
                 if (stub != null)
@@ -671,10 +671,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_ApplyPictToFrontGet;
-                    __ghost_ApplyPictToFrontGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ApplyPictToFront", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ApplyPictToFrontGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ApplyPictToFrontGet;
                 // A test-provided getter takes precedence over the behavior.
@@ -693,10 +693,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_ApplyPictToFrontSetBoolean;
-                    __ghost_ApplyPictToFrontSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ApplyPictToFront", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ApplyPictToFrontSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.ApplyPictToFrontSetBoolean;
                 if (stub != null)
@@ -725,10 +725,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_ApplyPictToSidesGet;
-                    __ghost_ApplyPictToSidesGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ApplyPictToSides", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ApplyPictToSidesGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ApplyPictToSidesGet;
                 if (stub != null)
@@ -746,10 +746,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_ApplyPictToSidesSetBoolean;
-                    __ghost_ApplyPictToSidesSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ApplyPictToSides", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ApplyPictToSidesSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.ApplyPictToSidesSetBoolean;
                 if (stub != null)
@@ -777,10 +777,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlAxisGroup> __ghost_AxisGroupGet;
-                    __ghost_AxisGroupGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlAxisGroup>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlAxisGroup> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlAxisGroup>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlAxisGroup>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "AxisGroup", true, typeof(global::Microsoft.Office.Core.XlAxisGroup));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_AxisGroupGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.AxisGroupGet;
                 if (stub != null)
@@ -800,10 +800,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlAxisGroup> __ghost_AxisGroupSetXlAxisGroup;
-                    __ghost_AxisGroupSetXlAxisGroup = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlAxisGroup>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlAxisGroup> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlAxisGroup>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlAxisGroup>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "AxisGroup", false, typeof(global::Microsoft.Office.Core.XlAxisGroup));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_AxisGroupSetXlAxisGroup, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.AxisGroupSetXlAxisGroup;
                 if (stub != null)
@@ -831,10 +831,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlBarShape> __ghost_BarShapeGet;
-                    __ghost_BarShapeGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlBarShape>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlBarShape> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlBarShape>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlBarShape>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "BarShape", true, typeof(global::Microsoft.Office.Core.XlBarShape));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_BarShapeGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.BarShapeGet;
                 if (stub != null)
@@ -852,10 +852,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlBarShape> __ghost_BarShapeSetXlBarShape;
-                    __ghost_BarShapeSetXlBarShape = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlBarShape>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlBarShape> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlBarShape>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlBarShape>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "BarShape", false, typeof(global::Microsoft.Office.Core.XlBarShape));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_BarShapeSetXlBarShape, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.BarShapeSetXlBarShape;
                 if (stub != null)
@@ -883,10 +883,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> __ghost_BorderGet;
-                    __ghost_BorderGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoBorder>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Border", true, typeof(global::Microsoft.Office.Core.IMsoBorder));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_BorderGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.BorderGet;
                 if (stub != null)
@@ -919,10 +919,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ghost_BubbleSizesGet;
-                    __ghost_BubbleSizesGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "BubbleSizes", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_BubbleSizesGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.BubbleSizesGet;
                 if (stub != null)
@@ -940,10 +940,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> __ghost_BubbleSizesSetObject;
-                    __ghost_BubbleSizesSetObject = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "BubbleSizes", false, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_BubbleSizesSetObject, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.BubbleSizesSetObject;
                 if (stub != null)
@@ -971,10 +971,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartType> __ghost_ChartTypeGet;
-                    __ghost_ChartTypeGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartType> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartType>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ChartType", true, typeof(global::Microsoft.Office.Core.XlChartType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ChartTypeGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ChartTypeGet;
                 if (stub != null)
@@ -992,10 +992,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartType> __ghost_ChartTypeSetXlChartType;
-                    __ghost_ChartTypeSetXlChartType = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartType> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartType>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ChartType", false, typeof(global::Microsoft.Office.Core.XlChartType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ChartTypeSetXlChartType, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.ChartTypeSetXlChartType;
                 if (stub != null)
@@ -1022,10 +1022,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_CreatorGet;
-                    __ghost_CreatorGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Creator", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_CreatorGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.CreatorGet;
                 if (stub != null)
@@ -1053,10 +1053,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoErrorBars> __ghost_ErrorBarsGet;
-                    __ghost_ErrorBarsGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoErrorBars>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoErrorBars> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoErrorBars>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoErrorBars>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "ErrorBars", true, typeof(global::Microsoft.Office.Core.IMsoErrorBars));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ErrorBarsGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ErrorBarsGet;
                 if (stub != null)
@@ -1084,10 +1084,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_ExplosionGet;
-                    __ghost_ExplosionGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Explosion", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ExplosionGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ExplosionGet;
                 if (stub != null)
@@ -1105,10 +1105,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __ghost_ExplosionSetInt32;
-                    __ghost_ExplosionSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Explosion", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ExplosionSetInt32, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.ExplosionSetInt32;
                 if (stub != null)
@@ -1134,10 +1134,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat> __ghost_FillGet;
-                    __ghost_FillGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ChartFillFormat>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Fill", true, typeof(global::Microsoft.Office.Core.ChartFillFormat));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FillGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.FillGet;
                 if (stub != null)
@@ -1163,10 +1163,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> __ghost_FormatGet;
-                    __ghost_FormatGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoChartFormat>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Format", true, typeof(global::Microsoft.Office.Core.IMsoChartFormat));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormatGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.FormatGet;
                 if (stub != null)
@@ -1194,10 +1194,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __ghost_FormulaGet;
-                    __ghost_FormulaGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Formula", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.FormulaGet;
                 if (stub != null)
@@ -1215,10 +1215,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __ghost_FormulaSetString;
-                    __ghost_FormulaSetString = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Formula", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaSetString, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.FormulaSetString;
                 if (stub != null)
@@ -1246,10 +1246,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __ghost_FormulaLocalGet;
-                    __ghost_FormulaLocalGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "FormulaLocal", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaLocalGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.FormulaLocalGet;
                 if (stub != null)
@@ -1267,10 +1267,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __ghost_FormulaLocalSetString;
-                    __ghost_FormulaLocalSetString = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "FormulaLocal", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaLocalSetString, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.FormulaLocalSetString;
                 if (stub != null)
@@ -1298,10 +1298,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __ghost_FormulaR1C1Get;
-                    __ghost_FormulaR1C1Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "FormulaR1C1", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaR1C1Get);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.FormulaR1C1Get;
                 if (stub != null)
@@ -1319,10 +1319,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __ghost_FormulaR1C1SetString;
-                    __ghost_FormulaR1C1SetString = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "FormulaR1C1", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaR1C1SetString, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.FormulaR1C1SetString;
                 if (stub != null)
@@ -1350,10 +1350,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __ghost_FormulaR1C1LocalGet;
-                    __ghost_FormulaR1C1LocalGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "FormulaR1C1Local", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaR1C1LocalGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.FormulaR1C1LocalGet;
                 if (stub != null)
@@ -1371,10 +1371,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __ghost_FormulaR1C1LocalSetString;
-                    __ghost_FormulaR1C1LocalSetString = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "FormulaR1C1Local", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_FormulaR1C1LocalSetString, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.FormulaR1C1LocalSetString;
                 if (stub != null)
@@ -1402,10 +1402,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_Has3DEffectGet;
-                    __ghost_Has3DEffectGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Has3DEffect", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_Has3DEffectGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.Has3DEffectGet;
                 if (stub != null)
@@ -1423,10 +1423,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_Has3DEffectSetBoolean;
-                    __ghost_Has3DEffectSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Has3DEffect", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_Has3DEffectSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.Has3DEffectSetBoolean;
                 if (stub != null)
@@ -1454,10 +1454,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_HasDataLabelsGet;
-                    __ghost_HasDataLabelsGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "HasDataLabels", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_HasDataLabelsGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.HasDataLabelsGet;
                 if (stub != null)
@@ -1475,10 +1475,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_HasDataLabelsSetBoolean;
-                    __ghost_HasDataLabelsSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "HasDataLabels", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_HasDataLabelsSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.HasDataLabelsSetBoolean;
                 if (stub != null)
@@ -1506,10 +1506,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_HasErrorBarsGet;
-                    __ghost_HasErrorBarsGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "HasErrorBars", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_HasErrorBarsGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.HasErrorBarsGet;
                 if (stub != null)
@@ -1527,10 +1527,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_HasErrorBarsSetBoolean;
-                    __ghost_HasErrorBarsSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "HasErrorBars", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_HasErrorBarsSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.HasErrorBarsSetBoolean;
                 if (stub != null)
@@ -1558,10 +1558,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_HasLeaderLinesGet;
-                    __ghost_HasLeaderLinesGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "HasLeaderLines", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_HasLeaderLinesGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.HasLeaderLinesGet;
                 if (stub != null)
@@ -1579,10 +1579,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_HasLeaderLinesSetBoolean;
-                    __ghost_HasLeaderLinesSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "HasLeaderLines", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_HasLeaderLinesSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.HasLeaderLinesSetBoolean;
                 if (stub != null)
@@ -1608,10 +1608,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior> __ghost_InteriorGet;
-                    __ghost_InteriorGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoInterior>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Interior", true, typeof(global::Microsoft.Office.Core.IMsoInterior));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_InteriorGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.InteriorGet;
                 if (stub != null)
@@ -1639,10 +1639,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_InvertColorGet;
-                    __ghost_InvertColorGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "InvertColor", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_InvertColorGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.InvertColorGet;
                 if (stub != null)
@@ -1660,10 +1660,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __ghost_InvertColorSetInt32;
-                    __ghost_InvertColorSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "InvertColor", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_InvertColorSetInt32, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.InvertColorSetInt32;
                 if (stub != null)
@@ -1691,10 +1691,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> __ghost_InvertColorIndexGet;
-                    __ghost_InvertColorIndexGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "InvertColorIndex", true, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_InvertColorIndexGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.InvertColorIndexGet;
                 if (stub != null)
@@ -1712,10 +1712,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> __ghost_InvertColorIndexSetXlColorIndex;
-                    __ghost_InvertColorIndexSetXlColorIndex = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "InvertColorIndex", false, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_InvertColorIndexSetXlColorIndex, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.InvertColorIndexSetXlColorIndex;
                 if (stub != null)
@@ -1743,10 +1743,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_InvertIfNegativeGet;
-                    __ghost_InvertIfNegativeGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "InvertIfNegative", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_InvertIfNegativeGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.InvertIfNegativeGet;
                 if (stub != null)
@@ -1764,10 +1764,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_InvertIfNegativeSetBoolean;
-                    __ghost_InvertIfNegativeSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "InvertIfNegative", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_InvertIfNegativeSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.InvertIfNegativeSetBoolean;
                 if (stub != null)
@@ -1795,10 +1795,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_IsFilteredGet;
-                    __ghost_IsFilteredGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "IsFiltered", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_IsFilteredGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.IsFilteredGet;
                 if (stub != null)
@@ -1816,10 +1816,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_IsFilteredSetBoolean;
-                    __ghost_IsFilteredSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "IsFiltered", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_IsFilteredSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.IsFilteredSetBoolean;
                 if (stub != null)
@@ -1845,10 +1845,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoLeaderLines> __ghost_LeaderLinesGet;
-                    __ghost_LeaderLinesGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoLeaderLines>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoLeaderLines> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoLeaderLines>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.IMsoLeaderLines>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "LeaderLines", true, typeof(global::Microsoft.Office.Core.IMsoLeaderLines));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_LeaderLinesGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.LeaderLinesGet;
                 if (stub != null)
@@ -1876,10 +1876,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_MarkerBackgroundColorGet;
-                    __ghost_MarkerBackgroundColorGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerBackgroundColor", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerBackgroundColorGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.MarkerBackgroundColorGet;
                 if (stub != null)
@@ -1897,10 +1897,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __ghost_MarkerBackgroundColorSetInt32;
-                    __ghost_MarkerBackgroundColorSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerBackgroundColor", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerBackgroundColorSetInt32, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.MarkerBackgroundColorSetInt32;
                 if (stub != null)
@@ -1928,10 +1928,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> __ghost_MarkerBackgroundColorIndexGet;
-                    __ghost_MarkerBackgroundColorIndexGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerBackgroundColorIndex", true, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerBackgroundColorIndexGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.MarkerBackgroundColorIndexGet;
                 if (stub != null)
@@ -1949,10 +1949,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> __ghost_MarkerBackgroundColorIndexSetXlColorIndex;
-                    __ghost_MarkerBackgroundColorIndexSetXlColorIndex = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerBackgroundColorIndex", false, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerBackgroundColorIndexSetXlColorIndex, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.MarkerBackgroundColorIndexSetXlColorIndex;
                 if (stub != null)
@@ -1980,10 +1980,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_MarkerForegroundColorGet;
-                    __ghost_MarkerForegroundColorGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerForegroundColor", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerForegroundColorGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.MarkerForegroundColorGet;
                 if (stub != null)
@@ -2001,10 +2001,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __ghost_MarkerForegroundColorSetInt32;
-                    __ghost_MarkerForegroundColorSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerForegroundColor", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerForegroundColorSetInt32, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.MarkerForegroundColorSetInt32;
                 if (stub != null)
@@ -2032,10 +2032,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> __ghost_MarkerForegroundColorIndexGet;
-                    __ghost_MarkerForegroundColorIndexGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerForegroundColorIndex", true, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerForegroundColorIndexGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.MarkerForegroundColorIndexGet;
                 if (stub != null)
@@ -2053,10 +2053,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> __ghost_MarkerForegroundColorIndexSetXlColorIndex;
-                    __ghost_MarkerForegroundColorIndexSetXlColorIndex = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlColorIndex>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerForegroundColorIndex", false, typeof(global::Microsoft.Office.Core.XlColorIndex));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerForegroundColorIndexSetXlColorIndex, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.MarkerForegroundColorIndexSetXlColorIndex;
                 if (stub != null)
@@ -2084,10 +2084,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_MarkerSizeGet;
-                    __ghost_MarkerSizeGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerSize", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerSizeGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.MarkerSizeGet;
                 if (stub != null)
@@ -2105,10 +2105,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __ghost_MarkerSizeSetInt32;
-                    __ghost_MarkerSizeSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerSize", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerSizeSetInt32, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.MarkerSizeSetInt32;
                 if (stub != null)
@@ -2136,10 +2136,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle> __ghost_MarkerStyleGet;
-                    __ghost_MarkerStyleGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlMarkerStyle>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerStyle", true, typeof(global::Microsoft.Office.Core.XlMarkerStyle));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerStyleGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.MarkerStyleGet;
                 if (stub != null)
@@ -2157,10 +2157,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle> __ghost_MarkerStyleSetXlMarkerStyle;
-                    __ghost_MarkerStyleSetXlMarkerStyle = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlMarkerStyle>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "MarkerStyle", false, typeof(global::Microsoft.Office.Core.XlMarkerStyle));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_MarkerStyleSetXlMarkerStyle, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.MarkerStyleSetXlMarkerStyle;
                 if (stub != null)
@@ -2508,10 +2508,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> __ghost_NameGet;
-                    __ghost_NameGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_NameGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.NameGet;
                 if (stub != null)
@@ -2529,10 +2529,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> __ghost_NameSetString;
-                    __ghost_NameSetString = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Name", false, typeof(string));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_NameSetString, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.NameSetString;
                 if (stub != null)
@@ -2558,10 +2558,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ghost_ParentGet;
-                    __ghost_ParentGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Parent", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ParentGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ParentGet;
                 if (stub != null)
@@ -2589,10 +2589,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType> __ghost_PictureTypeGet;
-                    __ghost_PictureTypeGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.XlChartPictureType>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PictureType", true, typeof(global::Microsoft.Office.Core.XlChartPictureType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PictureTypeGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.PictureTypeGet;
                 if (stub != null)
@@ -2610,10 +2610,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType> __ghost_PictureTypeSetXlChartPictureType;
-                    __ghost_PictureTypeSetXlChartPictureType = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.XlChartPictureType>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PictureType", false, typeof(global::Microsoft.Office.Core.XlChartPictureType));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PictureTypeSetXlChartPictureType, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.PictureTypeSetXlChartPictureType;
                 if (stub != null)
@@ -2641,10 +2641,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> __ghost_PictureUnitGet;
-                    __ghost_PictureUnitGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PictureUnit", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PictureUnitGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.PictureUnitGet;
                 if (stub != null)
@@ -2662,10 +2662,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> __ghost_PictureUnitSetDouble;
-                    __ghost_PictureUnitSetDouble = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PictureUnit", false, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PictureUnitSetDouble, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.PictureUnitSetDouble;
                 if (stub != null)
@@ -2693,10 +2693,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> __ghost_PictureUnit2Get;
-                    __ghost_PictureUnit2Get = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<double>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PictureUnit2", true, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PictureUnit2Get);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.PictureUnit2Get;
                 if (stub != null)
@@ -2714,10 +2714,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> __ghost_PictureUnit2SetDouble;
-                    __ghost_PictureUnit2SetDouble = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<double>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PictureUnit2", false, typeof(double));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PictureUnit2SetDouble, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.PictureUnit2SetDouble;
                 if (stub != null)
@@ -2744,10 +2744,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_PlotColorIndexGet;
-                    __ghost_PlotColorIndexGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PlotColorIndex", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PlotColorIndexGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.PlotColorIndexGet;
                 if (stub != null)
@@ -2775,10 +2775,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_PlotOrderGet;
-                    __ghost_PlotOrderGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PlotOrder", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PlotOrderGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.PlotOrderGet;
                 if (stub != null)
@@ -2796,10 +2796,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __ghost_PlotOrderSetInt32;
-                    __ghost_PlotOrderSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "PlotOrder", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_PlotOrderSetInt32, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.PlotOrderSetInt32;
                 if (stub != null)
@@ -2827,10 +2827,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_ShadowGet;
-                    __ghost_ShadowGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Shadow", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ShadowGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ShadowGet;
                 if (stub != null)
@@ -2848,10 +2848,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_ShadowSetBoolean;
-                    __ghost_ShadowSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Shadow", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ShadowSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.ShadowSetBoolean;
                 if (stub != null)
@@ -2879,10 +2879,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> __ghost_SmoothGet;
-                    __ghost_SmoothGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Smooth", true, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_SmoothGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.SmoothGet;
                 if (stub != null)
@@ -2900,10 +2900,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> __ghost_SmoothSetBoolean;
-                    __ghost_SmoothSetBoolean = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Smooth", false, typeof(bool));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_SmoothSetBoolean, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.SmoothSetBoolean;
                 if (stub != null)
@@ -2931,10 +2931,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> __ghost_TypeGet;
-                    __ghost_TypeGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Type", true, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_TypeGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.TypeGet;
                 if (stub != null)
@@ -2952,10 +2952,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __ghost_TypeSetInt32;
-                    __ghost_TypeSetInt32 = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Type", false, typeof(int));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_TypeSetInt32, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.TypeSetInt32;
                 if (stub != null)
@@ -2983,10 +2983,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ghost_ValuesGet;
-                    __ghost_ValuesGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Values", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ValuesGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.ValuesGet;
                 if (stub != null)
@@ -3005,10 +3005,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> __ghost_ValuesSetObject;
-                    __ghost_ValuesSetObject = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "Values", false, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_ValuesSetObject, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.ValuesSetObject;
                 if (stub != null)
@@ -3036,10 +3036,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __ghost_XValuesGet;
-                    __ghost_XValuesGet = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "XValues", true, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_XValuesGet);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate);
                 }
                 var stub = this.XValuesGet;
                 if (stub != null)
@@ -3057,10 +3057,10 @@ namespace Microsoft.Office.Core.Fakes
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> __ghost_XValuesSetObject;
-                    __ghost_XValuesSetObject = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> boundDelegate;
+                    boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(
                         typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Microsoft.Office.Core.IMsoSeries), "XValues", false, typeof(object));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), __ghost_XValuesSetObject, value);
+                    observer.Enter(typeof(global::Microsoft.Office.Core.IMsoSeries), boundDelegate, value);
                 }
                 var stub = this.XValuesSetObject;
                 if (stub != null)
