@@ -64,14 +64,14 @@ using Microsoft.QualityTools.Testing.Fakes;
             // The backing field is installed only when both delegates for FeatureReports are null.
             // A test that set either one keeps full control, and the getter and setter are never
             // half-wired to the value holder.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior s0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             int backingField;
             if (((this.FeatureReportsSetInt32 == null) 
                         && (this.FeatureReportsGet == null))) {
                 // The holder is created only if the instance behavior supplies a starting value
                 // through TryGetValue. Otherwise both delegates stay null, and every get and set
                 // falls through to the behavior's Result and VoidResult.
-                if (((System.Boolean)(s0.TryGetValue<int>(this, out backingField)))) {
+                if (((System.Boolean)(behavior.TryGetValue<int>(this, out backingField)))) {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int> valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<int>(backingField);
                     // The getter and setter come from the same holder, so a value written through
                     // the setter is what the next get returns. For example, setting 5 and then
@@ -88,13 +88,13 @@ using Microsoft.QualityTools.Testing.Fakes;
         public void AttachBackingFieldToOutputToDebugger() {
             // This works the same way as the FeatureReports attach, but for the bool
             // OutputToDebugger. It does nothing if a test set either delegate for this property.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior s0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             bool backingField;
             if (((this.OutputToDebuggerSetBoolean == null) 
                         && (this.OutputToDebuggerGet == null))) {
                 // If the behavior gives no value, the property stays unattached. Each later access
                 // then calls this method again and retries the lookup.
-                if (((System.Boolean)(s0.TryGetValue<bool>(this, out backingField)))) {
+                if (((System.Boolean)(behavior.TryGetValue<bool>(this, out backingField)))) {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingField);
                     // Both delegates share one holder, so writing true and then reading returns
                     // true until the next write.
@@ -108,13 +108,13 @@ using Microsoft.QualityTools.Testing.Fakes;
         public void AttachBackingFieldToOutputToFile() {
             // This works the same way as the other attach methods, but for OutputToFile. It leaves
             // test-supplied delegates untouched.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior s0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             bool backingField;
             if (((this.OutputToFileSetBoolean == null) 
                         && (this.OutputToFileGet == null))) {
                 // Without a value from the behavior, OutputToFile keeps routing to the behavior
                 // fallback.
-                if (((System.Boolean)(s0.TryGetValue<bool>(this, out backingField)))) {
+                if (((System.Boolean)(behavior.TryGetValue<bool>(this, out backingField)))) {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingField);
                     // The shared holder ties this getter to the setter below, so the last written
                     // value is what the getter returns.
@@ -128,13 +128,13 @@ using Microsoft.QualityTools.Testing.Fakes;
         public void AttachBackingFieldToOutputToMessageBox() {
             // This works the same way as the other attach methods, but for OutputToMessageBox. It
             // is skipped if either delegate is already set.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior s0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             bool backingField;
             if (((this.OutputToMessageBoxSetBoolean == null) 
                         && (this.OutputToMessageBoxGet == null))) {
                 // Without a value from the behavior, OutputToMessageBox keeps routing to the
                 // behavior fallback.
-                if (((System.Boolean)(s0.TryGetValue<bool>(this, out backingField)))) {
+                if (((System.Boolean)(behavior.TryGetValue<bool>(this, out backingField)))) {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool> valueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<bool>(backingField);
                     // The getter and setter share one holder, so the last value set is the value
                     // read.
