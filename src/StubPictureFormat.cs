@@ -107,15 +107,15 @@ namespace Microsoft.Office.Core.Fakes
                     // BindProperty builds a delegate for the getter (true selects the get
                     // accessor). It names the declaring interface, so the observer can tell the
                     // _IMsoDispObj member from the PictureFormat one.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ((System.Delegate)(boundDelegate)));
                 }
                 // The field is copied to a local before the null test. This keeps the test and the
                 // call on the same delegate even if the field is reassigned between them.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ret2 = this.ApplicationGet01;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.ApplicationGet01;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 // With no delegate, the result is left to the instance behavior. The member name
                 // string is what the behavior receives, so it must keep the "Interface.get_Name"
@@ -138,13 +138,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Application", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Application", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ret2 = this.ApplicationGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.ApplicationGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, object>(this, "Microsoft.Office.Core.PictureFormat.get_Application");
@@ -328,13 +328,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Brightness", true, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Brightness", true, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret2 = this.BrightnessGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub = this.BrightnessGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, float>(this, "Microsoft.Office.Core.PictureFormat.get_Brightness");
@@ -349,15 +349,15 @@ namespace Microsoft.Office.Core.Fakes
                 {
                     // false selects the set accessor. The assigned value is passed to Enter after
                     // the delegate, so the observer sees the argument as well as the member.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Brightness", false, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Brightness", false, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.BrightnessSetSingle;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.BrightnessSetSingle;
+                if ((stub != null))
                 {
                     // Return right after the delegate so the behavior's VoidResult is not also
                     // invoked for the same write.
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 // Reached only when no setter delegate exists and no backing field could be
@@ -377,13 +377,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "ColorType", true, typeof(global::Microsoft.Office.Core.MsoPictureColorType))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "ColorType", true, typeof(global::Microsoft.Office.Core.MsoPictureColorType))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType> ret2 = this.ColorTypeGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPictureColorType> stub = this.ColorTypeGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, global::Microsoft.Office.Core.MsoPictureColorType>(this, "Microsoft.Office.Core.PictureFormat.get_ColorType");
@@ -394,13 +394,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "ColorType", false, typeof(global::Microsoft.Office.Core.MsoPictureColorType))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "ColorType", false, typeof(global::Microsoft.Office.Core.MsoPictureColorType))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType> ret2 = this.ColorTypeSetMsoPictureColorType;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPictureColorType> stub = this.ColorTypeSetMsoPictureColorType;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -417,13 +417,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Contrast", true, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Contrast", true, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret2 = this.ContrastGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub = this.ContrastGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, float>(this, "Microsoft.Office.Core.PictureFormat.get_Contrast");
@@ -434,13 +434,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Contrast", false, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Contrast", false, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.ContrastSetSingle;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.ContrastSetSingle;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -460,13 +460,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ret2 = this.CreatorGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.CreatorGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, int>(this, "Microsoft.Office.Core.PictureFormat.get_Creator");
@@ -485,13 +485,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ret2 = this.CreatorGet01;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.CreatorGet01;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, int>(this, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
@@ -510,13 +510,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Crop", true, typeof(global::Microsoft.Office.Core.Crop))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Crop", true, typeof(global::Microsoft.Office.Core.Crop))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop> ret2 = this.CropGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.Crop> stub = this.CropGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, global::Microsoft.Office.Core.Crop>(this, "Microsoft.Office.Core.PictureFormat.get_Crop");
@@ -532,13 +532,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropBottom", true, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropBottom", true, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret2 = this.CropBottomGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub = this.CropBottomGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, float>(this, "Microsoft.Office.Core.PictureFormat.get_CropBottom");
@@ -549,13 +549,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropBottom", false, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropBottom", false, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.CropBottomSetSingle;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.CropBottomSetSingle;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -572,13 +572,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropLeft", true, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropLeft", true, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret2 = this.CropLeftGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub = this.CropLeftGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, float>(this, "Microsoft.Office.Core.PictureFormat.get_CropLeft");
@@ -589,13 +589,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropLeft", false, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropLeft", false, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.CropLeftSetSingle;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.CropLeftSetSingle;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -612,13 +612,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropRight", true, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropRight", true, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret2 = this.CropRightGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub = this.CropRightGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, float>(this, "Microsoft.Office.Core.PictureFormat.get_CropRight");
@@ -629,13 +629,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropRight", false, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropRight", false, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.CropRightSetSingle;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.CropRightSetSingle;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -652,13 +652,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropTop", true, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropTop", true, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> ret2 = this.CropTopGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> stub = this.CropTopGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, float>(this, "Microsoft.Office.Core.PictureFormat.get_CropTop");
@@ -669,13 +669,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropTop", false, typeof(float))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "CropTop", false, typeof(float))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.CropTopSetSingle;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.CropTopSetSingle;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -692,15 +692,15 @@ namespace Microsoft.Office.Core.Fakes
                 // Methods are reported with a delegate bound to this object's own interface method
                 // rather than one from BindProperty. The Increment argument is passed along so the
                 // observer records it.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.PictureFormat)(this)).IncrementBrightness);
-                observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), Increment);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.PictureFormat)(this)).IncrementBrightness);
+                observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), Increment);
             }
             // An increment does not touch the Brightness backing field. Unless
             // IncrementBrightnessSingle updates it, Brightness stays unchanged after this call.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.IncrementBrightnessSingle;
-            if ((ret2 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.IncrementBrightnessSingle;
+            if ((stub != null))
             {
-                ret2(Increment);
+                stub(Increment);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -713,15 +713,15 @@ namespace Microsoft.Office.Core.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.PictureFormat)(this)).IncrementContrast);
-                observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), Increment);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> boundDelegate = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.PictureFormat)(this)).IncrementContrast);
+                observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), Increment);
             }
             // As with brightness, this leaves the Contrast backing field untouched unless
             // IncrementContrastSingle changes it.
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> ret2 = this.IncrementContrastSingle;
-            if ((ret2 != null))
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> stub = this.IncrementContrastSingle;
+            if ((stub != null))
             {
-                ret2(Increment);
+                stub(Increment);
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -740,13 +740,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Parent", true, typeof(object))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "Parent", true, typeof(object))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> ret2 = this.ParentGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> stub = this.ParentGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, object>(this, "Microsoft.Office.Core.PictureFormat.get_Parent");
@@ -764,13 +764,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparencyColor", true, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparencyColor", true, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> ret2 = this.TransparencyColorGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> stub = this.TransparencyColorGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, int>(this, "Microsoft.Office.Core.PictureFormat.get_TransparencyColor");
@@ -781,13 +781,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparencyColor", false, typeof(int))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparencyColor", false, typeof(int))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> ret2 = this.TransparencyColorSetInt32;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> stub = this.TransparencyColorSetInt32;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
@@ -806,13 +806,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparentBackground", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparentBackground", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)));
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> ret2 = this.TransparentBackgroundGet;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> stub = this.TransparentBackgroundGet;
+                if ((stub != null))
                 {
-                    return ret2();
+                    return stub();
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 return behavior.Result<StubPictureFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.PictureFormat.get_TransparentBackground");
@@ -823,13 +823,13 @@ namespace Microsoft.Office.Core.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> ret = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparentBackground", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
-                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(ret)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> boundDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.PictureFormat), "TransparentBackground", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
+                    observer.Enter(typeof(global::Microsoft.Office.Core.PictureFormat), ((System.Delegate)(boundDelegate)), value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> ret2 = this.TransparentBackgroundSetMsoTriState;
-                if ((ret2 != null))
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> stub = this.TransparentBackgroundSetMsoTriState;
+                if ((stub != null))
                 {
-                    ret2(value);
+                    stub(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
