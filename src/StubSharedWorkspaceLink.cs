@@ -19,32 +19,32 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
                 // The observer is told about the call before any delegate or fallback runs. A call
                 // is therefore recorded even when the test's delegate throws or returns early.
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
                     // The bound delegate is handed to the observer so a recorded call can be
                     // matched to this member. The true argument marks the getter; the setters pass
                     // false.
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "CreatedBy", true, typeof(string));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "CreatedBy", true, typeof(string));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
                 // The delegate is read into a local once. A test thread that clears the field
                 // between the check and the call then cannot cause a null invocation.
-                var ins = __that.CreatedByGet;
-                if (ins != null)
+                var stub = self.CreatedByGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
                 // Reached only when no delegate is set. The instance behaviour decides the result,
                 // for example a default value or an exception, and the name string tells it which
                 // member was called.
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
                 // The name string has to match the interface member exactly: interface name, then
                 // get_ plus the property name. The behaviour keys on it.
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_CreatedBy");
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_CreatedBy");
             }
         }
         #endregion
@@ -59,20 +59,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "CreatedDate", true, typeof(object));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "CreatedDate", true, typeof(object));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.CreatedDateGet;
-                if (ins != null)
+                var stub = self.CreatedDateGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_CreatedDate");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_CreatedDate");
             }
         }
         #endregion
@@ -88,44 +88,44 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Creator", true, typeof(int));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Creator", true, typeof(int));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.CreatorGet;
-                if (ins != null)
+                var stub = self.CreatorGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, int>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_Creator");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, int>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_Creator");
             }
         }
         int global::Microsoft.Office.Core._IMsoDispObj.Creator
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), __that, typeof (global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
-                    inst.Enter(typeof (global::Microsoft.Office.Core._IMsoDispObj), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), self, typeof (global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int));
+                    observer.Enter(typeof (global::Microsoft.Office.Core._IMsoDispObj), boundDelegate);
                 }
                 // Reads CreatorGet01, not CreatorGet. This is what keeps the two interface views
                 // of Creator independent.
-                var ins = __that.CreatorGet01;
-                if (ins != null)
+                var stub = self.CreatorGet01;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
                 // The name carries _IMsoDispObj, so the behaviour can tell this Creator apart from
                 // the SharedWorkspaceLink one.
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, int>(__that, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, int>(self, "Microsoft.Office.Core._IMsoDispObj.get_Creator");
             }
         }
         #endregion
@@ -141,46 +141,46 @@ namespace Microsoft.Office.Core.Fakes
                 // DescriptionGet and DescriptionSetString from the behaviour, and this call then
                 // goes through them instead of falling back.
                 AttachBackingFieldToDescription();
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Description", true, typeof(string));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Description", true, typeof(string));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.DescriptionGet;
-                if (ins != null)
+                var stub = self.DescriptionGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_Description");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_Description");
             }
             set
             {
                 AttachBackingFieldToDescription();
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Description", false, typeof(string));
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Description", false, typeof(string));
                     // A setter passes the incoming value to the observer, so recorded calls carry
                     // the argument that was assigned.
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext, value);
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate, value);
                 }
-                var ins = __that.DescriptionSetString;
-                if (ins != null)
+                var stub = self.DescriptionSetString;
+                if (stub != null)
                 {
-                    ins(value);
+                    stub(value);
                     // Returning here keeps the behaviour from also being consulted once the test's
                     // own setter has handled the value.
                     return;
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
                 // Without a delegate, a set is only reported to the behaviour. Nothing is stored,
                 // so a later get does not see the value unless the behaviour supplied a backing
                 // value earlier.
-                bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.set_Description");
+                bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(self, "Microsoft.Office.Core.SharedWorkspaceLink.set_Description");
             }
         }
 
@@ -217,39 +217,39 @@ namespace Microsoft.Office.Core.Fakes
                 // Must run before NotesGet is read, for the same reason as Description: the first
                 // access may wire a shared backing value.
                 AttachBackingFieldToNotes();
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Notes", true, typeof(string));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Notes", true, typeof(string));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.NotesGet;
-                if (ins != null)
+                var stub = self.NotesGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_Notes");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_Notes");
             }
             set
             {
                 AttachBackingFieldToNotes();
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Notes", false, typeof(string));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext, value);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Notes", false, typeof(string));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate, value);
                 }
-                var ins = __that.NotesSetString;
-                if (ins != null)
+                var stub = self.NotesSetString;
+                if (stub != null)
                 {
-                    ins(value);
+                    stub(value);
                     return;
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.set_Notes");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(self, "Microsoft.Office.Core.SharedWorkspaceLink.set_Notes");
             }
         }
 
@@ -282,20 +282,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Parent", true, typeof(object));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Parent", true, typeof(object));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.ParentGet;
-                if (ins != null)
+                var stub = self.ParentGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_Parent");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_Parent");
             }
         }
         #endregion
@@ -310,39 +310,39 @@ namespace Microsoft.Office.Core.Fakes
                 // Runs first so the first URL access can wire a shared backing value before URLGet
                 // is read.
                 AttachBackingFieldToURL();
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "URL", true, typeof(string));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "URL", true, typeof(string));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.URLGet;
-                if (ins != null)
+                var stub = self.URLGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_URL");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_URL");
             }
             set
             {
                 AttachBackingFieldToURL();
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "URL", false, typeof(string));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext, value);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "URL", false, typeof(string));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate, value);
                 }
-                var ins = __that.URLSetString;
-                if (ins != null)
+                var stub = self.URLSetString;
+                if (stub != null)
                 {
-                    ins(value);
+                    stub(value);
                     return;
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.set_URL");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(self, "Microsoft.Office.Core.SharedWorkspaceLink.set_URL");
             }
         }
 
@@ -374,20 +374,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "ModifiedBy", true, typeof(string));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "ModifiedBy", true, typeof(string));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.ModifiedByGet;
-                if (ins != null)
+                var stub = self.ModifiedByGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_ModifiedBy");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, string>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_ModifiedBy");
             }
         }
         #endregion
@@ -402,20 +402,20 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "ModifiedDate", true, typeof(object));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "ModifiedDate", true, typeof(object));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.ModifiedDateGet;
-                if (ins != null)
+                var stub = self.ModifiedDateGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_ModifiedDate");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_ModifiedDate");
             }
         }
         #endregion
@@ -431,41 +431,41 @@ namespace Microsoft.Office.Core.Fakes
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), __that, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Application", true, typeof(object));
-                    inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), self, typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), "Application", true, typeof(object));
+                    observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
                 }
-                var ins = __that.ApplicationGet;
-                if (ins != null)
+                var stub = self.ApplicationGet;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.get_Application");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(self, "Microsoft.Office.Core.SharedWorkspaceLink.get_Application");
             }
         }
         object global::Microsoft.Office.Core._IMsoDispObj.Application
         {
             get
             {
-                var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-                var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-                if (inst != null)
+                var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+                if (observer != null)
                 {
-                    var ext = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), __that, typeof (global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
-                    inst.Enter(typeof (global::Microsoft.Office.Core._IMsoDispObj), ext);
+                    var boundDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), self, typeof (global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object));
+                    observer.Enter(typeof (global::Microsoft.Office.Core._IMsoDispObj), boundDelegate);
                 }
                 // Reads ApplicationGet01, so setting ApplicationGet has no effect here.
-                var ins = __that.ApplicationGet01;
-                if (ins != null)
+                var stub = self.ApplicationGet01;
+                if (stub != null)
                 {
-                    return ins();
+                    return stub();
                 }
-                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(__that, "Microsoft.Office.Core._IMsoDispObj.get_Application");
+                var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+                return bhv.Result<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink, object>(self, "Microsoft.Office.Core._IMsoDispObj.get_Application");
             }
         }
         #endregion
@@ -478,28 +478,28 @@ namespace Microsoft.Office.Core.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Delete;
         void global::Microsoft.Office.Core.SharedWorkspaceLink.Delete()
         {
-            var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-            if (inst != null)
+            var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to SharedWorkspaceLink selects the interface method, not the field of
                 // the same name. The observer therefore receives the method itself even when the
                 // Delete field is null.
-                var ext = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.SharedWorkspaceLink)__that).Delete);
-                inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.SharedWorkspaceLink)self).Delete);
+                observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
             }
-            var ins = __that.Delete;
-            if (ins != null)
+            var stub = self.Delete;
+            if (stub != null)
             {
-                ins();
+                stub();
                 // After the test's action runs, the behaviour is skipped, so a behaviour that
                 // throws for unset members does not fire here.
                 return;
             }
-            var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
+            var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
             // With no action set, the outcome of Delete, whether nothing happens or an exception
             // is thrown, is left to the instance behaviour.
-            bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.Delete");
+            bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(self, "Microsoft.Office.Core.SharedWorkspaceLink.Delete");
         }
         #endregion
 
@@ -511,23 +511,23 @@ namespace Microsoft.Office.Core.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Save;
         void global::Microsoft.Office.Core.SharedWorkspaceLink.Save()
         {
-            var __that = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
-            var inst = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)__that).InstanceObserver;
-            if (inst != null)
+            var self = (global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink)this;
+            var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)self).InstanceObserver;
+            if (observer != null)
             {
                 // The cast picks the interface Save method over the field, so the observer gets a
                 // valid delegate whatever the field holds.
-                var ext = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.SharedWorkspaceLink)__that).Save);
-                inst.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), ext);
+                var boundDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.SharedWorkspaceLink)self).Save);
+                observer.Enter(typeof (global::Microsoft.Office.Core.SharedWorkspaceLink), boundDelegate);
             }
-            var ins = __that.Save;
-            if (ins != null)
+            var stub = self.Save;
+            if (stub != null)
             {
-                ins();
+                stub();
                 return;
             }
-            var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)__that).InstanceBehavior;
-            bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(__that, "Microsoft.Office.Core.SharedWorkspaceLink.Save");
+            var bhv = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)self).InstanceBehavior;
+            bhv.VoidResult<global::Microsoft.Office.Core.Fakes.StubSharedWorkspaceLink>(self, "Microsoft.Office.Core.SharedWorkspaceLink.Save");
         }
         #endregion
     }
