@@ -138,11 +138,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Application", true, typeof(object))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Application", true, typeof(object))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				// The ThreeDFormat view of Application reads ApplicationGet only; ApplicationGet01
 				// is never used here.
@@ -155,13 +155,13 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>);
 				if ((observer != null))
 				{
 					// Bound against _IMsoDispObj, not ThreeDFormat, so the observer can tell which
 					// interface the caller went through.
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
-					observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Application", true, typeof(object))));
+					observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observed);
 				}
 				// The _IMsoDispObj view reads ApplicationGet01 only, so a test that sets just
 				// ApplicationGet still gets the behavior result when the stub is used as
@@ -498,15 +498,15 @@ namespace Microsoft.Office.Core.Fakes
 				this.AttachBackingFieldToBevelBottomDepth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
 				// Stays null unless an observer is set; it is only there to be passed to Enter.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
 					// The bound handler refers to the property getter, so the observer records the
 					// interface member that was called, not the test's delegate.
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomDepth", true, typeof(float))));
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomDepth", true, typeof(float))));
 					// Enter runs before the stub delegate, so the call is recorded even when that
 					// delegate throws.
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				// A test delegate wins when set; otherwise the behavior decides, and the member
 				// name string is what it receives to identify the call.
@@ -518,13 +518,13 @@ namespace Microsoft.Office.Core.Fakes
 				// in VoidResult, and a later read returns it.
 				this.AttachBackingFieldToBevelBottomDepth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
 					// The false flag picks the setter where the getter uses true; the observer
 					// gets the value written as well.
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomDepth", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomDepth", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				// When no setter is set and no holder could be attached, the write goes to
 				// VoidResult and is not kept anywhere in the stub.
@@ -545,11 +545,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelBottomInset();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomInset", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomInset", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.BevelBottomInsetGet)) != null) ? this.BevelBottomInsetGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_BevelBottomInset");
 			}
@@ -557,11 +557,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelBottomInset();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomInset", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomInset", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.BevelBottomInsetSetSingle)) != null))
 				{
@@ -580,11 +580,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelBottomType();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomType", true, typeof(global::Microsoft.Office.Core.MsoBevelType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomType", true, typeof(global::Microsoft.Office.Core.MsoBevelType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>)(this.BevelBottomTypeGet)) != null) ? this.BevelBottomTypeGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoBevelType>(this, "Microsoft.Office.Core.ThreeDFormat.get_BevelBottomType");
 			}
@@ -592,11 +592,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelBottomType();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomType", false, typeof(global::Microsoft.Office.Core.MsoBevelType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelBottomType", false, typeof(global::Microsoft.Office.Core.MsoBevelType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>)(this.BevelBottomTypeSetMsoBevelType)) != null))
 				{
@@ -615,11 +615,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelTopDepth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopDepth", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopDepth", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.BevelTopDepthGet)) != null) ? this.BevelTopDepthGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_BevelTopDepth");
 			}
@@ -627,11 +627,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelTopDepth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopDepth", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopDepth", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.BevelTopDepthSetSingle)) != null))
 				{
@@ -650,11 +650,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelTopInset();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopInset", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopInset", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.BevelTopInsetGet)) != null) ? this.BevelTopInsetGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_BevelTopInset");
 			}
@@ -662,11 +662,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelTopInset();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopInset", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopInset", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.BevelTopInsetSetSingle)) != null))
 				{
@@ -685,11 +685,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelTopType();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopType", true, typeof(global::Microsoft.Office.Core.MsoBevelType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopType", true, typeof(global::Microsoft.Office.Core.MsoBevelType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoBevelType>)(this.BevelTopTypeGet)) != null) ? this.BevelTopTypeGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoBevelType>(this, "Microsoft.Office.Core.ThreeDFormat.get_BevelTopType");
 			}
@@ -697,11 +697,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToBevelTopType();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopType", false, typeof(global::Microsoft.Office.Core.MsoBevelType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "BevelTopType", false, typeof(global::Microsoft.Office.Core.MsoBevelType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoBevelType>)(this.BevelTopTypeSetMsoBevelType)) != null))
 				{
@@ -721,11 +721,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ContourColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ContourColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				// Returns whatever object the delegate or behavior gives; nothing here makes the
 				// same ColorFormat come back on each read.
@@ -739,11 +739,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToContourWidth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ContourWidth", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ContourWidth", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.ContourWidthGet)) != null) ? this.ContourWidthGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_ContourWidth");
 			}
@@ -751,11 +751,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToContourWidth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ContourWidth", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ContourWidth", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.ContourWidthSetSingle)) != null))
 				{
@@ -773,11 +773,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Creator", true, typeof(int))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Creator", true, typeof(int))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				// The ThreeDFormat view of Creator reads CreatorGet only; CreatorGet01 is never
 				// used here.
@@ -790,11 +790,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
-					observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Microsoft.Office.Core._IMsoDispObj), "Creator", true, typeof(int))));
+					observer.Enter(typeof(global::Microsoft.Office.Core._IMsoDispObj), observed);
 				}
 				// The _IMsoDispObj view of Creator reads CreatorGet01 only; set both fields when a
 				// test uses the stub through either interface.
@@ -808,11 +808,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToDepth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Depth", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Depth", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.DepthGet)) != null) ? this.DepthGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_Depth");
 			}
@@ -820,11 +820,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToDepth();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Depth", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Depth", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.DepthSetSingle)) != null))
 				{
@@ -843,11 +843,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ExtrusionColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ExtrusionColor", true, typeof(global::Microsoft.Office.Core.ColorFormat))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.ColorFormat>)(this.ExtrusionColorGet)) != null) ? this.ExtrusionColorGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.ColorFormat>(this, "Microsoft.Office.Core.ThreeDFormat.get_ExtrusionColor");
 			}
@@ -859,11 +859,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToExtrusionColorType();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ExtrusionColorType", true, typeof(global::Microsoft.Office.Core.MsoExtrusionColorType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ExtrusionColorType", true, typeof(global::Microsoft.Office.Core.MsoExtrusionColorType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoExtrusionColorType>)(this.ExtrusionColorTypeGet)) != null) ? this.ExtrusionColorTypeGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoExtrusionColorType>(this, "Microsoft.Office.Core.ThreeDFormat.get_ExtrusionColorType");
 			}
@@ -871,11 +871,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToExtrusionColorType();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ExtrusionColorType", false, typeof(global::Microsoft.Office.Core.MsoExtrusionColorType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ExtrusionColorType", false, typeof(global::Microsoft.Office.Core.MsoExtrusionColorType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoExtrusionColorType>)(this.ExtrusionColorTypeSetMsoExtrusionColorType)) != null))
 				{
@@ -894,11 +894,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToFieldOfView();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "FieldOfView", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "FieldOfView", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.FieldOfViewGet)) != null) ? this.FieldOfViewGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_FieldOfView");
 			}
@@ -906,11 +906,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToFieldOfView();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "FieldOfView", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "FieldOfView", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.FieldOfViewSetSingle)) != null))
 				{
@@ -929,11 +929,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToLightAngle();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "LightAngle", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "LightAngle", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.LightAngleGet)) != null) ? this.LightAngleGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_LightAngle");
 			}
@@ -941,11 +941,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToLightAngle();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "LightAngle", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "LightAngle", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.LightAngleSetSingle)) != null))
 				{
@@ -961,14 +961,14 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.IncrementRotationHorizontal(float Increment)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 			if ((observer != null))
 			{
 				// For methods the observer gets a delegate to this interface method itself rather
 				// than to the test's field.
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationHorizontal);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationHorizontal);
 				// The argument is passed to the observer before the stub delegate runs.
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, Increment);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, Increment);
 			}
 			// With no delegate set, the call goes to VoidResult, so nothing about the increment is
 			// kept; RotationX, RotationY and RotationZ do not change.
@@ -985,11 +985,11 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.IncrementRotationVertical(float Increment)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 			if ((observer != null))
 			{
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationVertical);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, Increment);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationVertical);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, Increment);
 			}
 			if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.IncrementRotationVerticalSingle)) != null))
 			{
@@ -1004,11 +1004,11 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.IncrementRotationX(float Increment)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 			if ((observer != null))
 			{
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationX);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, Increment);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationX);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, Increment);
 			}
 			if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.IncrementRotationXSingle)) != null))
 			{
@@ -1023,11 +1023,11 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.IncrementRotationY(float Increment)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 			if ((observer != null))
 			{
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationY);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, Increment);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationY);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, Increment);
 			}
 			if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.IncrementRotationYSingle)) != null))
 			{
@@ -1042,11 +1042,11 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.IncrementRotationZ(float Increment)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 			if ((observer != null))
 			{
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationZ);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, Increment);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).IncrementRotationZ);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, Increment);
 			}
 			if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.IncrementRotationZSingle)) != null))
 			{
@@ -1061,13 +1061,13 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.ResetRotation()
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action);
 			if ((observer != null))
 			{
 				// The cast to ThreeDFormat reaches the explicit method, since this.ResetRotation
 				// alone would be the field.
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.ThreeDFormat)(this)).ResetRotation);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Microsoft.Office.Core.ThreeDFormat)(this)).ResetRotation);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 			}
 			// The public field ResetRotation shares its name with the interface method; the method
 			// is implemented explicitly, so this name here always means the field.
@@ -1085,11 +1085,11 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.SetExtrusionDirection(global::Microsoft.Office.Core.MsoPresetExtrusionDirection PresetExtrusionDirection)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetExtrusionDirection> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetExtrusionDirection> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>);
 			if ((observer != null))
 			{
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).SetExtrusionDirection);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, PresetExtrusionDirection);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).SetExtrusionDirection);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, PresetExtrusionDirection);
 			}
 			// No rotation or preset property is touched here; any link between this call and a
 			// getter is up to the test delegates.
@@ -1106,11 +1106,11 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.SetPresetCamera(global::Microsoft.Office.Core.MsoPresetCamera PresetCamera)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetCamera> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetCamera>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetCamera> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetCamera>);
 			if ((observer != null))
 			{
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetCamera>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).SetPresetCamera);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, PresetCamera);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetCamera>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).SetPresetCamera);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, PresetCamera);
 			}
 			// With no delegate the camera choice reaches only VoidResult and is not stored.
 			if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetCamera>)(this.SetPresetCameraMsoPresetCamera)) != null))
@@ -1126,11 +1126,11 @@ namespace Microsoft.Office.Core.Fakes
 		void global::Microsoft.Office.Core.ThreeDFormat.SetThreeDFormat(global::Microsoft.Office.Core.MsoPresetThreeDFormat PresetThreeDFormat)
 		{
 			global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetThreeDFormat> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetThreeDFormat>);
+			global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetThreeDFormat> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetThreeDFormat>);
 			if ((observer != null))
 			{
-				handler = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetThreeDFormat>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).SetThreeDFormat);
-				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, PresetThreeDFormat);
+				observed = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetThreeDFormat>(((global::Microsoft.Office.Core.ThreeDFormat)(this)).SetThreeDFormat);
+				observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, PresetThreeDFormat);
 			}
 			// With no delegate the preset reaches only VoidResult; none of the bevel, depth or
 			// lighting properties change.
@@ -1150,11 +1150,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Parent", true, typeof(object))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Parent", true, typeof(object))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(this.ParentGet)) != null) ? this.ParentGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, object>(this, "Microsoft.Office.Core.ThreeDFormat.get_Parent");
 			}
@@ -1168,11 +1168,11 @@ namespace Microsoft.Office.Core.Fakes
 				// holder stores whatever enum value is written, with no range check here.
 				this.AttachBackingFieldToPerspective();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Perspective", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Perspective", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(this.PerspectiveGet)) != null) ? this.PerspectiveGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ThreeDFormat.get_Perspective");
 			}
@@ -1180,11 +1180,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPerspective();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Perspective", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Perspective", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(this.PerspectiveSetMsoTriState)) != null))
 				{
@@ -1204,11 +1204,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetCamera", true, typeof(global::Microsoft.Office.Core.MsoPresetCamera))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetCamera", true, typeof(global::Microsoft.Office.Core.MsoPresetCamera))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetCamera>)(this.PresetCameraGet)) != null) ? this.PresetCameraGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoPresetCamera>(this, "Microsoft.Office.Core.ThreeDFormat.get_PresetCamera");
 			}
@@ -1220,11 +1220,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetExtrusionDirection", true, typeof(global::Microsoft.Office.Core.MsoPresetExtrusionDirection))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetExtrusionDirection", true, typeof(global::Microsoft.Office.Core.MsoPresetExtrusionDirection))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetExtrusionDirection>)(this.PresetExtrusionDirectionGet)) != null) ? this.PresetExtrusionDirectionGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoPresetExtrusionDirection>(this, "Microsoft.Office.Core.ThreeDFormat.get_PresetExtrusionDirection");
 			}
@@ -1238,11 +1238,11 @@ namespace Microsoft.Office.Core.Fakes
 				// PresetExtrusionDirection cannot since they have no setter.
 				this.AttachBackingFieldToPresetLighting();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLighting", true, typeof(global::Microsoft.Office.Core.MsoLightRigType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLighting", true, typeof(global::Microsoft.Office.Core.MsoLightRigType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoLightRigType>)(this.PresetLightingGet)) != null) ? this.PresetLightingGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoLightRigType>(this, "Microsoft.Office.Core.ThreeDFormat.get_PresetLighting");
 			}
@@ -1250,11 +1250,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPresetLighting();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLighting", false, typeof(global::Microsoft.Office.Core.MsoLightRigType))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLighting", false, typeof(global::Microsoft.Office.Core.MsoLightRigType))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoLightRigType>)(this.PresetLightingSetMsoLightRigType)) != null))
 				{
@@ -1273,11 +1273,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPresetLightingDirection();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingDirection", true, typeof(global::Microsoft.Office.Core.MsoPresetLightingDirection))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingDirection", true, typeof(global::Microsoft.Office.Core.MsoPresetLightingDirection))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingDirection>)(this.PresetLightingDirectionGet)) != null) ? this.PresetLightingDirectionGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoPresetLightingDirection>(this, "Microsoft.Office.Core.ThreeDFormat.get_PresetLightingDirection");
 			}
@@ -1285,11 +1285,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPresetLightingDirection();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingDirection", false, typeof(global::Microsoft.Office.Core.MsoPresetLightingDirection))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingDirection", false, typeof(global::Microsoft.Office.Core.MsoPresetLightingDirection))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingDirection>)(this.PresetLightingDirectionSetMsoPresetLightingDirection)) != null))
 				{
@@ -1308,11 +1308,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPresetLightingSoftness();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingSoftness", true, typeof(global::Microsoft.Office.Core.MsoPresetLightingSoftness))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingSoftness", true, typeof(global::Microsoft.Office.Core.MsoPresetLightingSoftness))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetLightingSoftness>)(this.PresetLightingSoftnessGet)) != null) ? this.PresetLightingSoftnessGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoPresetLightingSoftness>(this, "Microsoft.Office.Core.ThreeDFormat.get_PresetLightingSoftness");
 			}
@@ -1320,11 +1320,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPresetLightingSoftness();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingSoftness", false, typeof(global::Microsoft.Office.Core.MsoPresetLightingSoftness))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetLightingSoftness", false, typeof(global::Microsoft.Office.Core.MsoPresetLightingSoftness))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetLightingSoftness>)(this.PresetLightingSoftnessSetMsoPresetLightingSoftness)) != null))
 				{
@@ -1343,11 +1343,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPresetMaterial();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetMaterial", true, typeof(global::Microsoft.Office.Core.MsoPresetMaterial))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetMaterial", true, typeof(global::Microsoft.Office.Core.MsoPresetMaterial))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetMaterial>)(this.PresetMaterialGet)) != null) ? this.PresetMaterialGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoPresetMaterial>(this, "Microsoft.Office.Core.ThreeDFormat.get_PresetMaterial");
 			}
@@ -1355,11 +1355,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToPresetMaterial();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetMaterial", false, typeof(global::Microsoft.Office.Core.MsoPresetMaterial))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetMaterial", false, typeof(global::Microsoft.Office.Core.MsoPresetMaterial))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoPresetMaterial>)(this.PresetMaterialSetMsoPresetMaterial)) != null))
 				{
@@ -1378,11 +1378,11 @@ namespace Microsoft.Office.Core.Fakes
 			get
 			{
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetThreeDFormat", true, typeof(global::Microsoft.Office.Core.MsoPresetThreeDFormat))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "PresetThreeDFormat", true, typeof(global::Microsoft.Office.Core.MsoPresetThreeDFormat))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoPresetThreeDFormat>)(this.PresetThreeDFormatGet)) != null) ? this.PresetThreeDFormatGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoPresetThreeDFormat>(this, "Microsoft.Office.Core.ThreeDFormat.get_PresetThreeDFormat");
 			}
@@ -1394,11 +1394,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToProjectText();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ProjectText", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ProjectText", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(this.ProjectTextGet)) != null) ? this.ProjectTextGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ThreeDFormat.get_ProjectText");
 			}
@@ -1406,11 +1406,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToProjectText();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ProjectText", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "ProjectText", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(this.ProjectTextSetMsoTriState)) != null))
 				{
@@ -1431,11 +1431,11 @@ namespace Microsoft.Office.Core.Fakes
 				// methods do not write to them.
 				this.AttachBackingFieldToRotationX();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationX", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationX", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.RotationXGet)) != null) ? this.RotationXGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_RotationX");
 			}
@@ -1443,11 +1443,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToRotationX();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationX", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationX", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.RotationXSetSingle)) != null))
 				{
@@ -1466,11 +1466,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToRotationY();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationY", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationY", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.RotationYGet)) != null) ? this.RotationYGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_RotationY");
 			}
@@ -1478,11 +1478,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToRotationY();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationY", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationY", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.RotationYSetSingle)) != null))
 				{
@@ -1501,11 +1501,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToRotationZ();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationZ", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationZ", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.RotationZGet)) != null) ? this.RotationZGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_RotationZ");
 			}
@@ -1513,11 +1513,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToRotationZ();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationZ", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "RotationZ", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.RotationZSetSingle)) != null))
 				{
@@ -1536,11 +1536,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToVisible();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Visible", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Visible", true, typeof(global::Microsoft.Office.Core.MsoTriState))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Microsoft.Office.Core.MsoTriState>)(this.VisibleGet)) != null) ? this.VisibleGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, global::Microsoft.Office.Core.MsoTriState>(this, "Microsoft.Office.Core.ThreeDFormat.get_Visible");
 			}
@@ -1548,11 +1548,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToVisible();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Visible", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Visible", false, typeof(global::Microsoft.Office.Core.MsoTriState))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Microsoft.Office.Core.MsoTriState>)(this.VisibleSetMsoTriState)) != null))
 				{
@@ -1573,11 +1573,11 @@ namespace Microsoft.Office.Core.Fakes
 				// gives no value leaves reads going to Result.
 				this.AttachBackingFieldToZ();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Z", true, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Z", true, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed);
 				}
 				return (((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float>)(this.ZGet)) != null) ? this.ZGet() : ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior)(((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior)).Result<global::Microsoft.Office.Core.Fakes.StubThreeDFormat, float>(this, "Microsoft.Office.Core.ThreeDFormat.get_Z");
 			}
@@ -1585,11 +1585,11 @@ namespace Microsoft.Office.Core.Fakes
 			{
 				this.AttachBackingFieldToZ();
 				global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> handler = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
+				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> observed = default(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>);
 				if ((observer != null))
 				{
-					handler = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Z", false, typeof(float))));
-					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), handler, value);
+					observed = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>), this, typeof(global::Microsoft.Office.Core.ThreeDFormat), "Z", false, typeof(float))));
+					observer.Enter(typeof(global::Microsoft.Office.Core.ThreeDFormat), observed, value);
 				}
 				if ((((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float>)(this.ZSetSingle)) != null))
 				{
